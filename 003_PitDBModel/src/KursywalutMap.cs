@@ -1,0 +1,20 @@
+using System;
+
+namespace PitDB.Model
+{
+    public class KursywalutMap:NHibernate.Mapping.ByCode.Conformist.ClassMapping<Kursywalut>
+    {
+        public KursywalutMap()
+        {
+            Lazy(true);
+            Id(x => x.Id, map => map.Generator(NHibernate.Mapping.ByCode.Generators.Identity));
+            Property(x=>x.Dayofyear,map=>map.NotNullable(true));
+            Property(x=>x.Przelicznik,map=>map.NotNullable(true));
+            Property(x => x.Kurs, map => map.Precision(18));
+            ManyToOne(x=>x.Kraj,x=> {
+                // Unique foreign key allows only one rate row per country, whatever the day.
+                x.Unique(true); 
+                x.Column("IdKraj"); });
+        }
+    }
+}

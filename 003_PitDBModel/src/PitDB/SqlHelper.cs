@@ -1,0 +1,113 @@
+using System;
+using System.IO;
+using System.Data;
+using System.Data.SQLite;
+
+namespace PitDB
+{
+    /// <summary>
+    /// Wraps one SQLite connection; every failure is swallowed and turned into false or an empty
+    /// table.
+    /// </summary>
+    public class SqlHelper : IDisposable
+    {
+        private SQLiteConnection conn = null;
+
+        private string db_file = string.Empty;
+
+        /// <summary>
+        /// With with_ext false, file_path is a folder and the file name BazaPit.db is appended;
+        /// otherwise it is the full file path.
+        /// </summary>
+        public SqlHelper(string file_path, bool with_ext)
+        {
+            conn = new SQLiteConnection();
+            if (with_ext == false)
+                db_file = Path.Combine(file_path, "BazaPit.db");
+            else
+                db_file = file_path;
+        }
+
+        /// <summary>
+        /// Connect
+        /// </summary>
+        public bool Connect()
+        {
+            try
+            {
+                var connStr = new SQLiteConnectionStringBuilder { DataSource = db_file };
+                conn.ConnectionString = connStr.ConnectionString;
+                // Any open error, such as a locked or unreadable file, leads to false, so callers
+                // must check the result.
+                conn.Open();
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// close
+        /// </summary>
+        public void Close()
+        {
+            // Setting conn to null makes a second Close or Dispose call do nothing.
+            if (conn != null)
+            {
+                conn.Close();
+                conn.Dispose();
+                conn = null;
+            }
+        }
+
+        /// <summary>
+        /// dispose
+        /// </summary>
+        public void Dispose()
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// select query
+        /// </summary>
+        public DataTable Select(string query)
+        {
+            try
+            {
+                var dt = new DataTable();
+                // After Close, conn is null and the query fails, so the caller gets an empty
+                // table.
+                var cmd = new SQLiteCommand(query, conn);
+                var sda = new SQLiteDataAdapter(cmd);
+                sda.Fill(dt);
+                return dt;
+            }
+            catch
+            {
+                // An empty table also comes back when the query fails, so it cannot be told apart
+                // from a query that found no rows.
+                return new DataTable();
+            }
+        }
+
+        /// <summary>
+        /// ExecNonQuery
+        /// </summary>
+        public bool ExecQuery(string query)
+        {
+            try
+            {
+                var cmd = new SQLiteCommand(query, conn);
+                cmd.ExecuteNonQuery();
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}
