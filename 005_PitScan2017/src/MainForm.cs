@@ -25,7 +25,22 @@ namespace PitScan2017
             m_menuPlik.DropDownItems.Add(zakoncz);
             Controls.Add(m_menu);
             MainMenuStrip = m_menu;
+
+            // Each part of the program adds its commands in its own partial file.
+            InitOptions();
+            InitDocuments();
+            InitZestaw();
+            InitKreator();
+            InitEdek();
+            InitScan();
         }
+
+        partial void InitOptions();
+        partial void InitDocuments();
+        partial void InitZestaw();
+        partial void InitKreator();
+        partial void InitEdek();
+        partial void InitScan();
 
         /// <summary>Runs after the window has closed.</summary>
         public void StartUpdate()

@@ -75,14 +75,10 @@ namespace Pity.Base.CustomMessageBox
             }
         }
 
-        /// <summary>Raised with each box just before it is shown, so a caller can watch or answer it.</summary>
-        public static event EventHandler Showing;
-
         public static DialogResult Show(string text, string caption, Buttons buttons, IconEnum icon, AnimateStyle style)
         {
             using (var box = new MsgBox(text, caption, buttons, icon, style))
             {
-                Showing?.Invoke(box, EventArgs.Empty);
                 return box.ShowDialog();
             }
         }
