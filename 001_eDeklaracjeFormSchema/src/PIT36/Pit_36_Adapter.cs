@@ -279,35 +279,32 @@ namespace eDeklaracje.Form.Schema.PIT36
                 dek.PozycjeSzczegolowe.P_339Specified = true;
             }
 
-            // The lists are recreated for positions 343 and 344, and one ticked option per
-            // position is taken. When any is ticked, they are assigned to Items and
-            // ItemsElementName.
-            choices = new List<ItemsChoiceType>();
-            items = new List<object>();
+            // Positions 343 and 344 join 331 and 332 in the same lists, one ticked option per
+            // position. When any is ticked, they are assigned to Items and ItemsElementName.
             if (doc.ToBool("343.1"))
             {
                 choices.Add(ItemsChoiceType.P_343);
-                items.Add(1);
+                items.Add((sbyte)1);
             }
             else if (doc.ToBool("343.2"))
             {
                 choices.Add(ItemsChoiceType.P_343);
-                items.Add(2);
+                items.Add((sbyte)2);
             }
             if (doc.ToBool("344.1"))
             {
                 choices.Add(ItemsChoiceType.P_344);
-                items.Add(1);
+                items.Add((sbyte)1);
             }
             else if (doc.ToBool("344.2"))
             {
                 choices.Add(ItemsChoiceType.P_344);
-                items.Add(2);
+                items.Add((sbyte)2);
             }
             else if (doc.ToBool("344.3"))
             {
                 choices.Add(ItemsChoiceType.P_344);
-                items.Add(3);
+                items.Add((sbyte)3);
             }
 
             if (items.Count>0)

@@ -185,13 +185,13 @@ namespace eDeklaracje.Form.Schema.PIT36
                 Pit_BR.PozycjeSzczegolowe.P_25Specified = true;
             }
 
-            // Table D holds at most three rows. A row is included only when its D{i}.22 text is
+            // Table D holds at most three rows. A row is included only when its D{i}.28 text is
             // filled in.
             List<Zalacznik_PIT_BRPozycjeSzczegoloweP_D> lst = new List<Zalacznik_PIT_BRPozycjeSzczegoloweP_D>();
 
             for (int i = 1; i <= 3; ++i)
             {
-                string tmp = doc.ToString(string.Format("D{0}.22", i));
+                string tmp = doc.ToString(string.Format("D{0}.28", i));
 
                 if (string.IsNullOrEmpty(tmp))
                     continue;

@@ -31,7 +31,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             // false, the spouse's fields are used instead of the taxpayer's.
             string prefix = "Podatnik";
             if (doc.Podatnik == false) prefix = "Malzonek";
-            zal.Podmiot1 = new Pit.Types.TIdentyfikatorOsobyFizycznej2();
+            zal.Podmiot1 = new TIdentyfikatorOsobyFizycznej2();
             zal.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField(prefix + ".BirdthDate")).Value.ToString());
             zal.Podmiot1.ImiePierwsze = ((Pity.Field)doc.GetTagField(prefix + ".Surname")).Value.ToString();
             zal.Podmiot1.Nazwisko = ((Pity.Field)doc.GetTagField(prefix + ".Name")).Value.ToString();
@@ -83,7 +83,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             List<PozycjeSzczegoloweP_C> p_c = new List<PozycjeSzczegoloweP_C>();
 
 
-            for (int i = 1; i < 3; i++)
+            for (int i = 1; i <= 3; i++)
             {
                 var p = new PozycjeSzczegoloweP_C();
                 var c_14 = doc.ToString($"C{i}.14");
@@ -140,12 +140,12 @@ namespace eDeklaracje.Form.Schema.PIT36
             decimal dlug = doc.ToDecimal("27");
             if (dlug > 0)
             {
-                zal.PozycjeSzczegolowe.ItemElementName = Pit.Types.ItemChoiceType2.P_27;
+                zal.PozycjeSzczegolowe.ItemElementName = ItemChoiceType2.P_27;
                 zal.PozycjeSzczegolowe.Item = dlug;
             }
             else
             {
-                zal.PozycjeSzczegolowe.ItemElementName = Pit.Types.ItemChoiceType2.P_28;
+                zal.PozycjeSzczegolowe.ItemElementName = ItemChoiceType2.P_28;
                 zal.PozycjeSzczegolowe.Item = doc.ToDecimal("28");
             }
            

@@ -1638,33 +1638,4 @@ namespace eDeklaracje.Form.Schema.PIT36L {
             }
         }
     }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/18/eD/PITB36L/")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class Zalacznik_PIT_B {
-
-        private TNaglowek_PIT_B naglowekField;
-
-        private Zalacznik_PIT_BPozycjeSzczegolowe pozycjeSzczegoloweField;
-
-        public TNaglowek_PIT_B Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-
-        public Zalacznik_PIT_BPozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
-    }
 }

@@ -121,9 +121,9 @@ namespace eDeklaracje.Form.Schema.PIT36L
             // oddzielne przychody z tytuBu udziaBu w dziaBalnoici
             var list = new List<Zalacznik_PIT_BRPozycjeSzczegoloweP_D>();
 
-            // Up to three share rows, D1 to D3; a row with an empty field 22 is skipped entirely.
+            // Up to three share rows, D1 to D3; a row with an empty field 28 is skipped entirely.
             for(int i = 1; i <= 3; i++) {
-                string s = doc.ToString(string.Format("D{0}.22", i));
+                string s = doc.ToString(string.Format("D{0}.28", i));
                 if(string.IsNullOrEmpty(s))
                     continue;
 

@@ -60,7 +60,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
             var clist = new List<PozycjeSzczegoloweP_C>();
 
             // Rows of group C start at C1; a row with an empty field 14 is skipped.
-            for(int i = 1; i < 3; i++) {
+            for(int i = 1; i <= 3; i++) {
                 var p_c = new PozycjeSzczegoloweP_C();
                 string s = doc.ToString(string.Format("C{0}.14", i));
                 if(string.IsNullOrEmpty(s))

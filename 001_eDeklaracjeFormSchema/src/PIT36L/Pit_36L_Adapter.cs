@@ -204,7 +204,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 // PIT_Z
                 list = doc.GetChildDocuments(Pit.Types.DocType.PIT_Z);
                 foreach(Pity.Base.Documents.Document child_doc in list) {
-                    var z = Pit_Z_Adapter.GetZalacznik_PIT_Z(list[0]);
+                    var z = Pit_Z_Adapter.GetZalacznik_PIT_Z(child_doc);
                     e.Zalaczniki.Zalacznik_PIT_Z = z;
                 }
 

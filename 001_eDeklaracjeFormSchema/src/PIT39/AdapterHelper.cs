@@ -49,6 +49,7 @@ namespace eDeklaracje.Form.Schema.PIT39
             for (int i=20; i<=46; i++)
                 AdapterHelper.SetFieldValue(doc, Dekl.PozycjeSzczegolowe, i, true);
             Dekl.PozycjeSzczegolowe.P_47 = doc.ToDecimal("47");
+            Dekl.PozycjeSzczegolowe.P_47Specified = true;
 
             // P_49 to P_52 are written only when P_48 is non-empty. P_49Specified is set only on
             // this path, so P_49 is otherwise left out of the XML.
