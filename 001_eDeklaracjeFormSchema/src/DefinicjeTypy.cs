@@ -1078,68 +1078,11 @@ namespace eDeklaracje.Form.Schema {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class TIdentyfikatorOsobyFizycznej1 {
-        
-        private string itemField;
-        
-        private ItemChoiceType itemElementNameField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string))]
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public string Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType ItemElementName {
-            get {
-                return this.itemElementNameField;
-            }
-            set {
-                this.itemElementNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
+        [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
+        [XmlIgnore()] public ItemChoiceType ItemElementName { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1147,53 +1090,10 @@ namespace eDeklaracje.Form.Schema {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class TIdentyfikatorOsobyFizycznej2 {
-        
-        private string nIPField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        public string NIP {
-            get {
-                return this.nIPField;
-            }
-            set {
-                this.nIPField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
+        public string NIP { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1201,28 +1101,8 @@ namespace eDeklaracje.Form.Schema {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class TOsobaFizyczna1 {
-        
-        private TIdentyfikatorOsobyFizycznej1 osobaFizycznaField;
-        
-        private TOsobaFizyczna1AdresZamieszkania adresZamieszkaniaField;
-        
-        public TIdentyfikatorOsobyFizycznej1 OsobaFizyczna {
-            get {
-                return this.osobaFizycznaField;
-            }
-            set {
-                this.osobaFizycznaField = value;
-            }
-        }
-        
-        public TOsobaFizyczna1AdresZamieszkania AdresZamieszkania {
-            get {
-                return this.adresZamieszkaniaField;
-            }
-            set {
-                this.adresZamieszkaniaField = value;
-            }
-        }
+        public TIdentyfikatorOsobyFizycznej1 OsobaFizyczna { get; set; }
+        public TOsobaFizyczna1AdresZamieszkania AdresZamieszkania { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1230,35 +1110,8 @@ namespace eDeklaracje.Form.Schema {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class TOsobaFizyczna1AdresZamieszkania {
-        
-        private object itemField;
-        
-        private string rodzajAdresuField;
-        
-        public TOsobaFizyczna1AdresZamieszkania() {
-            this.rodzajAdresuField = "RAD";
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("AdresPol", typeof(TAdresPolski))]
-        [System.Xml.Serialization.XmlElementAttribute("AdresZagr", typeof(TAdresZagraniczny))]
-        public object Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rodzajAdresu {
-            get {
-                return this.rodzajAdresuField;
-            }
-            set {
-                this.rodzajAdresuField = value;
-            }
-        }
+        [XmlElement("AdresPol", typeof(TAdresPolski))][XmlElement("AdresZagr", typeof(TAdresZagraniczny))] public object Item { get; set; }
+        [XmlAttribute()] public string rodzajAdresu { get; set; } = "RAD";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1266,129 +1119,16 @@ namespace eDeklaracje.Form.Schema {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class TAdresPolski {
-        
-        private TKodKraju kodKrajuField;
-        
-        private string wojewodztwoField;
-        
-        private string powiatField;
-        
-        private string gminaField;
-        
-        private string ulicaField;
-        
-        private string nrDomuField;
-        
-        private string nrLokaluField;
-        
-        private string miejscowoscField;
-        
-        private string kodPocztowyField;
-        
-        private string pocztaField;
-        
-        public TAdresPolski() {
-            this.kodKrajuField = TKodKraju.PL;
-        }
-        
-        public TKodKraju KodKraju {
-            get {
-                return this.kodKrajuField;
-            }
-            set {
-                this.kodKrajuField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Wojewodztwo {
-            get {
-                return this.wojewodztwoField;
-            }
-            set {
-                this.wojewodztwoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Powiat {
-            get {
-                return this.powiatField;
-            }
-            set {
-                this.powiatField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Gmina {
-            get {
-                return this.gminaField;
-            }
-            set {
-                this.gminaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Ulica {
-            get {
-                return this.ulicaField;
-            }
-            set {
-                this.ulicaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string NrDomu {
-            get {
-                return this.nrDomuField;
-            }
-            set {
-                this.nrDomuField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string NrLokalu {
-            get {
-                return this.nrLokaluField;
-            }
-            set {
-                this.nrLokaluField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Miejscowosc {
-            get {
-                return this.miejscowoscField;
-            }
-            set {
-                this.miejscowoscField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string KodPocztowy {
-            get {
-                return this.kodPocztowyField;
-            }
-            set {
-                this.kodPocztowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Poczta {
-            get {
-                return this.pocztaField;
-            }
-            set {
-                this.pocztaField = value;
-            }
-        }
+        public TKodKraju KodKraju { get; set; } = TKodKraju.PL;
+        [XmlElement(DataType="token")] public string Wojewodztwo { get; set; }
+        [XmlElement(DataType="token")] public string Powiat { get; set; }
+        [XmlElement(DataType="token")] public string Gmina { get; set; }
+        [XmlElement(DataType="token")] public string Ulica { get; set; }
+        [XmlElement(DataType="token")] public string NrDomu { get; set; }
+        [XmlElement(DataType="token")] public string NrLokalu { get; set; }
+        [XmlElement(DataType="token")] public string Miejscowosc { get; set; }
+        [XmlElement(DataType="token")] public string KodPocztowy { get; set; }
+        [XmlElement(DataType="token")] public string Poczta { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1396,77 +1136,12 @@ namespace eDeklaracje.Form.Schema {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class TAdresZagraniczny {
-        
-        private TKodKraju kodKrajuField;
-        
-        private string kodPocztowyField;
-        
-        private string miejscowoscField;
-        
-        private string ulicaField;
-        
-        private string nrDomuField;
-        
-        private string nrLokaluField;
-        
-        public TKodKraju KodKraju {
-            get {
-                return this.kodKrajuField;
-            }
-            set {
-                this.kodKrajuField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string KodPocztowy {
-            get {
-                return this.kodPocztowyField;
-            }
-            set {
-                this.kodPocztowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Miejscowosc {
-            get {
-                return this.miejscowoscField;
-            }
-            set {
-                this.miejscowoscField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Ulica {
-            get {
-                return this.ulicaField;
-            }
-            set {
-                this.ulicaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string NrDomu {
-            get {
-                return this.nrDomuField;
-            }
-            set {
-                this.nrDomuField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string NrLokalu {
-            get {
-                return this.nrLokaluField;
-            }
-            set {
-                this.nrLokaluField = value;
-            }
-        }
+        public TKodKraju KodKraju { get; set; }
+        [XmlElement(DataType="token")] public string KodPocztowy { get; set; }
+        [XmlElement(DataType="token")] public string Miejscowosc { get; set; }
+        [XmlElement(DataType="token")] public string Ulica { get; set; }
+        [XmlElement(DataType="token")] public string NrDomu { get; set; }
+        [XmlElement(DataType="token")] public string NrLokalu { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1474,17 +1149,7 @@ namespace eDeklaracje.Form.Schema {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class TPodmiotDowolnyBezAdresu2 {
-        
-        private TIdentyfikatorOsobyFizycznej2 osobaFizycznaField;
-        
-        public TIdentyfikatorOsobyFizycznej2 OsobaFizyczna {
-            get {
-                return this.osobaFizycznaField;
-            }
-            set {
-                this.osobaFizycznaField = value;
-            }
-        }
+        public TIdentyfikatorOsobyFizycznej2 OsobaFizyczna { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1492,79 +1157,12 @@ namespace eDeklaracje.Form.Schema {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
     public class DaneAutoryzujace {
-        
-        private string itemField;
-        
-        private ItemChoiceType itemElementNameField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        private decimal kwotaField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string))]
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public string Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType ItemElementName {
-            get {
-                return this.itemElementNameField;
-            }
-            set {
-                this.itemElementNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-        
-        public decimal Kwota {
-            get {
-                return this.kwotaField;
-            }
-            set {
-                this.kwotaField = value;
-            }
-        }
+        [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
+        [XmlIgnore()] public ItemChoiceType ItemElementName { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
+        public decimal Kwota { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]

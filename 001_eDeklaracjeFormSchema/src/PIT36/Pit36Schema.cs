@@ -12,86 +12,14 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/20/4844/")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://crd.gov.pl/wzor/2017/12/20/4844/", IsNullable=false)]
     public class Deklaracja {
-        
-        private TNaglowek naglowekField;
-        
-        private DeklaracjaPodmiot1 podmiot1Field;
-        
-        private DeklaracjaPodmiot2 podmiot2Field;
-        
-        private PozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        private decimal pouczeniaField;
-        
-        private decimal oswiadczenieField;
-        
-        private DeklaracjaZalaczniki zalacznikiField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
-        public DaneAutoryzujace DaneAutoryzujace;
-        
-        public TNaglowek Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public DeklaracjaPodmiot1 Podmiot1 {
-            get {
-                return this.podmiot1Field;
-            }
-            set {
-                this.podmiot1Field = value;
-            }
-        }
-        
-        public DeklaracjaPodmiot2 Podmiot2 {
-            get {
-                return this.podmiot2Field;
-            }
-            set {
-                this.podmiot2Field = value;
-            }
-        }
-        
-        public PozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
-        
-        public decimal Pouczenia {
-            get {
-                return this.pouczeniaField;
-            }
-            set {
-                this.pouczeniaField = value;
-            }
-        }
-        
-        public decimal Oswiadczenie {
-            get {
-                return this.oswiadczenieField;
-            }
-            set {
-                this.oswiadczenieField = value;
-            }
-        }
-        
-        public DeklaracjaZalaczniki Zalaczniki {
-            get {
-                return this.zalacznikiField;
-            }
-            set {
-                this.zalacznikiField = value;
-            }
-        }
+        public TNaglowek Naglowek { get; set; }
+        public DeklaracjaPodmiot1 Podmiot1 { get; set; }
+        public DeklaracjaPodmiot2 Podmiot2 { get; set; }
+        public PozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
+        public decimal Pouczenia { get; set; }
+        public decimal Oswiadczenie { get; set; }
+        public DeklaracjaZalaczniki Zalaczniki { get; set; }
+        [XmlElement(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")] public DaneAutoryzujace DaneAutoryzujace { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -99,62 +27,11 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2017/12/20/4844/")]
     public class TNaglowek {
-        
-        private TNaglowekKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        private TNaglowekCelZlozenia celZlozeniaField;
-        
-        private string rokField;
-        
-        private TKodUS kodUrzeduField;
-        
-        public TNaglowekKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
-        
-        public TNaglowekCelZlozenia CelZlozenia {
-            get {
-                return this.celZlozeniaField;
-            }
-            set {
-                this.celZlozeniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
-        public string Rok {
-            get {
-                return this.rokField;
-            }
-            set {
-                this.rokField = value;
-            }
-        }
-        
-        public TKodUS KodUrzedu {
-            get {
-                return this.kodUrzeduField;
-            }
-            set {
-                this.kodUrzeduField = value;
-            }
-        }
+        public TNaglowekKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
+        public TNaglowekCelZlozenia CelZlozenia { get; set; }
+        [XmlElement(DataType="gYear")] public string Rok { get; set; }
+        public TKodUS KodUrzedu { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -162,73 +39,11 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/20/4844/")]
     public class TNaglowekKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string kodPodatkuField;
-        
-        private string rodzajZobowiazaniaField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza valueField;
-        
-        public TNaglowekKodFormularza() {
-            this.kodSystemowyField = "PIT-36 (25)";
-            this.kodPodatkuField = "PPW";
-            this.rodzajZobowiazaniaField = "Z";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodPodatku {
-            get {
-                return this.kodPodatkuField;
-            }
-            set {
-                this.kodPodatkuField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
-        public string rodzajZobowiazania {
-            get {
-                return this.rodzajZobowiazaniaField;
-            }
-            set {
-                this.rodzajZobowiazaniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT-36 (25)";
+        [XmlAttribute()] public string kodPodatku { get; set; } = "PPW";
+        [XmlAttribute(DataType="token")] public string rodzajZobowiazania { get; set; } = "Z";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -245,34 +60,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/20/4844/")]
     public class TNaglowekCelZlozenia {
-        
-        private string pozField;
-        
-        private sbyte valueField;
-        
-        public TNaglowekCelZlozenia() {
-            this.pozField = "P_10";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string poz {
-            get {
-                return this.pozField;
-            }
-            set {
-                this.pozField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public sbyte Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string poz { get; set; } = "P_10";
+        [XmlText()] public sbyte Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -280,22 +69,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/20/4844/")]
     public class DeklaracjaPodmiot1 : TOsobaFizyczna1 {
-        
-        private string rolaField;
-        
-        public DeklaracjaPodmiot1() {
-            this.rolaField = "Podatnik";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlAttribute()] public string rola { get; set; } = "Podatnik";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -303,22 +77,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/20/4844/")]
     public class DeklaracjaPodmiot2 : TOsobaFizyczna1 {
-        
-        private string rolaField;
-        
-        public DeklaracjaPodmiot2() {
-            this.rolaField = "Malzonek";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlAttribute()] public string rola { get; set; } = "Malzonek";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -977,126 +736,16 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/20/4844/")]
     public class DeklaracjaZalaczniki {
-        
-        private Zalacznik_PIT_B[] zalacznik_PIT_BField;
-        
-        private Zalacznik_PIT_ZG[] zalacznik_PIT_ZGField;
-        
-        private Zalacznik_PIT_Z[] zalacznik_PIT_ZField;
-        
-        private Zalacznik_PIT_M[] zalacznik_PIT_MField;
-        
-        private Zalacznik_PIT_D zalacznik_PIT_DField;
-        
-        private Zalacznik_PIT2K zalacznik_PIT2KField;
-        
-        private Zalacznik_SSER[] zalacznik_SSERField;
-        
-        private Zalacznik_PIT_O zalacznik_PIT_OField;
-        
-        private Zalacznik_PIT_BR[] zalacznik_PIT_BRField;
-        
-        private Zalacznik_PIT_DS[] zalacznik_PIT_DSField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_PIT_B", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITB36/")]
-        public Zalacznik_PIT_B[] Zalacznik_PIT_B {
-            get {
-                return this.zalacznik_PIT_BField;
-            }
-            set {
-                this.zalacznik_PIT_BField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_PIT_ZG", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITZG36/")]
-        public Zalacznik_PIT_ZG[] Zalacznik_PIT_ZG {
-            get {
-                return this.zalacznik_PIT_ZGField;
-            }
-            set {
-                this.zalacznik_PIT_ZGField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_PIT_Z", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITZ36/")]
-        public Zalacznik_PIT_Z[] Zalacznik_PIT_Z {
-            get {
-                return this.zalacznik_PIT_ZField;
-            }
-            set {
-                this.zalacznik_PIT_ZField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_PIT_M", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITM/")]
-        public Zalacznik_PIT_M[] Zalacznik_PIT_M {
-            get {
-                return this.zalacznik_PIT_MField;
-            }
-            set {
-                this.zalacznik_PIT_MField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITD/")]
-        public Zalacznik_PIT_D Zalacznik_PIT_D {
-            get {
-                return this.zalacznik_PIT_DField;
-            }
-            set {
-                this.zalacznik_PIT_DField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PIT2K/")]
-        public Zalacznik_PIT2K Zalacznik_PIT2K {
-            get {
-                return this.zalacznik_PIT2KField;
-            }
-            set {
-                this.zalacznik_PIT2KField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_SSER", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITSSER/")]
-        public Zalacznik_SSER[] Zalacznik_SSER {
-            get {
-                return this.zalacznik_SSERField;
-            }
-            set {
-                this.zalacznik_SSERField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITO/")]
-        public Zalacznik_PIT_O Zalacznik_PIT_O {
-            get {
-                return this.zalacznik_PIT_OField;
-            }
-            set {
-                this.zalacznik_PIT_OField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_PIT_BR", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/08/02/eD/PITBR36/")]
-        public Zalacznik_PIT_BR[] Zalacznik_PIT_BR {
-            get {
-                return this.zalacznik_PIT_BRField;
-            }
-            set {
-                this.zalacznik_PIT_BRField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_PIT_DS", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITDS36/")]
-        public Zalacznik_PIT_DS[] Zalacznik_PIT_DS {
-            get {
-                return this.zalacznik_PIT_DSField;
-            }
-            set {
-                this.zalacznik_PIT_DSField = value;
-            }
-        }
+        [XmlElement("Zalacznik_PIT_B", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITB36/")] public Zalacznik_PIT_B[] Zalacznik_PIT_B { get; set; }
+        [XmlElement("Zalacznik_PIT_ZG", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITZG36/")] public Zalacznik_PIT_ZG[] Zalacznik_PIT_ZG { get; set; }
+        [XmlElement("Zalacznik_PIT_Z", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITZ36/")] public Zalacznik_PIT_Z[] Zalacznik_PIT_Z { get; set; }
+        [XmlElement("Zalacznik_PIT_M", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITM/")] public Zalacznik_PIT_M[] Zalacznik_PIT_M { get; set; }
+        [XmlElement(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITD/")] public Zalacznik_PIT_D Zalacznik_PIT_D { get; set; }
+        [XmlElement(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PIT2K/")] public Zalacznik_PIT2K Zalacznik_PIT2K { get; set; }
+        [XmlElement("Zalacznik_SSER", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITSSER/")] public Zalacznik_SSER[] Zalacznik_SSER { get; set; }
+        [XmlElement(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITO/")] public Zalacznik_PIT_O Zalacznik_PIT_O { get; set; }
+        [XmlElement("Zalacznik_PIT_BR", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/08/02/eD/PITBR36/")] public Zalacznik_PIT_BR[] Zalacznik_PIT_BR { get; set; }
+        [XmlElement("Zalacznik_PIT_DS", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITDS36/")] public Zalacznik_PIT_DS[] Zalacznik_PIT_DS { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1104,39 +753,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITB36/")]
     public class Zalacznik_PIT_B {
-        
-        private TNaglowek_PIT_B naglowekField;
-        
-        private TIdentyfikatorOsobyFizycznej2 podmiot1Field;
-        
-        private Zalacznik_PIT_BPozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        public TNaglowek_PIT_B Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public TIdentyfikatorOsobyFizycznej2 Podmiot1 {
-            get {
-                return this.podmiot1Field;
-            }
-            set {
-                this.podmiot1Field = value;
-            }
-        }
-        
-        public Zalacznik_PIT_BPozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
+        public TNaglowek_PIT_B Naglowek { get; set; }
+        public TIdentyfikatorOsobyFizycznej2 Podmiot1 { get; set; }
+        public Zalacznik_PIT_BPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1144,28 +763,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITB36/")]
     public class TNaglowek_PIT_B {
-        
-        private TNaglowek_PIT_BKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_PIT_BKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_PIT_BKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1173,47 +772,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITB36/")]
     public class TNaglowek_PIT_BKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_PIT_B valueField;
-        
-        public TNaglowek_PIT_BKodFormularza() {
-            this.kodSystemowyField = "PIT/B (15)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_B Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT/B (15)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_PIT_B Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1230,28 +791,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITZG36/")]
     public class Zalacznik_PIT_ZG {
-        
-        private TNaglowek_PIT_ZG naglowekField;
-        
-        private Zalacznik_PIT_ZGPozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        public TNaglowek_PIT_ZG Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public Zalacznik_PIT_ZGPozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
+        public TNaglowek_PIT_ZG Naglowek { get; set; }
+        public Zalacznik_PIT_ZGPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1259,28 +800,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITZG36/")]
     public class TNaglowek_PIT_ZG {
-        
-        private TNaglowek_PIT_ZGKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_PIT_ZGKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_PIT_ZGKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1288,47 +809,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITZG36/")]
     public class TNaglowek_PIT_ZGKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_PIT_ZG valueField;
-        
-        public TNaglowek_PIT_ZGKodFormularza() {
-            this.kodSystemowyField = "PIT/ZG (5)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_ZG Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT/ZG (5)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_PIT_ZG Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1510,39 +993,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITM/")]
     public class Zalacznik_PIT_M {
-        
-        private TNaglowek_PIT_M naglowekField;
-        
-        private Zalacznik_PIT_MPodmiot1 podmiot1Field;
-        
-        private Zalacznik_PIT_MPozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        public TNaglowek_PIT_M Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public Zalacznik_PIT_MPodmiot1 Podmiot1 {
-            get {
-                return this.podmiot1Field;
-            }
-            set {
-                this.podmiot1Field = value;
-            }
-        }
-        
-        public Zalacznik_PIT_MPozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
+        public TNaglowek_PIT_M Naglowek { get; set; }
+        public Zalacznik_PIT_MPodmiot1 Podmiot1 { get; set; }
+        public Zalacznik_PIT_MPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1550,28 +1003,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITM/")]
     public class TNaglowek_PIT_M {
-        
-        private TNaglowek_PIT_MKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_PIT_MKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_PIT_MKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1579,47 +1012,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITM/")]
     public class TNaglowek_PIT_MKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_PIT_M valueField;
-        
-        public TNaglowek_PIT_MKodFormularza() {
-            this.kodSystemowyField = "PIT/M (7)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_M Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT/M (7)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_PIT_M Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1636,84 +1031,12 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITM/")]
     public class Zalacznik_PIT_MPodmiot1 {
-        
-        private string itemField;
-        
-        private ItemChoiceType1 itemElementNameField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        private string rolaField;
-        
-        public Zalacznik_PIT_MPodmiot1() {
-            this.rolaField = "Podatnik";
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string))]
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public string Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType1 ItemElementName {
-            get {
-                return this.itemElementNameField;
-            }
-            set {
-                this.itemElementNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
+        [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
+        [XmlAttribute()] public string rola { get; set; } = "Podatnik";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1824,50 +1147,10 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITD/")]
     public class Zalacznik_PIT_D {
-        
-        private TNaglowek_PIT_D naglowekField;
-        
-        private Zalacznik_PIT_DPodmiot1 podmiot1Field;
-        
-        private Zalacznik_PIT_DPodmiot2 podmiot2Field;
-        
-        private Zalacznik_PIT_DPozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        public TNaglowek_PIT_D Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public Zalacznik_PIT_DPodmiot1 Podmiot1 {
-            get {
-                return this.podmiot1Field;
-            }
-            set {
-                this.podmiot1Field = value;
-            }
-        }
-        
-        public Zalacznik_PIT_DPodmiot2 Podmiot2 {
-            get {
-                return this.podmiot2Field;
-            }
-            set {
-                this.podmiot2Field = value;
-            }
-        }
-        
-        public Zalacznik_PIT_DPozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
+        public TNaglowek_PIT_D Naglowek { get; set; }
+        public Zalacznik_PIT_DPodmiot1 Podmiot1 { get; set; }
+        public Zalacznik_PIT_DPodmiot2 Podmiot2 { get; set; }
+        public Zalacznik_PIT_DPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1875,28 +1158,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITD/")]
     public class TNaglowek_PIT_D {
-        
-        private TNaglowek_PIT_DKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_PIT_DKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_PIT_DKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1904,47 +1167,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITD/")]
     public class TNaglowek_PIT_DKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_PIT_D valueField;
-        
-        public TNaglowek_PIT_DKodFormularza() {
-            this.kodSystemowyField = "PIT/D (26)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_D Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT/D (26)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_PIT_D Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1961,84 +1186,12 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITD/")]
     public class Zalacznik_PIT_DPodmiot1 {
-        
-        private string itemField;
-        
-        private ItemChoiceType1 itemElementNameField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        private string rolaField;
-        
-        public Zalacznik_PIT_DPodmiot1() {
-            this.rolaField = "Podatnik";
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string))]
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public string Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType1 ItemElementName {
-            get {
-                return this.itemElementNameField;
-            }
-            set {
-                this.itemElementNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
+        [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
+        [XmlAttribute()] public string rola { get; set; } = "Podatnik";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2046,84 +1199,12 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITD/")]
     public class Zalacznik_PIT_DPodmiot2 {
-        
-        private string itemField;
-        
-        private ItemChoiceType1 itemElementNameField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        private string rolaField;
-        
-        public Zalacznik_PIT_DPodmiot2() {
-            this.rolaField = "Malzonek";
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string))]
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public string Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType1 ItemElementName {
-            get {
-                return this.itemElementNameField;
-            }
-            set {
-                this.itemElementNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
+        [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
+        [XmlAttribute()] public string rola { get; set; } = "Malzonek";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2189,50 +1270,10 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PIT2K/")]
     public class Zalacznik_PIT2K {
-        
-        private TNaglowek_PIT2K naglowekField;
-        
-        private Zalacznik_PIT2KPodmiot1 podmiot1Field;
-        
-        private Zalacznik_PIT2KPodmiot2 podmiot2Field;
-        
-        private Zalacznik_PIT2KPozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        public TNaglowek_PIT2K Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public Zalacznik_PIT2KPodmiot1 Podmiot1 {
-            get {
-                return this.podmiot1Field;
-            }
-            set {
-                this.podmiot1Field = value;
-            }
-        }
-        
-        public Zalacznik_PIT2KPodmiot2 Podmiot2 {
-            get {
-                return this.podmiot2Field;
-            }
-            set {
-                this.podmiot2Field = value;
-            }
-        }
-        
-        public Zalacznik_PIT2KPozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
+        public TNaglowek_PIT2K Naglowek { get; set; }
+        public Zalacznik_PIT2KPodmiot1 Podmiot1 { get; set; }
+        public Zalacznik_PIT2KPodmiot2 Podmiot2 { get; set; }
+        public Zalacznik_PIT2KPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2240,28 +1281,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PIT2K/")]
     public class TNaglowek_PIT2K {
-        
-        private TNaglowek_PIT2KKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_PIT2KKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_PIT2KKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2269,47 +1290,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PIT2K/")]
     public class TNaglowek_PIT2KKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_PIT2K valueField;
-        
-        public TNaglowek_PIT2KKodFormularza() {
-            this.kodSystemowyField = "PIT-2K (8)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT2K Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT-2K (8)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_PIT2K Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2326,84 +1309,12 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PIT2K/")]
     public class Zalacznik_PIT2KPodmiot1 {
-        
-        private string itemField;
-        
-        private ItemChoiceType1 itemElementNameField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        private string rolaField;
-        
-        public Zalacznik_PIT2KPodmiot1() {
-            this.rolaField = "Podatnik";
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string))]
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public string Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType1 ItemElementName {
-            get {
-                return this.itemElementNameField;
-            }
-            set {
-                this.itemElementNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
+        [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
+        [XmlAttribute()] public string rola { get; set; } = "Podatnik";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2411,84 +1322,12 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PIT2K/")]
     public class Zalacznik_PIT2KPodmiot2 {
-        
-        private string itemField;
-        
-        private ItemChoiceType1 itemElementNameField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        private string rolaField;
-        
-        public Zalacznik_PIT2KPodmiot2() {
-            this.rolaField = "Malzonek";
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string))]
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public string Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType1 ItemElementName {
-            get {
-                return this.itemElementNameField;
-            }
-            set {
-                this.itemElementNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
+        [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
+        [XmlAttribute()] public string rola { get; set; } = "Malzonek";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2510,17 +1349,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITSSER/")]
     public class Zalacznik_SSER {
-        
-        private TNaglowek_SSER naglowekField;
-        
-        public TNaglowek_SSER Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
+        public TNaglowek_SSER Naglowek { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2528,28 +1357,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITSSER/")]
     public class TNaglowek_SSER {
-        
-        private TNaglowek_SSERKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_SSERKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_SSERKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2557,47 +1366,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITSSER/")]
     public class TNaglowek_SSERKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_SSER valueField;
-        
-        public TNaglowek_SSERKodFormularza() {
-            this.kodSystemowyField = "PIT/SSE-R (1)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_SSER Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT/SSE-R (1)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_SSER Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2614,50 +1385,10 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITO/")]
     public class Zalacznik_PIT_O {
-        
-        private TNaglowek_PIT_O naglowekField;
-        
-        private Zalacznik_PIT_OPodmiot1 podmiot1Field;
-        
-        private Zalacznik_PIT_OPodmiot2 podmiot2Field;
-        
-        private Zalacznik_PIT_OPozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        public TNaglowek_PIT_O Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public Zalacznik_PIT_OPodmiot1 Podmiot1 {
-            get {
-                return this.podmiot1Field;
-            }
-            set {
-                this.podmiot1Field = value;
-            }
-        }
-        
-        public Zalacznik_PIT_OPodmiot2 Podmiot2 {
-            get {
-                return this.podmiot2Field;
-            }
-            set {
-                this.podmiot2Field = value;
-            }
-        }
-        
-        public Zalacznik_PIT_OPozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
+        public TNaglowek_PIT_O Naglowek { get; set; }
+        public Zalacznik_PIT_OPodmiot1 Podmiot1 { get; set; }
+        public Zalacznik_PIT_OPodmiot2 Podmiot2 { get; set; }
+        public Zalacznik_PIT_OPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2665,28 +1396,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITO/")]
     public class TNaglowek_PIT_O {
-        
-        private TNaglowek_PIT_OKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_PIT_OKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_PIT_OKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2694,47 +1405,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITO/")]
     public class TNaglowek_PIT_OKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_PIT_O valueField;
-        
-        public TNaglowek_PIT_OKodFormularza() {
-            this.kodSystemowyField = "PIT/O (22)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_O Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT/O (22)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_PIT_O Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2751,84 +1424,12 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITO/")]
     public class Zalacznik_PIT_OPodmiot1 {
-        
-        private string itemField;
-        
-        private ItemChoiceType1 itemElementNameField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        private string rolaField;
-        
-        public Zalacznik_PIT_OPodmiot1() {
-            this.rolaField = "Podatnik";
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string))]
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public string Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType1 ItemElementName {
-            get {
-                return this.itemElementNameField;
-            }
-            set {
-                this.itemElementNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
+        [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
+        [XmlAttribute()] public string rola { get; set; } = "Podatnik";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -2836,84 +1437,12 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITO/")]
     public class Zalacznik_PIT_OPodmiot2 {
-        
-        private string itemField;
-        
-        private ItemChoiceType1 itemElementNameField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        private string rolaField;
-        
-        public Zalacznik_PIT_OPodmiot2() {
-            this.rolaField = "Malzonek";
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("NIP", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("PESEL", typeof(string))]
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public string Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType1 ItemElementName {
-            get {
-                return this.itemElementNameField;
-            }
-            set {
-                this.itemElementNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
+        [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
+        [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
+        [XmlElement(DataType="token")] public string Nazwisko { get; set; }
+        [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }
+        [XmlAttribute()] public string rola { get; set; } = "Malzonek";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -3127,39 +1656,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITDS36/")]
     public class Zalacznik_PIT_DS {
-        
-        private TNaglowek_PIT_DS naglowekField;
-        
-        private TIdentyfikatorOsobyFizycznej2 podmiot1Field;
-        
-        private PozycjeSzczegolowe1 pozycjeSzczegoloweField;
-        
-        public TNaglowek_PIT_DS Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public TIdentyfikatorOsobyFizycznej2 Podmiot1 {
-            get {
-                return this.podmiot1Field;
-            }
-            set {
-                this.podmiot1Field = value;
-            }
-        }
-        
-        public PozycjeSzczegolowe1 PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
+        public TNaglowek_PIT_DS Naglowek { get; set; }
+        public TIdentyfikatorOsobyFizycznej2 Podmiot1 { get; set; }
+        public PozycjeSzczegolowe1 PozycjeSzczegolowe { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -3167,28 +1666,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITDS36/")]
     public class TNaglowek_PIT_DS {
-        
-        private TNaglowek_PIT_DSKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_PIT_DSKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_PIT_DSKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -3196,47 +1675,9 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITDS36/")]
     public class TNaglowek_PIT_DSKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_PIT_DS valueField;
-        
-        public TNaglowek_PIT_DSKodFormularza() {
-            this.kodSystemowyField = "PIT/DS (2)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_DS Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT/DS (2)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_PIT_DS Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]

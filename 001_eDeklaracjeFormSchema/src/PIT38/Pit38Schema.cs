@@ -7,34 +7,8 @@ namespace eDeklaracje.Form.Schema.PIT38 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/18/4811/")]
     public class TNaglowekCelZlozenia {
-        
-        private string pozField;
-        
-        private sbyte valueField;
-        
-        public TNaglowekCelZlozenia() {
-            this.pozField = "P_6";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string poz {
-            get {
-                return this.pozField;
-            }
-            set {
-                this.pozField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public sbyte Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string poz { get; set; } = "P_6";
+        [XmlText()] public sbyte Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -51,47 +25,9 @@ namespace eDeklaracje.Form.Schema.PIT38 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
     public class TNaglowek_ORDZUKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_ZU valueField;
-        
-        public TNaglowek_ORDZUKodFormularza() {
-            this.kodSystemowyField = "ORD-ZU (3)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_ZU Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "ORD-ZU (3)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_ZU Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -108,22 +44,7 @@ namespace eDeklaracje.Form.Schema.PIT38 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/18/4811/")]
     public class DeklaracjaPodmiot1 : TOsobaFizyczna1 {
-        
-        private string rolaField;
-        
-        public DeklaracjaPodmiot1() {
-            this.rolaField = "Podatnik";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
+        [XmlAttribute()] public string rola { get; set; } = "Podatnik";
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -218,18 +139,7 @@ namespace eDeklaracje.Form.Schema.PIT38 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/18/4811/")]
     public class DeklaracjaZalaczniki {
-        
-        private Zalacznik_PIT_ZG[] zalacznik_PIT_ZGField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_PIT_ZG", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITZGZ38/")]
-        public Zalacznik_PIT_ZG[] Zalacznik_PIT_ZG {
-            get {
-                return this.zalacznik_PIT_ZGField;
-            }
-            set {
-                this.zalacznik_PIT_ZGField = value;
-            }
-        }
+        [XmlElement("Zalacznik_PIT_ZG", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITZGZ38/")] public Zalacznik_PIT_ZG[] Zalacznik_PIT_ZG { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -237,28 +147,8 @@ namespace eDeklaracje.Form.Schema.PIT38 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITZGZ38/")]
     public class Zalacznik_PIT_ZG {
-        
-        private TNaglowek_PIT_ZG naglowekField;
-        
-        private Zalacznik_PIT_ZGPozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        public TNaglowek_PIT_ZG Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public Zalacznik_PIT_ZGPozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
+        public TNaglowek_PIT_ZG Naglowek { get; set; }
+        public Zalacznik_PIT_ZGPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -266,28 +156,8 @@ namespace eDeklaracje.Form.Schema.PIT38 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITZGZ38/")]
     public class TNaglowek_PIT_ZG {
-        
-        private TNaglowek_PIT_ZGKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_PIT_ZGKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_PIT_ZGKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -295,47 +165,9 @@ namespace eDeklaracje.Form.Schema.PIT38 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITZGZ38/")]
     public class TNaglowek_PIT_ZGKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_PIT_ZG valueField;
-        
-        public TNaglowek_PIT_ZGKodFormularza() {
-            this.kodSystemowyField = "PIT/ZG (5)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_ZG Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT/ZG (5)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_PIT_ZG Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]

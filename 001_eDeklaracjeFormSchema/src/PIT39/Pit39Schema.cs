@@ -8,64 +8,12 @@ namespace eDeklaracje.Form.Schema.PIT39 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/18/4810/")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://crd.gov.pl/wzor/2017/12/18/4810/", IsNullable=false)]
     public class Deklaracja {
-        
-        private TNaglowek naglowekField;
-        
-        private DeklaracjaPodmiot1 podmiot1Field;
-        
-        private PozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        private decimal pouczeniaField;
-        
-        private DeklaracjaZalaczniki zalacznikiField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
-        public DaneAutoryzujace DaneAutoryzujace;
-        
-        public TNaglowek Naglowek {
-            get {
-                return this.naglowekField;
-            }
-            set {
-                this.naglowekField = value;
-            }
-        }
-        
-        public DeklaracjaPodmiot1 Podmiot1 {
-            get {
-                return this.podmiot1Field;
-            }
-            set {
-                this.podmiot1Field = value;
-            }
-        }
-        
-        public PozycjeSzczegolowe PozycjeSzczegolowe {
-            get {
-                return this.pozycjeSzczegoloweField;
-            }
-            set {
-                this.pozycjeSzczegoloweField = value;
-            }
-        }
-        
-        public decimal Pouczenia {
-            get {
-                return this.pouczeniaField;
-            }
-            set {
-                this.pouczeniaField = value;
-            }
-        }
-        
-        public DeklaracjaZalaczniki Zalaczniki {
-            get {
-                return this.zalacznikiField;
-            }
-            set {
-                this.zalacznikiField = value;
-            }
-        }
+        public TNaglowek Naglowek { get; set; }
+        public DeklaracjaPodmiot1 Podmiot1 { get; set; }
+        public PozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
+        public decimal Pouczenia { get; set; }
+        public DeklaracjaZalaczniki Zalaczniki { get; set; }
+        [XmlElement(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")] public DaneAutoryzujace DaneAutoryzujace { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -73,62 +21,11 @@ namespace eDeklaracje.Form.Schema.PIT39 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2017/12/18/4810/")]
     public class TNaglowek {
-        
-        private TNaglowekKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        private TNaglowekCelZlozenia celZlozeniaField;
-        
-        private string rokField;
-        
-        private TKodUS kodUrzeduField;
-        
-        public TNaglowekKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
-        
-        public TNaglowekCelZlozenia CelZlozenia {
-            get {
-                return this.celZlozeniaField;
-            }
-            set {
-                this.celZlozeniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
-        public string Rok {
-            get {
-                return this.rokField;
-            }
-            set {
-                this.rokField = value;
-            }
-        }
-        
-        public TKodUS KodUrzedu {
-            get {
-                return this.kodUrzeduField;
-            }
-            set {
-                this.kodUrzeduField = value;
-            }
-        }
+        public TNaglowekKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
+        public TNaglowekCelZlozenia CelZlozenia { get; set; }
+        [XmlElement(DataType="gYear")] public string Rok { get; set; }
+        public TKodUS KodUrzedu { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -136,73 +33,11 @@ namespace eDeklaracje.Form.Schema.PIT39 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2017/12/18/4810/")]
     public class TNaglowekKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string kodPodatkuField;
-        
-        private string rodzajZobowiazaniaField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza valueField;
-        
-        public TNaglowekKodFormularza() {
-            this.kodSystemowyField = "PIT-39 (8)";
-            this.kodPodatkuField = "PPW";
-            this.rodzajZobowiazaniaField = "Z";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodPodatku {
-            get {
-                return this.kodPodatkuField;
-            }
-            set {
-                this.kodPodatkuField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
-        public string rodzajZobowiazania {
-            get {
-                return this.rodzajZobowiazaniaField;
-            }
-            set {
-                this.rodzajZobowiazaniaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT-39 (8)";
+        [XmlAttribute()] public string kodPodatku { get; set; } = "PPW";
+        [XmlAttribute(DataType="token")] public string rodzajZobowiazania { get; set; } = "Z";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -219,28 +54,8 @@ namespace eDeklaracje.Form.Schema.PIT39 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITZGZ39/")]
     public class TNaglowek_PIT_ZG {
-        
-        private TNaglowek_PIT_ZGKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_PIT_ZGKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_PIT_ZGKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -248,47 +63,9 @@ namespace eDeklaracje.Form.Schema.PIT39 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITZGZ39/")]
     public class TNaglowek_PIT_ZGKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_PIT_ZG valueField;
-        
-        public TNaglowek_PIT_ZGKodFormularza() {
-            this.kodSystemowyField = "PIT/ZG (5)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_PIT_ZG Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "PIT/ZG (5)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_PIT_ZG Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -305,28 +82,8 @@ namespace eDeklaracje.Form.Schema.PIT39 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="TNaglowek_ORD-ZU", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
     public class TNaglowek_ORDZU {
-        
-        private TNaglowek_ORDZUKodFormularza kodFormularzaField;
-        
-        private sbyte wariantFormularzaField;
-        
-        public TNaglowek_ORDZUKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
-        }
-        
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
-        }
+        public TNaglowek_ORDZUKodFormularza KodFormularza { get; set; }
+        public sbyte WariantFormularza { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -334,47 +91,9 @@ namespace eDeklaracje.Form.Schema.PIT39 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
     public class TNaglowek_ORDZUKodFormularza {
-        
-        private string kodSystemowyField;
-        
-        private string wersjaSchemyField;
-        
-        private TKodFormularza_ZU valueField;
-        
-        public TNaglowek_ORDZUKodFormularza() {
-            this.kodSystemowyField = "ORD-ZU (3)";
-            this.wersjaSchemyField = "1-0E";
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string wersjaSchemy {
-            get {
-                return this.wersjaSchemyField;
-            }
-            set {
-                this.wersjaSchemyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_ZU Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
+        [XmlAttribute()] public string kodSystemowy { get; set; } = "ORD-ZU (3)";
+        [XmlAttribute()] public string wersjaSchemy { get; set; } = "1-0E";
+        [XmlText()] public TKodFormularza_ZU Value { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
