@@ -16,5 +16,13 @@ namespace Pity
             Imie,
             Nazwisko,
         }
+
+        /// <summary>Value as the field keeps it: bool (checkbox), double (amounts), int (numbers), string (the rest).</summary>
+        protected object m_value;
+
+        public object Value
+        {
+            get { return m_value; }
+        }
     }
 }
