@@ -308,8 +308,7 @@ namespace Pity.Base.Documents
             // 96..102.
             df["104"] = df["96"] + df["97"] + df["98"] + df["99"] + df["100"] + df["101"] + df["102"] + df["103"];
             df["107"] = df["104"] + df["105"] - df["106"];
-            // Field 108 is capped at 107, and 109 is capped at 108. Both errors are reported on
-            // field 108.
+            // Field 108 is capped at 107, and 109 is capped at 108.
             if (df["108"] > df["107"])
             {
                 UpdateErrorMessage(WarningType.Error, "108", "Ograniczono kwotę.");
@@ -317,7 +316,7 @@ namespace Pity.Base.Documents
             }
             if (df["109"] > df["108"])
             {
-                UpdateErrorMessage(WarningType.Error, "108", "Ograniczono kwotę.");
+                UpdateErrorMessage(WarningType.Error, "109", "Ograniczono kwotę.");
                 df["109"] = df["108"];
             }
             // Field 110 may use only what remains of 107 after 108.

@@ -71,7 +71,7 @@ namespace Pity.Base.Documents
         }
 
         /// <summary>
-        /// Rebuilds 13 to 16 from attached PIT-11B and PIT-8C forms and derives 38 from the PIT-8C
+        /// Rebuilds 13 to 16 from attached PIT-11B and PIT-8C forms and derives 41 from the PIT-8C
         /// share.
         /// </summary>
         public override void UpdateFromChilds()
@@ -110,17 +110,17 @@ namespace Pity.Base.Documents
 
             // wyliczenia na podstawie PIT-8C
             decimal dochod = 0;
-            // The share is the PIT-8C part of income, scaled by 36 over 27. For example, 36 =
+            // The share is the PIT-8C part of income, scaled by 39 over 27. For example, 39 =
             // 1000, z26 = 2000 and 27 = 4000 give 500, which is then capped at z30. The check that
             // 27 is not zero avoids a division by zero.
             if (this["15"] + this["20"] > decimal.Zero)
             {
                 if (this["27"] != decimal.Zero)
-                    dochod = this["36"] * z26 / this["27"];
+                    dochod = this["39"] * z26 / this["27"];
                 else
                     dochod = 0;
             }
-            this["38"] = Math.Min(dochod, z30);
+            this["41"] = Math.Min(dochod, z30);
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace Pity.Base.Documents
 
 
             // The donation is derived from the tax in 47, so it must come after 47 is final.
-            pit36l["95"] = SetOPPValue(pit36l["47"]);
+            pit36l["96"] = SetOPPValue(pit36l["47"]);
 
             ValidateOpp();
 

@@ -74,7 +74,7 @@ namespace Pity.Base.Documents
 		public override void UpdateFromChilds()
 		{
 			base.UpdateFromChilds();
-            // Every amount pulled from PIT/D and ZG schedules is reset first. The code below adds
+            // Every amount pulled from PIT/B and ZG schedules is reset first. The code below adds
             // to these fields with +=, so without the reset each refresh would pile on top of the
             // last one.
             this["53"] = 0;
@@ -93,14 +93,14 @@ namespace Pity.Base.Documents
             this["193"] = 0;
             this["194"] = 0;
 
-            // The true argument selects the taxpayer's PIT/D and false selects the spouse's.
-            // Either can be null, and the fields then stay at zero.
-            Document docPIT_D = m_documents.GetFirstDocument(DocType.PIT_D, true);
-            Document docPIT_D_M = m_documents.GetFirstDocument(DocType.PIT_D, false);
+            // The true argument selects the taxpayer's main PIT/B (it holds the totals 52-55 of all
+            // his copies) and false the spouse's. Either can be null, and the fields then stay at zero.
+            Document docPIT_D = m_documents.GetFirstDocument(DocType.PIT_B, true);
+            Document docPIT_D_M = m_documents.GetFirstDocument(DocType.PIT_B, false);
             if (docPIT_D != null)
             {
                 this["53"] = docPIT_D["52"];
-                // Checkbox 39 moves the PIT/D amount from 54 to 58 for the taxpayer. Validate
+                // Checkbox 39 moves the PIT/B amount from 54 to 58 for the taxpayer. Validate
                 // forces 58 to zero whenever 39 is off, so the two fields never both carry it.
                 if ((bool)GetField("39").Value == false)
                 {
@@ -701,9 +701,7 @@ namespace Pity.Base.Documents
             SetFieldChildCount(DocType.ZG_Odsetki, "336");
             SetFieldChildCount(DocType.SZCZESLIWA_EMERYTURA, "337");
             SetFieldChildCount(DocType.PROPORCJA_PRZYCHODU_INNE_NIZ_Z_KAPITALOW, "338");
-            // Both this schedule type and the one above are counted into 338, so the second call
-            // overwrites the first count.
-            SetFieldChildCount(DocType.KOSZTY_UZYSKANIA_PREMIE, "338");
+            SetFieldChildCount(DocType.KOSZTY_UZYSKANIA_PREMIE, "339");
             CheckBoxesOneOrNothing(pf, "343.1", "343.2");
             CheckBoxesOneOrNothing(pf, "344.1", "344.2", "344.3");
             // The 344 boxes are cleared when neither 343 box is ticked. With 343.1 ticked only
@@ -1406,11 +1404,10 @@ namespace Pity.Base.Documents
 		{
 			string name = "";
 			name = string.Format("{0}", kName++);
-			// These table columns take their values from schedules and so get calc fields. The
-			// hint text quotes kName after it has been incremented, so it shows the next number.
+			// These table columns take their values from schedules and so get calc fields.
 			if (name == "64" || name == "69" || name == "74" || name == "85"
 				|| name == "115" || name == "120" || name == "125" || name == "136")
-				p.AddCalcField(name, new RectangleF(x1, (int)y, 142, 26), "Wartość pola " + kName.ToString());
+				p.AddCalcField(name, new RectangleF(x1, (int)y, 142, 26), "Wartość pola " + name);
 			else
 				p.AddCurrencyField(name, new RectangleF(x1, (int)y, 142, 26));
 			name = string.Format("{0}", kName++);

@@ -284,9 +284,8 @@ namespace Pity.Base.Documents
                 }
 
             }
-            // The general warning on field 7 is cleared each pass and shown again only when every
+            // The general warning on field 7 (cleared with 7-9 above) is shown only when every
             // field from 7 to 51 is empty.
-            UpdateErrorMessage(WarningType.None, "7", "");
             if (IsAllEmpty(7, 51))
             {
                 UpdateErrorMessage(WarningType.Warning, "7", "Nie wypełniono żadnych danych – zweryfikuj zasadność złożenia załącznika PIT-B");
@@ -427,7 +426,7 @@ namespace Pity.Base.Documents
         {
             if (dane_podmiotu == null)
             {
-                Pit.Controls.CommonDialogs.MessageBoxInfo("Brak danych podmiotu");
+                CommonDialogs.MessageBoxInfo("Brak danych podmiotu");
                 return;
             }
 

@@ -359,6 +359,7 @@ namespace Pity.Base.Documents
             y += h;
             lastField = p.AddCurrencyField(String.Format("{0}", iField++), new RectangleF(x, y, dz, 26));
             y += h;
+            lastField = p.AddCurrencyField(String.Format("{0}", iField++), new RectangleF(x, y, dz, 26));
 
             y = 789f;
             lastField = p.AddCurrencyField(String.Format("{0}", iField++), new RectangleF(720, y, szer, 26));

@@ -45,11 +45,9 @@ namespace Pit.Types
         UPO = 36,
         Pit_11_1 = 37,
         Pit_11_2 = 38,
-        PIT_28_CZ = 39,
         PIT_28_CZ_2 = 40,
         PIT_28_CZ_3 = 41,
         PIT_28_CZ_4 = 42,
-        PIT_28_CZ_UPO = 43,
         ZG_Dzialalnosc = 44,
         ZG_Odsetki = 45,
         ZG_Przychody = 46,
@@ -60,8 +58,8 @@ namespace Pit.Types
 
         // aliases
         Pit_28 = PIT_28,
-        Pit_28a = PIT_28A, PIT28A = PIT_28A,
-        Pit_28b = PIT_28B, PIT28B = PIT_28B,
+        Pit_28a = PIT_28A, PIT28A = PIT_28A, PIT_28_CZ = PIT_28A,
+        Pit_28b = PIT_28B, PIT28B = PIT_28B, PIT_28_CZ_UPO = PIT_28B,
         Pit_2K = PIT_2K, PIT2K = PIT_2K, Pit2K = PIT_2K, PIT_2K_017 = PIT_2K,
         Pit_36 = PIT_36,
         Pit_36L = PIT_36L,

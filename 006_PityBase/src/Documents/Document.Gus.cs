@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+
+namespace Pity.Base.Documents
+{
+    public partial class Document
+    {
+        /// <summary>
+        /// Fills the fields from a firm's register data; the forms that offer the GUS button
+        /// override it. dane_podmiotu is null when the register holds no such firm.
+        /// </summary>
+        protected virtual void SetGusDane(string field, GusRegon.PodmiotPelne dane_podmiotu, GusRegon.PodmiotPkd pkd)
+        {
+        }
+
+        /// <summary>
+        /// Looks up the NIP or REGON typed in the field; a field holding no number (an activity
+        /// name) takes the NIP of the person the document belongs to.
+        /// </summary>
+        partial void PobierzGusDane(string field)
+        {
+            string numer = GetField(field).Value?.ToString();
+            if (numer == null || !numer.Any(char.IsDigit))
+                numer = GetTagField(Podatnik ? "Podatnik.Nip" : "Malzonek.Nip")?.Value?.ToString();
+            GusRegon.PodmiotPkd pkd;
+            GusRegon.PodmiotPelne podmiot;
+            try
+            {
+                podmiot = GusRegon.Rejestr.Szukaj(numer, out pkd);
+            }
+            catch (Exception ex)
+            {
+                CommonDialogs.MessageBoxError(ex);
+                return;
+            }
+            SetGusDane(field, podmiot, pkd);
+        }
+    }
+}
