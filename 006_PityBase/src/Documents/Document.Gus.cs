@@ -6,8 +6,8 @@ namespace Pity.Base.Documents
     public partial class Document
     {
         /// <summary>
-        /// Fills the fields from a firm's register data; the forms that offer the GUS button
-        /// override it. dane_podmiotu is null when the register holds no such firm.
+        /// Fills the form from the firm's GUS data; PIT/B fills REGON, NIP, address and PKD.
+        /// dane_podmiotu is null when the register holds no such firm.
         /// </summary>
         protected virtual void SetGusDane(string field, GusRegon.PodmiotPelne dane_podmiotu, GusRegon.PodmiotPkd pkd)
         {
