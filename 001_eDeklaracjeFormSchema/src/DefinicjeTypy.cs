@@ -1154,11 +1154,21 @@ namespace eDeklaracje.Form.Schema {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, IncludeInSchema=false, Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
+    public enum DaneAutoryzujaceItemChoiceType {
+        
+        NIP,
+        
+        PESEL,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
+    [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
     public class DaneAutoryzujace {
         [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
-        [XmlIgnore()] public ItemChoiceType ItemElementName { get; set; }
+        [XmlIgnore()] public DaneAutoryzujaceItemChoiceType ItemElementName { get; set; }
         [XmlElement(DataType="token")] public string ImiePierwsze { get; set; }
         [XmlElement(DataType="token")] public string Nazwisko { get; set; }
         [XmlElement(DataType="date")] public System.DateTime DataUrodzenia { get; set; }

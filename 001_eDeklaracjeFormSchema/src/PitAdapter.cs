@@ -39,7 +39,7 @@ namespace eDeklaracje.Form.Schema
         {
             DaneAutoryzujace dane = new DaneAutoryzujace();
             dane.Item = doc.GetTagField("Podatnik.Nip").Value.ToString().Replace("-", "");
-            dane.ItemElementName = dane.Item.Length == 11 ? ItemChoiceType.PESEL : ItemChoiceType.NIP;
+            dane.ItemElementName = dane.Item.Length == 11 ? DaneAutoryzujaceItemChoiceType.PESEL : DaneAutoryzujaceItemChoiceType.NIP;
             dane.ImiePierwsze = doc.GetTagField("Podatnik.Surname").Value.ToString();
             dane.Nazwisko = doc.GetTagField("Podatnik.Name").Value.ToString();
             dane.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField("Podatnik.BirdthDate").Value.ToString());

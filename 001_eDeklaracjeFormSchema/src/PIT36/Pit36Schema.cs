@@ -980,7 +980,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, IncludeInSchema=false, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITM/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, IncludeInSchema=false, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public enum ItemChoiceType1 {
         
         NIP,
@@ -1029,7 +1029,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITM/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class Zalacznik_PIT_MPodmiot1 {
         [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
         [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
@@ -1184,7 +1184,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITD/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class Zalacznik_PIT_DPodmiot1 {
         [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
         [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
@@ -1197,7 +1197,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITD/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class Zalacznik_PIT_DPodmiot2 {
         [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
         [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
@@ -1307,7 +1307,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PIT2K/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class Zalacznik_PIT2KPodmiot1 {
         [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
         [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
@@ -1320,7 +1320,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PIT2K/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class Zalacznik_PIT2KPodmiot2 {
         [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
         [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
@@ -1422,7 +1422,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITO/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class Zalacznik_PIT_OPodmiot1 {
         [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
         [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }
@@ -1435,7 +1435,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITO/")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
     public class Zalacznik_PIT_OPodmiot2 {
         [XmlElement("NIP", typeof(string))][XmlElement("PESEL", typeof(string))][XmlChoiceIdentifier("ItemElementName")] public string Item { get; set; }
         [XmlIgnore()] public ItemChoiceType1 ItemElementName { get; set; }

@@ -117,11 +117,11 @@ namespace eDeklaracje.Form
 		            Pity.Base.WaitCursor.UpdateWaitForm("Pobieranie zakończone");
 		            System.Threading.Thread.Sleep(1000);
 
-		            // Only the declaration is saved here; the set's amount and status changes are
-		            // not in this session.
+		            // The set's amount and status are saved together with its declaration.
 		            using (ISession session = DBConnector.NewSession()) {
 			            using (ITransaction tx = session.BeginTransaction()) {
 				            Deklaracje deklaracja = m_documents.Zestaw.Deklaracja;
+				            session.SaveOrUpdate(m_documents.Zestaw);
 				            session.SaveOrUpdate(deklaracja);
 				            tx.Commit();
 			            }
