@@ -1,6 +1,7 @@
 // Stand-in for the e-Deklaracje gateway web service (the GateService proxies of the test and the production
 // gateway, eDeklaracje.BramkaTestowa and eDeklaracje.BramkaMain). No network: a sent document is checked to be
-// well-formed XML of a known form and gets a reference number; requestUPO answers with the status and, for a
+// well-formed XML of a known form (signed: carrying an XML signature; unsigned: the authorisation data) and
+// gets a reference number; requestUPO answers with the status and, for a
 // document it could read, a UPO (Potwierdzenie) built from that document. What it can't read gets a 4xx status.
 // State lives in this process, or in the folder named by the appSettings key "BramkaFolder" when that is set.
 using System;
@@ -64,6 +65,8 @@ namespace eDeklaracje.Bramka
             XElement kod = Child(naglowek, "KodFormularza");
             if (kod == null || !KnownForms.Contains(kod.Value.Trim()))
                 return new[] { "409", "Dokument zawiera niewłaściwą ilość i/lub rodzaj elementów", "" };
+            if (signed && !xml.Descendants(XName.Get("Signature", "http://www.w3.org/2000/09/xmldsig#")).Any())
+                return new[] { "403", "Dokument z niepoprawnym podpisem", "" };
             if (!signed && dek.Element(XName.Get("DaneAutoryzujace", PodpisNs)) == null)
                 return new[] { "410", "Dokument niepodpisany nie zawiera danych autoryzujących", "" };
 

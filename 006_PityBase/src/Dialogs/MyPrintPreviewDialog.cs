@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace Pity.Base.Dialogs
@@ -12,6 +13,21 @@ namespace Pity.Base.Dialogs
             Size = new Size(800, 1000);
             UseAntiAlias = true;
             ShowIcon = false;
+        }
+
+        /// <summary>
+        /// The document shown. Its own print controller is set aside: the preview draws the pages
+        /// through its preview controller (Mono's preview would otherwise print through a status
+        /// controller it finds on the document, and show nothing).
+        /// </summary>
+        public new PrintDocument Document
+        {
+            get { return base.Document; }
+            set {
+                if (value != null && value.PrintController is PrintControllerWithStatusDialog)
+                    value.PrintController = new StandardPrintController();
+                base.Document = value;
+            }
         }
     }
 }

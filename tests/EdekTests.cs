@@ -1,0 +1,268 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using eDeklaracje.Form;
+using eDeklaracje.Form.Schema;
+using Pit.Types;
+using PitDB;
+using PitDB.Model;
+using Pity.Base;
+using Pity.Base.CustomMessageBox;
+using Pity.Base.Dialogs;
+using Pity.Base.Documents;
+using Xunit;
+
+namespace PitScan2017.Tests
+{
+    public class EdekTests
+    {
+        /// <summary>A set with its main form, the taxpayer (and the spouse) filled in.</summary>
+        private static Documents Zestaw(DocType typ, SposobRozliczenia sposob = SposobRozliczenia.INDYWIDUALNIE)
+        {
+            var docs = new Documents();
+            Document main = docs.CreateMainDocument(typ, new DocumentParameters { USKod = "1471", SposobRozliczenia = sposob });
+            Osoba(main, "Podatnik", "44051401359", "Jan", "Kowalski");
+            Osoba(main, "Malzonek", "48032506624", "Anna", "Kowalska");
+            return docs;
+        }
+
+        private static void Osoba(Document doc, string rola, string pesel, string imie, string nazwisko)
+        {
+            var dane = new Dictionary<string, object> {
+                { "Nip", pesel }, { "Surname", imie }, { "Name", nazwisko }, { "BirdthDate", new DateTime(1944, 5, 14) },
+                { "Country", "PL" }, { "Wojewodztwo", "mazowieckie" }, { "Powiat", "Warszawa" }, { "Gmina", "Warszawa" },
+                { "Street", "Długa" }, { "NrDomu", "1" }, { "NrLokalu", "" }, { "City", "Warszawa" }, { "PostCode", "00-001" }, { "Poczta", "Warszawa" } };
+            foreach (var d in dane)
+                doc.GetTagField(rola + "." + d.Key)?.SetValue(d.Value);
+        }
+
+        private static XDocument Xml(Documents docs, bool sign = false, decimal kwota = 52000.5m)
+        {
+            Document main = docs.DocItems[0];
+            byte[] xml = PitAdapter.Construct(main).SerializeDocument(main, docs.DocItems.Count, kwota, sign);
+            return XDocument.Parse(Encoding.UTF8.GetString(xml));
+        }
+
+        private static string[] Values(XContainer xml, string name) =>
+            xml.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
+
+        private static string Value(XContainer xml, string name) => Values(xml, name).Single();
+
+        private static XElement El(XContainer xml, string name) => xml.Descendants().Single(e => e.Name.LocalName == name);
+
+        private static XElement Main(XDocument xml, string name) => xml.Root.Elements().Single(e => e.Name.LocalName == name);
+
+        [Fact]
+        public void Pit38WithZgCarriesTypedPositionsAndAuthorisation()
+        {
+            Documents docs = Zestaw(DocType.PIT_38);
+            docs.DocItems[0]["20"] = 15000.25m;
+            docs.DocItems[0]["21"] = 9000;
+            Document zg = docs.AddAttachment(DocType.PIT_ZG, true);
+            zg.GetField("6").SetValue("DE");
+            zg["29"] = 700;
+
+            XDocument xml = Xml(docs);
+            Assert.Equal("PIT-38", Value(Main(xml, "Naglowek"), "KodFormularza"));
+            Assert.Equal("1471", Value(xml, "KodUrzedu"));
+            Assert.Equal("15000.25", Value(Main(xml, "PozycjeSzczegolowe"), "P_20"));
+            Assert.Equal("Kowalski", Value(Main(xml, "Podmiot1"), "Nazwisko"));
+            XElement zal = El(xml, "Zalacznik_PIT_ZG");
+            Assert.Equal("DE", Value(zal, "P_7"));
+            Assert.Equal("700", Value(zal, "P_29"));
+            Assert.Equal("52000.5", Value(xml, "Kwota"));
+            Assert.Equal("44051401359", Value(El(xml, "DaneAutoryzujace"), "PESEL"));
+            Assert.Empty(Values(Xml(docs, sign: true), "DaneAutoryzujace"));
+        }
+
+        [Fact]
+        public void JointPit36CarriesSpousePitBPitOAndBothChoiceGroups()
+        {
+            Documents docs = Zestaw(DocType.PIT_36, SposobRozliczenia.MALZONEK);
+            Document main = docs.DocItems[0];
+            main["43"] = 1200;
+            main["331"] = 1;
+            main.GetField("343.1").SetValue(true);
+            Document pitB = docs.AddAttachment(DocType.PIT_B, true);
+            for (int i = 7; i <= 12; i++)
+                pitB.GetField(i.ToString()).SetValue(i == 7 || i == 8 ? "Sklep" : "100");
+            docs.AddAttachment(DocType.PIT_O, true).GetField("11").SetValue(300);
+
+            XDocument xml = Xml(docs);
+            Assert.Equal("2", Value(xml, "P_6"));
+            Assert.Equal("1200", Value(Main(xml, "PozycjeSzczegolowe"), "P_43"));
+            Assert.Equal("1", Value(xml, "P_331"));
+            Assert.Equal("1", Value(xml, "P_343"));
+            Assert.Equal("48032506624", Value(El(xml, "Podmiot2"), "PESEL"));
+            Assert.Equal("Sklep", Value(El(xml, "Zalacznik_PIT_B"), "P_7"));
+            Assert.Equal("300", Value(El(xml, "Zalacznik_PIT_O"), "P_11"));
+        }
+
+        [Fact]
+        public void Pit36LTakesEveryPitZAndTheThirdRowsOfBrAndDs()
+        {
+            Documents docs = Zestaw(DocType.PIT_36L);
+            docs.AddAttachment(DocType.PIT_Z, true)["6"] = 111;
+            docs.AddAttachment(DocType.PIT_Z, true)["6"] = 222;
+            Document br = docs.AddAttachment(DocType.PIT_BR, true);
+            br.GetField("D1.28").SetValue("Spółka A");
+            br.GetField("D1.29").SetValue("PL");
+            Document ds = docs.AddAttachment(DocType.PIT_DS, true);
+            ds.GetField("C3.14").SetValue("Ferma");
+            ds.GetField("C3.16").SetValue("7");
+
+            XDocument xml = Xml(docs);
+            Assert.Equal("222", Value(El(xml, "Zalacznik_PIT_Z"), "P_6"));
+            Assert.Equal("Spółka A", Value(xml, "P_D28"));
+            Assert.Equal("Ferma", Value(xml, "P_C14"));
+        }
+
+        [Fact]
+        public void Pit39WritesPosition47()
+        {
+            Documents docs = Zestaw(DocType.PIT_39);
+            docs.DocItems[0]["47"] = 380;
+            Assert.Equal("380", Value(Xml(docs), "P_47"));
+        }
+
+        /// <summary>A database of the program's own schema in a folder of the test's own.</summary>
+        private static SqlHelper NowaBaza()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "EdekTests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var sql = new SqlHelper(folder, false);
+            sql.Connect();
+            sql.ExecQuery(File.ReadAllText(Path.Combine(Variables.APP_PATH, "BazaPit.sql")));
+            DBConnector.Init(Path.Combine(folder, "BazaPit.db"));
+            return sql;
+        }
+
+        private static Documents ZapisanyZestaw(DocType typ)
+        {
+            Documents docs = Zestaw(typ);
+            docs.Zestaw = new Zestawy { Nazwa = "Zestaw " + Guid.NewGuid().ToString("N") };
+            using (var session = DBConnector.NewSession())
+            using (var tx = session.BeginTransaction()) {
+                session.Save(docs.Zestaw);
+                tx.Commit();
+            }
+            return docs;
+        }
+
+        private static DataRow Wiersz(SqlHelper sql, Documents docs) =>
+            sql.Select("select z.Status, z.Kwotazestawu, d.Refid, d.Resultcode, d.Upo, d.Czypobranoupo from Zestawy z join Deklaracje d on d.IdZestaw = z.ID_Zestaw where z.ID_Zestaw = " + docs.Zestaw.IdZestaw).Rows[0];
+
+        [Fact]
+        public void SentSetKeepsItsUpoStatusAndAmount()
+        {
+            using (SqlHelper sql = NowaBaza()) {
+                Documents docs = ZapisanyZestaw(DocType.PIT_38);
+                using (var sender = new EdeklaracjeSender(true))
+                    Assert.True(sender.SendDocument(docs, 52000.5m, false));
+
+                DataRow row = Wiersz(sql, docs);
+                Assert.Equal(1L, Convert.ToInt64(row["Status"]));
+                Assert.Equal(52000.5m, Convert.ToDecimal(row["Kwotazestawu"]));
+                Assert.Equal("200", row["Resultcode"]);
+                XElement upo = XElement.Parse((string)row["Upo"]);
+                Assert.Equal((string)row["Refid"], Value(upo, "NumerReferencyjny"));
+                Assert.Equal("44051401359", Value(upo, "PESEL1"));
+            }
+        }
+
+        [Fact]
+        public void RefusedDocumentLeavesTheSetUnmarked()
+        {
+            using (SqlHelper sql = NowaBaza()) {
+                Documents docs = ZapisanyZestaw(DocType.PIT_38);
+                // No signing device here: the "signed" document reaches the gateway without a signature.
+                using (var sender = new EdeklaracjeSender(true))
+                    sender.SendDocument(docs, 0, true);
+
+                DataRow row = Wiersz(sql, docs);
+                Assert.Equal(DBNull.Value, row["Status"]);
+                Assert.StartsWith("4", (string)row["Resultcode"]);
+                Assert.False(Convert.ToBoolean(row["Czypobranoupo"]));
+            }
+        }
+
+        [Fact]
+        public void Pit37IsRefusedWithAMessage()
+        {
+            Documents docs = Zestaw(DocType.PIT_37);
+            docs.Zestaw = new Zestawy { Nazwa = "PIT-37" };
+            var messages = new List<string>();
+            bool sent;
+            using (CloseForms(f => messages.Add(string.Join(" ", f.Controls.OfType<Control>().Select(c => c.Text)))))
+            using (var sender = new EdeklaracjeSender(true))
+                sent = sender.SendDocument(docs, 0, false);
+
+            Assert.False(sent);
+            Assert.Null(docs.Zestaw.Deklaracja);
+            Assert.Contains(messages, m => m.Contains("PIT-37"));
+        }
+
+        [Fact]
+        public void PrintUpoDrawsTheStoredUpo()
+        {
+            const string upo = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Potwierdzenie xmlns=\"http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/\">" +
+                "<NumerReferencyjny>0123456789abcdef0123456789abcdef</NumerReferencyjny><SkrotDokumentu>abc</SkrotDokumentu>" +
+                "<SkrotZlozonejStruktury>def</SkrotZlozonejStruktury><NazwaStrukturyLogicznej>PIT-38(12)_v1-0E.xsd</NazwaStrukturyLogicznej>" +
+                "<DataWplyniecia>2018-04-30T10:00:00</DataWplyniecia><KodUrzedu>1471</KodUrzedu><PESEL1>44051401359</PESEL1>" +
+                "<StempelCzasu>2018-04-30T08:00:00.000Z</StempelCzasu></Potwierdzenie>";
+            // Ink in the band of the reference number and the date received.
+            Assert.True(Ink(PodgladUpo(new Deklaracje { Upo = upo, Czypobranoupo = true }), new Rectangle(90, 290, 500, 20)) > 50);
+            Assert.Equal(0, Ink(PodgladUpo(null), new Rectangle(90, 290, 500, 20)));
+        }
+
+        /// <summary>The preview's page, drawn into a bitmap at one pixel per unit of the page's own drawing.</summary>
+        private static Bitmap PodgladUpo(Deklaracje deklaracja)
+        {
+            Bitmap page = null;
+            using (CloseForms(f => {
+                PrintDocument document = (f as MyPrintPreviewDialog)?.Document;
+                if (document == null || page != null) return;
+                page = new Bitmap(850, 1100);
+                using (Graphics g = Graphics.FromImage(page)) {
+                    g.Clear(Color.White);
+                    var bounds = new Rectangle(0, 0, 850, 1100);
+                    typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(document, new object[] { new PrintPageEventArgs(g, bounds, bounds, new PageSettings()) });
+                }
+            }))
+                new PrintUpo { Deklaracja = deklaracja }.PodgladUpo();
+            return page;
+        }
+
+        private static int Ink(Bitmap page, Rectangle r)
+        {
+            int ink = 0;
+            for (int x = r.Left; x < r.Right; x++)
+                for (int y = r.Top; y < r.Bottom; y++)
+                    if (page.GetPixel(x, y).GetBrightness() < 0.5f) ink++;
+            return ink;
+        }
+
+        /// <summary>Closes every form the code under test opens, after handing it to seen.</summary>
+        private static IDisposable CloseForms(Action<Form> seen)
+        {
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) => {
+                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f.Modal).ToList()) {
+                    seen(f);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+    }
+}
