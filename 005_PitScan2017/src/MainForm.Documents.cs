@@ -30,16 +30,30 @@ namespace PitScan2017
             m_panelView.BringToFront();
             m_menu.SendToBack();
 
-            // Until the new-set dialog exists, a new PIT-37 set opens from here.
-            var nowy = new ToolStripMenuItem("Nowy PIT-37", null, (s, e) => NowyPit37());
+            // Until the new-set dialog exists, a new set of each main form with its attachments opens from here.
+            var nowy = new ToolStripMenuItem("Nowy zestaw");
+            foreach (DocType[] zestaw in NoweZestawy)
+                nowy.DropDownItems.Add(DocFunction.GetFriendlyName(zestaw[0]), null, (s, e) => NowyZestaw(zestaw));
             m_menuPlik.DropDownItems.Insert(0, nowy);
         }
 
-        private void NowyPit37()
+        private static readonly DocType[][] NoweZestawy =
+        {
+            new[] { DocType.PIT_28, DocType.PIT_28A, DocType.PIT_28B, DocType.PIT_O, DocType.PIT_D, DocType.PIT_2K },
+            new[] { DocType.PIT_36, DocType.PIT_B, DocType.PIT_BR, DocType.PIT_DS, DocType.PIT_O, DocType.PIT_D, DocType.PIT_2K, DocType.PIT_ZG, DocType.PIT_M, DocType.PIT_Z, DocType.PIT_DZ, DocType.PIT_DOK, DocType.PIT_P },
+            new[] { DocType.PIT_36L, DocType.PIT_B, DocType.PIT_BR, DocType.PIT_DS, DocType.PIT_D, DocType.PIT_ZG, DocType.PIT_DZ, DocType.PIT_DOK },
+            new[] { DocType.PIT_37, DocType.PIT_O, DocType.PIT_D, DocType.PIT_2K, DocType.PIT_P },
+            new[] { DocType.PIT_38, DocType.PIT_ZG, DocType.PIT_P },
+            new[] { DocType.PIT_39, DocType.PIT_ZG, DocType.PIT_P },
+        };
+
+        private void NowyZestaw(DocType[] zestaw)
         {
             var docs = new Documents();
-            docs.CreateMainDocument(DocType.PIT_37, new DocumentParameters { SposobRozliczenia = SposobRozliczenia.MALZONEK });
-            docs.AddAttachment(DocType.PIT_O, true);
+            bool razem = zestaw[0] == DocType.PIT_36 || zestaw[0] == DocType.PIT_37;
+            docs.CreateMainDocument(zestaw[0], new DocumentParameters { SposobRozliczenia = razem ? SposobRozliczenia.MALZONEK : SposobRozliczenia.INDYWIDUALNIE });
+            for (int i = 1; i < zestaw.Length; i++)
+                docs.AddAttachment(zestaw[i], true);
             ShowDocuments(docs);
         }
 

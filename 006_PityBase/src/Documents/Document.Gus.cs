@@ -30,7 +30,7 @@ namespace Pity.Base.Documents
             }
             catch (Exception ex)
             {
-                CommonDialogs.MessageBoxError(ex);
+                CommonDialogs.MessageBoxError(ex.Message);
                 return;
             }
             SetGusDane(field, podmiot, pkd);

@@ -62,6 +62,26 @@ namespace Pity.Base.Documents
             {
                 case DocType.PIT_37: return new PIT_37_Document(docs, podatnik, parameters);
                 case DocType.PIT_O: return new PIT_O_Document(docs, podatnik);
+                case DocType.PIT_28: return new PIT_28_Document(docs, podatnik, parameters);
+                case DocType.PIT_36: return new PIT_36_Document(docs, podatnik, parameters);
+                case DocType.PIT_36L: return new PIT_36L_Document(docs, podatnik, parameters);
+                case DocType.PIT_38: return new PIT_38_Document(docs, podatnik, parameters);
+                case DocType.PIT_39: return new PIT_39_Document(docs, podatnik, parameters);
+                case DocType.ZAP_3: return new ZAP_3_Document(docs, podatnik, parameters);
+                case DocType.PIT_OP: return new PIT_OP_Document(docs, podatnik, parameters);
+                case DocType.PIT_28A: return new PIT_28A_Document(docs, podatnik);
+                case DocType.PIT_28B: return new PIT_28B_Document(docs, podatnik);
+                case DocType.PIT_2K: return new PIT_2K_Document(docs, podatnik);
+                case DocType.PIT_B: return new PIT_B_Document(docs, podatnik);
+                case DocType.PIT_BR: return new PIT_BR_Document(docs, podatnik);
+                case DocType.PIT_D: return new PIT_D_Document(docs, podatnik);
+                case DocType.PIT_DS: return new PIT_DS_Document(docs, podatnik);
+                case DocType.PIT_ZG: return new PIT_ZG_Document(docs, podatnik);
+                case DocType.PIT_M: return new PIT_M_Document(docs, podatnik);
+                case DocType.PIT_Z: return new PIT_Z_Document(docs, podatnik);
+                case DocType.PIT_DZ: return new PIT_DZ_Document(docs, podatnik);
+                case DocType.PIT_DOK: return new PIT_DOK_Document(docs, podatnik);
+                case DocType.PIT_P: return new PIT_P_Document(docs, podatnik);
                 default:
                     throw new NotSupportedException("Nieobsługiwany rodzaj formularza: " + DocFunction.GetFriendlyName(t));
             }
