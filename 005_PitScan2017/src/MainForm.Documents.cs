@@ -39,7 +39,6 @@ namespace PitScan2017
         {
             var docs = new Documents();
             docs.CreateMainDocument(DocType.PIT_37, new DocumentParameters { SposobRozliczenia = SposobRozliczenia.MALZONEK });
-            docs.AddAttachment(DocType.PIT_O, true);
             ShowDocuments(docs);
         }
 
@@ -79,7 +78,6 @@ namespace PitScan2017
                 return;
             foreach (var blad in m_documents.DocsViewer.ListaBledow)
                 m_listaBledow.Items.Add(blad);
-            m_listaBledow.DisplayMember = "BladMsg";
         }
 
         /// <summary>Opens the form of the chosen message at its field.</summary>

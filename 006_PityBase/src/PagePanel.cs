@@ -16,7 +16,7 @@ namespace Pity.Base.Controls
         {
             DoubleBuffered = true;
             AutoScroll = true;
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.Selectable, true);
         }
     }
 
@@ -91,10 +91,12 @@ namespace Pity.Base.Controls
                 int w = (int)(b.Width * m_scale);
                 var btn = new DevExpress.XtraEditors.SimpleButton { Text = b.Caption, Tag = b.Tag, Name = b.Name ?? "", TabStop = false };
                 btn.Font = new Font("Arial", Math.Max(7f, r.Height * 0.5f), GraphicsUnit.Pixel);
+                // Σ and picker buttons sit inside the field's left end (amounts are right-aligned);
+                // the forms' own buttons go beside the field, or under it.
                 if (!b.Beside)
                     btn.Bounds = new Rectangle(r.Left, r.Bottom + 2, w, r.Height);
                 else if (b.Left)
-                    btn.Bounds = new Rectangle(r.Left - w - 2, r.Top, w, r.Height);
+                    btn.Bounds = new Rectangle(r.Left, r.Top, w, r.Height);
                 else
                     btn.Bounds = new Rectangle(r.Right + 2, r.Top, w, r.Height);
                 btn.Click += b.Click;
@@ -173,6 +175,9 @@ namespace Pity.Base.Controls
                     FieldWarning w = doc.GetErrorMessage(f.Name);
                     if (w != null)
                         g.DrawRectangle(w.IsError ? error : info, Rectangle.Inflate(r, 2, 2));
+                    // The placeholder page has no printed labels, so each box shows its number.
+                    using (var small = new Font("Arial", Math.Max(5f, 10 * m_scale), GraphicsUnit.Pixel))
+                        g.DrawString(f.Name, small, Brushes.SteelBlue, r.X - 1, r.Y - small.Height + 1);
                     if (f.EditControl != null)
                         continue;
                     string text = f.Text;
@@ -196,6 +201,8 @@ namespace Pity.Base.Controls
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
+            // The document view takes the focus, so that the wheel and the keys scroll it.
+            Parent?.Focus();
             Document doc = m_page.Document;
             int index;
             if (doc.FindEditField(out index))

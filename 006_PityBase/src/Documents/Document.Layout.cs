@@ -183,13 +183,13 @@ namespace Pity.Base.Documents
                 m_buttons.Add(b);
         }
 
-        /// <summary>Σ buttons: list1 left of its fields, list2 right of them; a click runs ButtonSumatorClick.</summary>
+        /// <summary>Σ buttons on the fields of both lists (the taxpayer's and the spouse's); a click runs ButtonSumatorClick.</summary>
         public void AddingSumator(List<string> list1, List<string> list2)
         {
             foreach (string name in list1)
-                AddFieldButton(new FieldButton { FieldName = name, Caption = "Σ", Width = 24, Left = true, Click = (s, e) => ButtonSumatorClick(name) });
+                AddFieldButton(new FieldButton { FieldName = name, Caption = "Σ", Width = 20, Left = true, Click = (s, e) => ButtonSumatorClick(name) });
             foreach (string name in list2)
-                AddFieldButton(new FieldButton { FieldName = name, Caption = "Σ", Width = 24, Click = (s, e) => ButtonSumatorClick(name) });
+                AddFieldButton(new FieldButton { FieldName = name, Caption = "Σ", Width = 20, Left = true, Click = (s, e) => ButtonSumatorClick(name) });
         }
 
         /// <summary>A button that picks the tax office into the field and sets USKod.</summary>

@@ -264,7 +264,8 @@ namespace Pity.Base.Documents
             PageField f = GetField(name);
             if (f == null) return "";
             if (f.Value is string) return (string)f.Value;
-            return f.IsEmpty() ? "" : f.Text;
+            if (f.Value is bool) return (bool)f.Value ? "1" : "";
+            return f.IsEmpty() ? "" : ToDecimalValue(f.Value).ToString(CultureInfo.InvariantCulture);
         }
 
         public sbyte ToByte(string name)

@@ -221,5 +221,10 @@ namespace Pity.Base.Classes
         public Pity.Base.Documents.Document Document { get; set; }
         public string FieldName { get; set; }
         public bool IsError { get; set; }
+
+        public override string ToString()
+        {
+            return TypDokumentu + ": " + BladMsg;
+        }
     }
 }

@@ -318,7 +318,8 @@ namespace Pity.Base.Documents
 
 			// Each income/cost pair fills two mirror fields: income minus costs goes to the first
 			// and costs minus income to the second. Only one of the two is meant to be positive.
-			// For example, 37+42 = 5000 and 38+43 = 6000 give -1000 in 39 and 1000 in 40.
+			// For example, 37+42 = 5000 and 38+43 = 6000 give 0 in 39 (the field keeps no
+			// negative amount) and 1000 in 40.
 			doc["39"] = doc["37"] + doc["42"] - (doc["38"] + doc["43"]);
 			doc["40"] = doc["38"] + doc["43"] - (doc["37"] + doc["42"]);
 
@@ -513,7 +514,8 @@ namespace Pity.Base.Documents
 				UpdateErrorMessage(WarningType.ObliczonoZle, "119", "Ograniczono kwotę.");
 			}
 
-			// This only warns and does not change 120 or 121, so field 122 below can go negative.
+			// This only warns and does not change 120 or 121; field 122 below then holds 0, since
+			// the field keeps no negative amount.
 			if (doc["120"] + doc["121"] > doc["115"] - doc["116"] - doc["117"])
 			{
 				UpdateErrorMessage(WarningType.Ostrzezenie, "120", "Suma kwot 120 i 121 przekracza kwotę 115 - 116 - 117.");

@@ -306,6 +306,8 @@ namespace Pity
             }
             m_editControl = null;
             Panel?.SetError(c, "");
+            if (c.Focused)
+                Panel?.Parent?.Focus();
             c.Parent?.Controls.Remove(c);
             c.Dispose();
             if (changed)
@@ -319,6 +321,8 @@ namespace Pity
             if (c == null) return;
             m_editControl = null;
             Panel?.SetError(c, "");
+            if (c.Focused)
+                Panel?.Parent?.Focus();
             c.Parent?.Controls.Remove(c);
             c.Dispose();
             Invalidate();
