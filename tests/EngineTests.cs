@@ -141,7 +141,7 @@ namespace PitScan2017.Tests
         }
 
         [Fact]
-        public void EveryFieldValueRoundTripsByName()
+        public void EveryFieldValueRoundTripsByNameAsText()
         {
             Document doc = NowyPit37(SposobRozliczenia.MALZONEK);
             doc.GetField("1").SetValue("44051401359");
@@ -155,7 +155,7 @@ namespace PitScan2017.Tests
 
             Document copy = NowyPit37(SposobRozliczenia.INDYWIDUALNIE);
             for (int i = 0; i < doc.GetFieldsCount(); i++)
-                copy.GetField(doc.GetField(i).Name).SetValue(doc.GetField(i).Value);
+                copy.GetField(doc.GetField(i).Name).SetValue(System.Convert.ToString(doc.GetField(i).Value, System.Globalization.CultureInfo.InvariantCulture));
 
             Assert.Equal(doc.GetFieldsCount(), copy.GetFieldsCount());
             Assert.All(Enumerable.Range(0, doc.GetFieldsCount()), i => Assert.Equal(doc.GetField(i).Value, copy.GetField(i).Value));

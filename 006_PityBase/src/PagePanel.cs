@@ -176,7 +176,7 @@ namespace Pity.Base.Controls
                     if (w != null)
                         g.DrawRectangle(w.IsError ? error : info, Rectangle.Inflate(r, 2, 2));
                     // The placeholder page has no printed labels, so each box shows its number.
-                    using (var small = new Font("Arial", Math.Max(5f, 10 * m_scale), GraphicsUnit.Pixel))
+                    using (var small = new Font("Arial", Math.Max(6f, 12 * m_scale), GraphicsUnit.Pixel))
                         g.DrawString(f.Name, small, Brushes.SteelBlue, r.X - 1, r.Y - small.Height + 1);
                     if (f.EditControl != null)
                         continue;
