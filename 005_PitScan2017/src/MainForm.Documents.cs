@@ -93,7 +93,6 @@ namespace PitScan2017
                 return;
             foreach (var blad in m_documents.DocsViewer.ListaBledow)
                 m_listaBledow.Items.Add(blad);
-            m_listaBledow.DisplayMember = "BladMsg";
         }
 
         /// <summary>Opens the form of the chosen message at its field.</summary>
