@@ -89,19 +89,20 @@ namespace PitScan2017.Tests
             Documents docs = Zestaw(DocType.PIT_36, SposobRozliczenia.MALZONEK);
             Document main = docs.DocItems[0];
             main["43"] = 1200;
-            main["331"] = 1;
             main.GetField("343.1").SetValue(true);
             Document pitB = docs.AddAttachment(DocType.PIT_B, true);
             for (int i = 7; i <= 12; i++)
                 pitB.GetField(i.ToString()).SetValue(i == 7 || i == 8 ? "Sklep" : "100");
             docs.AddAttachment(DocType.PIT_O, true).GetField("11").SetValue(300);
+            main["331"] = 1;
 
             XDocument xml = Xml(docs);
-            Assert.Equal("2", Value(xml, "P_6"));
-            Assert.Equal("1200", Value(Main(xml, "PozycjeSzczegolowe"), "P_43"));
-            Assert.Equal("1", Value(xml, "P_331"));
-            Assert.Equal("1", Value(xml, "P_343"));
-            Assert.Equal("48032506624", Value(El(xml, "Podmiot2"), "PESEL"));
+            XElement pozycje = Main(xml, "PozycjeSzczegolowe");
+            Assert.Equal("2", Value(pozycje, "P_6"));
+            Assert.Equal("1200", Value(pozycje, "P_43"));
+            Assert.Equal("1", Value(pozycje, "P_331"));
+            Assert.Equal("1", Value(pozycje, "P_343"));
+            Assert.Equal("48032506624", Value(Main(xml, "Podmiot2"), "PESEL"));
             Assert.Equal("Sklep", Value(El(xml, "Zalacznik_PIT_B"), "P_7"));
             Assert.Equal("300", Value(El(xml, "Zalacznik_PIT_O"), "P_11"));
         }
@@ -110,8 +111,8 @@ namespace PitScan2017.Tests
         public void Pit36LTakesEveryPitZAndTheThirdRowsOfBrAndDs()
         {
             Documents docs = Zestaw(DocType.PIT_36L);
-            docs.AddAttachment(DocType.PIT_Z, true)["6"] = 111;
-            docs.AddAttachment(DocType.PIT_Z, true)["6"] = 222;
+            docs.AddAttachment(DocType.PIT_Z, true)["23"] = 111;
+            docs.AddAttachment(DocType.PIT_Z, true)["23"] = 222;
             Document br = docs.AddAttachment(DocType.PIT_BR, true);
             br.GetField("D1.28").SetValue("Spółka A");
             br.GetField("D1.29").SetValue("PL");
@@ -120,7 +121,7 @@ namespace PitScan2017.Tests
             ds.GetField("C3.16").SetValue("7");
 
             XDocument xml = Xml(docs);
-            Assert.Equal("222", Value(El(xml, "Zalacznik_PIT_Z"), "P_6"));
+            Assert.Equal("222", Value(El(xml, "Zalacznik_PIT_Z"), "P_23"));
             Assert.Equal("Spółka A", Value(xml, "P_D28"));
             Assert.Equal("Ferma", Value(xml, "P_C14"));
         }
