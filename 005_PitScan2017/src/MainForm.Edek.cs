@@ -84,9 +84,9 @@ namespace PitScan2017
         private static void PokazWynikWysylki(Deklaracje deklaracja)
         {
             if (deklaracja.Czypobranoupo)
-                CommonDialogs.MessageBoxInfo("Pobrano UPO.\nNumer referencyjny: " + deklaracja.Refid);
+                CommonDialogs.MessageBoxInfo("Pobrano UPO, numer referencyjny " + deklaracja.Refid);
             else
-                CommonDialogs.MessageBoxInfo("Bramka nie wydała UPO.\nStatus " + deklaracja.Resultcode + ": " + deklaracja.Resultdesc);
+                CommonDialogs.MessageBoxInfo("Bramka nie wydała UPO, status " + deklaracja.Resultcode + ": " + deklaracja.Resultdesc);
         }
 
         private PrintUpo UpoZestawu()
@@ -114,12 +114,12 @@ namespace PitScan2017
                 FormBorderStyle = FormBorderStyle.FixedDialog;
                 StartPosition = FormStartPosition.CenterParent;
                 MinimizeBox = MaximizeBox = false;
-                var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(10), AutoSize = true };
-                var bramka = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true };
+                var panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, Padding = new Padding(10), AutoSize = true };
+                var bramka = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true };
                 bramka.Controls.AddRange(new Control[] { m_testowa, m_produkcyjna });
                 panel.Controls.Add(bramka);
                 if (wysylka) {
-                    var podpis = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true };
+                    var podpis = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true };
                     podpis.Controls.AddRange(new Control[] { m_bezPodpisu, m_podpis });
                     panel.Controls.Add(podpis);
                     panel.Controls.Add(new Label { Text = "Kwota przychodu z zeznania za rok poprzedni:", AutoSize = true });

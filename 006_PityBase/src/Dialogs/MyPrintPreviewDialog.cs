@@ -1,5 +1,7 @@
+using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Pity.Base.Dialogs
@@ -28,6 +30,32 @@ namespace Pity.Base.Dialogs
                     value.PrintController = new StandardPrintController();
                 base.Document = value;
             }
+        }
+
+        /// <summary>
+        /// Where no printer is installed, Mono's preview cannot lay out a page; the document's pages
+        /// are then drawn here on A4 sheets (96 dpi), one under another, below the dialog's tool bar.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (Document == null || PrinterSettings.InstalledPrinters.Count > 0)
+                return;
+            var strony = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+            var kartka = new Rectangle(0, 0, 827, 1169);
+            PrintPageEventArgs strona;
+            do {
+                var obraz = new Bitmap(kartka.Width, kartka.Height);
+                using (Graphics g = Graphics.FromImage(obraz)) {
+                    g.Clear(Color.White);
+                    strona = new PrintPageEventArgs(g, Rectangle.Inflate(kartka, -100, -100), kartka, new PageSettings());
+                    typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Document, new object[] { strona });
+                }
+                strony.Controls.Add(new PictureBox { Image = obraz, SizeMode = PictureBoxSizeMode.AutoSize });
+            } while (strona.HasMorePages && !strona.Cancel);
+            Controls.Remove(PrintPreviewControl);
+            Controls.Add(strony);
+            strony.BringToFront();
         }
     }
 }
