@@ -1,0 +1,2 @@
+// Namespaces that files of this part name only in using lines.
+namespace GusRegon { }
