@@ -716,11 +716,11 @@ namespace Pity.Base.Controls
 			{
 				if (this.m_docs.GetDocumentTypeCount(DocType.PIT_DZ) > 0)
 				{
-					spinUpDown.MinValue = decimal.Zero;
+					spinUpDown.MaxValue = decimal.One;
 				}
 				else
 				{
-					spinUpDown.MaxValue = decimal.One;
+					spinUpDown.MinValue = decimal.Zero;
 				}
 			}
 			if (t == DocType.PIT_BR)
@@ -864,7 +864,7 @@ namespace Pity.Base.Controls
 		{
 			this.korekta = true;
 			this.m_docs = new Documents.Documents();
-			this.Sposob = (SposobRozliczenia)zestaw.Sposobrozliczenia.Value;
+			this.Sposob = (SposobRozliczenia)zestaw.Sposobrozliczenia.GetValueOrDefault();
 			this.celKorektaEdit.ReadOnly = true;
 			this.celKorektaEdit.Checked = true;
 			this.celZlezenieEdit.Enabled = false;
@@ -875,7 +875,7 @@ namespace Pity.Base.Controls
 				{
 					continue;
 				}
-				this.ChangeItem((DocType)pity.Rodzaj.Value, true);
+				this.ChangeItem((DocType)pity.Rodzaj.GetValueOrDefault(), true);
 				this.SetKorektaZalaczniki(zestaw);
 			}
 		}
@@ -885,7 +885,7 @@ namespace Pity.Base.Controls
 			FormItem formItem = (FormItem)sender;
 			if (formItem != null && !formItem.ItemChecked)
 			{
-				this.ChangeItem(formItem.TypFormularza, false);
+				this.ChangeItem(formItem.TypFormularza, true);
 			}
 		}
 
@@ -1978,6 +1978,8 @@ namespace Pity.Base.Controls
 			// MainDocType is set only here, so it is meaningful only after ValidateItems returns
 			// true.
 			this.main_doc_type = selectedItem.TypFormularza;
+			this.zalaczniki_podatnik.Clear();
+			this.zalaczniki_malzonek.Clear();
 			foreach (SpinUpDown attachmentControl in this.attachment_controls)
 			{
 				int num = Convert.ToInt32(attachmentControl.Value);
@@ -2083,7 +2085,7 @@ namespace Pity.Base.Controls
 				}
 				foreach (Control control in this.m_panel.Controls)
 				{
-					if (control.GetType() != typeof(SpinUpDown) || !(control.Name == ((DocType)pity.Rodzaj.Value).ToString()) || Convert.ToBoolean(control.Tag) != pity.Podatnik)
+					if (control.GetType() != typeof(SpinUpDown) || !(control.Name == ((DocType)pity.Rodzaj.GetValueOrDefault()).ToString()) || Convert.ToBoolean(control.Tag) != pity.Podatnik)
 					{
 						continue;
 					}
@@ -2099,16 +2101,16 @@ namespace Pity.Base.Controls
 		{
 			SpinUpDown spinUpDown = (SpinUpDown)sender;
 			string empty = "";
-			if (spinUpDown.Name == "NIP_3_Document")
+			if (spinUpDown.Name == "NIP_3")
 			{
-				empty = "NIP_1_Document";
+				empty = "NIP_1";
 			}
-			if (spinUpDown.Name == "NIP_1_Document")
+			if (spinUpDown.Name == "NIP_1")
 			{
-				empty = "NIP_3_Document";
+				empty = "NIP_3";
 			}
 			SpinUpDown item = (SpinUpDown)this.m_panel.Controls[empty];
-			if (item != null && spinUpDown.Value >= new decimal())
+			if (item != null && spinUpDown.Value > new decimal())
 			{
 				item.Value = new decimal();
 			}

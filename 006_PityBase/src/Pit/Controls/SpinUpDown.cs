@@ -28,7 +28,6 @@ namespace Pit.Controls
             m_caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_edit.Dock = DockStyle.Right;
             m_edit.Width = 60;
-            m_edit.TextAlign = HorizontalAlignment.Right;
             m_edit.ValueChanged += (s, e) =>
             {
                 if (!m_setting)
