@@ -29,18 +29,6 @@ namespace PitScan2017
             Controls.Add(m_listaDokumentow);
             m_panelView.BringToFront();
             m_menu.SendToBack();
-
-            // Until the new-set dialog exists, a new PIT-37 set opens from here.
-            var nowy = new ToolStripMenuItem("Nowy PIT-37", null, (s, e) => NowyPit37());
-            m_menuPlik.DropDownItems.Insert(0, nowy);
-        }
-
-        private void NowyPit37()
-        {
-            var docs = new Documents();
-            docs.CreateMainDocument(DocType.PIT_37, new DocumentParameters { SposobRozliczenia = SposobRozliczenia.MALZONEK });
-            docs.AddAttachment(DocType.PIT_O, true);
-            ShowDocuments(docs);
         }
 
         /// <summary>Shows the set: its forms on the left, the main form in the view, the messages below.</summary>

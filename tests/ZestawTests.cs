@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Pit.Controls;
+using Pit.Types;
+using PitDB;
+using PitDB.Model;
+using Pity.Base;
+using Pity.Base.Controls;
+using Pity.Base.CustomMessageBox;
+using Pity.Base.Dialogs;
+using Pity.Base.Documents;
+using Xunit;
+
+namespace PitScan2017.Tests
+{
+    public class ZestawTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private static SpinUpDown Spin(CreateZestawControl c, DocType t, bool podatnik = true)
+        {
+            return c.Controls.Find(t.ToString(), true).OfType<SpinUpDown>().Single(s => s.Podatnik == podatnik);
+        }
+
+        /// <summary>A click as the user makes it (the tile's own OnClick).</summary>
+        private static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Runs the action, closing every message box it shows; returns their texts.</summary>
+        private static string ClosingBoxes(Func<bool> action, out bool result)
+        {
+            var texts = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (MsgBox box in Application.OpenForms.OfType<MsgBox>().ToList())
+                    {
+                        texts.Add(box.Controls.Find("messageLabel", true)[0].Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                result = action();
+            }
+            return string.Join("\n", texts);
+        }
+
+        private static void OpenTempDatabase()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "zestaw-" + Guid.NewGuid().ToString("N") + ".db");
+            File.WriteAllBytes(path, new byte[0]);
+            DBConnector.Init(path);
+            var cfg = (NHibernate.Cfg.Configuration)typeof(DBConnector).GetField("configuration", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            new NHibernate.Tool.hbm2ddl.SchemaExport(cfg).Create(false, true);
+        }
+
+        /// <summary>A PIT-37 set filed jointly with one PIT-O, with the taxpayer's data and an amount filled in.</summary>
+        private static Documents FilledPit37()
+        {
+            var dialog = new NewZestawDialog();
+            dialog.InitNewZestaw(DocType.PIT_37);
+            dialog.ZestawControl.Sposob = SposobRozliczenia.MALZONEK;
+            Spin(dialog.ZestawControl, DocType.PIT_O, false).Value = 1;
+            Assert.True(dialog.Accept());
+            Document main = dialog.Docs.MainDocument;
+            main.GetTagField("Podatnik.Nip").SetValue("44051401359");
+            main.GetTagField("Podatnik.Name").SetValue("Kowalski");
+            main.GetTagField("Podatnik.Surname").SetValue("Jan");
+            main.GetTagField("Podatnik.City").SetValue("Kraków");
+            main.Validate(null);
+            return dialog.Docs;
+        }
+
+        [Fact]
+        public void NewSetDialogBuildsTheChosenForms()
+        {
+            var dialog = new NewZestawDialog();
+            CreateZestawControl c = dialog.ZestawControl;
+            dialog.InitNewZestaw(DocType.PIT_28);
+            Click(Find<FormItem>(c, "pit37Item"));
+            Find<CheckBox>(c, "srZMalzonkiemEdit").Checked = true;
+            Find<CheckBox>(c, "opcjePodatnikEdit").Checked = true;
+            Spin(c, DocType.PIT_O, false).Value = 2;
+
+            Assert.True(dialog.Accept());
+
+            Documents docs = dialog.Docs;
+            Assert.Equal(DocType.PIT_37, docs.MainDocument.DocType);
+            Assert.True(docs.MainDocument.ToBool("6.2"));
+            Assert.True(docs.MainDocument.ToBool("7"));
+            Assert.True(docs.MainDocument.ToBool("10.1"));
+            Assert.Equal(2, docs.GetDocuments(DocType.PIT_O, false).Count);
+            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+        }
+
+        [Fact]
+        public void SavedSetOpensWithItsValuesAndCorrectionTakesThem()
+        {
+            OpenTempDatabase();
+            Documents docs = FilledPit37();
+            ZestawDB.Save(docs);
+
+            Zestawy zestaw = ZestawDB.GetZestawy().Single();
+            Documents opened = ZestawDB.Open(zestaw);
+            Assert.Equal(docs.DocItems.Select(d => d.DocType), opened.DocItems.Select(d => d.DocType));
+            for (int i = 0; i < docs.DocItems.Count; i++)
+                Assert.Equal(ZestawDB.WriteDane(docs.DocItems[i]), ZestawDB.WriteDane(opened.DocItems[i]));
+            using (var session = DBConnector.NewSession())
+            {
+                Podatnicy p = session.QueryOver<Podatnicy>().List().Single();
+                Assert.Equal("44051401359", p.Pesel);
+                Assert.Equal("Kraków", p.Adres.Miejscowosc);
+            }
+
+            var dialog = new NewZestawDialog();
+            dialog.InitKorekta(zestaw);
+            Assert.True(dialog.Accept());
+            Document korekta = dialog.Docs.MainDocument;
+            Assert.True(korekta.IsKorekta());
+            Assert.Equal("Kowalski", korekta.GetTagField("Podatnik.Name").Value);
+            Assert.True(korekta.ToBool("6.2"));
+            Assert.Single(dialog.Docs.GetDocuments(DocType.PIT_O, false));
+        }
+
+        [Fact]
+        public void ValidateDataRefusesPit28WithoutAAndBAndPitBrWithoutPitB()
+        {
+            var dialog = new NewZestawDialog();
+            CreateZestawControl c = dialog.ZestawControl;
+            dialog.InitNewZestaw(DocType.PIT_28);
+            bool ok;
+            string text = ClosingBoxes(() => c.ValidateItems() && c.ValidateData(), out ok);
+            Assert.False(ok);
+            Assert.Contains("PIT-28A lub PIT-28B", text);
+            Spin(c, DocType.PIT_28B).Value = 1;
+            Assert.True(c.ValidateData());
+
+            Click(Find<FormItem>(c, "pit36Item"));
+            Spin(c, DocType.PIT_BR).Value = 1;
+            Assert.Equal(1, Spin(c, DocType.PIT_B).Value);
+            Spin(c, DocType.PIT_B).Value = 0;
+            text = ClosingBoxes(() => c.ValidateData(), out ok);
+            Assert.False(ok);
+            Assert.Contains("PIT-BR musi być załączony PIT-B", text);
+        }
+
+        [Fact]
+        public void CountersKeepToTheirCaps()
+        {
+            var dialog = new NewZestawDialog();
+            CreateZestawControl c = dialog.ZestawControl;
+            dialog.InitNewZestaw(DocType.PIT_36);
+            Spin(c, DocType.PIT_M).Value = 5;
+            Spin(c, DocType.PIT_DZ).Value = 5;
+            Spin(c, DocType.PIT_B).Value = -1;
+            Assert.Equal(2, Spin(c, DocType.PIT_M).Value);
+            Assert.Equal(2, Spin(c, DocType.PIT_DZ).Value);
+            Assert.Equal(0, Spin(c, DocType.PIT_B).Value);
+        }
+    }
+}
