@@ -87,7 +87,7 @@ namespace Pit.Controls
             }
             using (Pen pen = new Pen(m_checked ? accent : Color.LightGray, 2))
                 e.Graphics.DrawRectangle(pen, r);
-            Color text = !Enabled ? Color.Gray : m_checked ? Color.White : Color.Black;
+            Color text = m_checked ? Color.White : !Enabled ? Color.Gray : Color.Black;
             TextRenderer.DrawText(e.Graphics, m_title, Font, r, text, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
         }
     }
