@@ -76,6 +76,12 @@ namespace Pity.Base.Documents
                     return       "UPO";
                 case DocType.Pit_OP:
                     return       "PIT-OP";
+                case DocType.PIT_DZ:
+                    return       "PIT-DZ";
+                case DocType.PIT_DOK:
+                    return       "PIT-DOK";
+                case DocType.PIT_P:
+                    return       "PIT-P";
             }
             // Any kind without a case, including undefined enum values, gets this English fallback
             // instead of a null or an exception.
