@@ -108,6 +108,7 @@ namespace Pity.Base.Documents
         {
             CheckNipsPesels();
             DisplayWarningMessages();
+            m_documents?.FireChanged();
             if (validate_main && m_masterDocument != null && m_documents != null && !m_documents.m_refreshingMaster)
             {
                 m_documents.m_refreshingMaster = true;
@@ -129,7 +130,6 @@ namespace Pity.Base.Documents
             foreach (Page p in m_pages)
                 if (p.Panel != null && !p.Panel.IsDisposed)
                     p.Panel.Invalidate();
-            m_documents?.FireChanged();
         }
 
         public virtual void UpdateFromChilds()
