@@ -168,6 +168,16 @@ namespace PitScan2017.Tests
         }
 
         [Fact]
+        public void PitZGIncomeAndCountReachPit36()
+        {
+            var docs = Zestaw(DocType.PIT_36, DocType.PIT_ZG);
+            Wpisz(docs.GetDocuments(DocType.PIT_ZG)[0], "12", 1000);
+
+            Assert.Equal(1000M, docs.MainDocument["53"]);
+            Assert.Equal(1M, docs.MainDocument["335"]);
+        }
+
+        [Fact]
         public void PitZGIncomeAndCountReachPit39()
         {
             var docs = Zestaw(DocType.PIT_39, DocType.PIT_ZG);

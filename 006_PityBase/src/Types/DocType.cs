@@ -48,7 +48,6 @@ namespace Pit.Types
         PIT_28_CZ_2 = 40,
         PIT_28_CZ_3 = 41,
         PIT_28_CZ_4 = 42,
-        ZG_Dzialalnosc = 44,
         ZG_Odsetki = 45,
         ZG_Przychody = 46,
         ZG_Rozliczenie = 47,
@@ -74,7 +73,7 @@ namespace Pit.Types
         Pit_O = PIT_O, PITO = PIT_O, PIT_O_012 = PIT_O, PitOddOdlDoch = PIT_O,
         Pit_OP = PIT_OP,
         Pit_Z = PIT_Z, PIT_Z_011 = PIT_Z,
-        Pit_ZG = PIT_ZG, PitZG = PIT_ZG, PitZg = PIT_ZG, PITZG = PIT_ZG, PIT_ZG_010 = PIT_ZG,
+        Pit_ZG = PIT_ZG, PitZG = PIT_ZG, PitZg = PIT_ZG, PITZG = PIT_ZG, PIT_ZG_010 = PIT_ZG, ZG_Dzialalnosc = PIT_ZG,
         Pit_SSE_R = PIT_SSER,
         ZAP_3 = PIT_Z3,
     }
