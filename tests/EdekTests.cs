@@ -134,27 +134,23 @@ namespace PitScan2017.Tests
             Assert.Equal("380", Value(Xml(docs), "P_47"));
         }
 
-        /// <summary>A database of the program's own schema in a folder of the test's own.</summary>
+        /// <summary>A database of the program's mappings in a file of the test's own; the SQL reader beside it.</summary>
         private static SqlHelper NowaBaza()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "EdekTests" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            var sql = new SqlHelper(folder, false);
+            string path = Path.Combine(Path.GetTempPath(), "edek-" + Guid.NewGuid().ToString("N") + ".db");
+            File.WriteAllBytes(path, new byte[0]);
+            DBConnector.Init(path);
+            var cfg = (NHibernate.Cfg.Configuration)typeof(DBConnector).GetField("configuration", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            new NHibernate.Tool.hbm2ddl.SchemaExport(cfg).Create(false, true);
+            var sql = new SqlHelper(path, true);
             sql.Connect();
-            sql.ExecQuery(File.ReadAllText(Path.Combine(Variables.APP_PATH, "BazaPit.sql")));
-            DBConnector.Init(Path.Combine(folder, "BazaPit.db"));
             return sql;
         }
 
         private static Documents ZapisanyZestaw(DocType typ)
         {
             Documents docs = Zestaw(typ);
-            docs.Zestaw = new Zestawy { Nazwa = "Zestaw " + Guid.NewGuid().ToString("N") };
-            using (var session = DBConnector.NewSession())
-            using (var tx = session.BeginTransaction()) {
-                session.Save(docs.Zestaw);
-                tx.Commit();
-            }
+            ZestawDB.Save(docs);
             return docs;
         }
 

@@ -32,23 +32,17 @@ namespace PitScan2017
             using (var dialog = new WysylkaDialog(true)) {
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                     return;
-                ZapiszZestawDoWysylki();
+                try {
+                    // The set is saved first, so its declaration can point to it.
+                    ZestawDB.Save(CurrentDocuments);
+                } catch (Exception ex) {
+                    CommonDialogs.MessageBoxError(ex);
+                    return;
+                }
                 using (var sender = new EdeklaracjeSender(dialog.BramkaTestowa))
                     if (sender.SendDocument(CurrentDocuments, dialog.Kwota, dialog.Podpis))
                         PokazWynikWysylki(CurrentDocuments.Zestaw.Deklaracja);
             }
-        }
-
-        /// <summary>The set is in the database before it is sent, so its declaration can point to it.</summary>
-        private void ZapiszZestawDoWysylki()
-        {
-            if (CurrentDocuments.Zestaw == null)
-                CurrentDocuments.Zestaw = new Zestawy {
-                    Nazwa = CurrentDocuments.Title, DataZapisu = DateTime.Now, Uskod = CurrentDocuments.DocItems[0].USKod,
-                    Sposobrozliczenia = (int)CurrentDocuments.DocItems[0].SposobRozliczenia, Korekta = CurrentDocuments.DocItems[0].IsKorekta()
-                };
-            if (CurrentDocuments.Zestaw.IdZestaw == 0)
-                Zapisz(CurrentDocuments.Zestaw);
         }
 
         private void PobierzUpo()
