@@ -1,6 +1,9 @@
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Pit.Types;
+using Pity.Base.Documents;
 using Pity.Kreator.Inputs;
 
 namespace Pity.Kreator.Components
@@ -57,5 +60,52 @@ namespace Pity.Kreator.Components
         }
 
         protected static KwotaEdit Kwota(string numerPola = null) => new KwotaEdit { NumerPola = numerPola };
+
+        /// <summary>What an input holds as a form value: an amount, a tick or a text.</summary>
+        protected static object Wartosc(Control c)
+        {
+            if (c is KwotaEdit)
+                return ((KwotaEdit)c).Wartosc;
+            if (c is CheckBox)
+                return ((CheckBox)c).Checked;
+            if (c is RadioButton)
+                return ((RadioButton)c).Checked;
+            return c.Text.Trim();
+        }
+
+        /// <summary>Puts the inputs (by field name) into a form, which then recomputes.</summary>
+        protected static void Zapisz(Document doc, Dictionary<string, Control> pola)
+        {
+            foreach (var p in pola)
+                doc.GetField(p.Key)?.SetValue(Wartosc(p.Value));
+            doc.Validate(null);
+        }
+
+        /// <summary>A panel of inputs by field name, one per tab or attachment copy.</summary>
+        protected class Pola : KreatorPanel
+        {
+            public readonly Dictionary<string, Control> Wszystkie = new Dictionary<string, Control>();
+
+            public T Dodaj<T>(string opis, string numerPola, T pole) where T : Control
+            {
+                Wiersz(opis, pole);
+                Wszystkie[numerPola] = pole;
+                return pole;
+            }
+
+            /// <summary>Amounts of the fields from..to, in rows of columns.</summary>
+            public void Kwoty(int from, int to, int kolumny)
+            {
+                for (int n = from; n <= to; n += kolumny)
+                {
+                    var wiersz = new List<Control>();
+                    for (int k = n; k < n + kolumny && k <= to; k++)
+                        wiersz.Add(Wszystkie[k.ToString()] = Kwota(k.ToString()));
+                    Wiersz(wiersz.Count == 1 ? "Kwota (poz. " + n + ")" : "Poz. " + n + " - " + (n + wiersz.Count - 1), wiersz.ToArray());
+                }
+            }
+
+            public bool Puste() => Wszystkie.Values.All(c => c is CheckBox || c is RadioButton || (c is KwotaEdit ? ((KwotaEdit)c).Wartosc == 0 : c.Text.Trim().Length == 0));
+        }
     }
 }

@@ -373,7 +373,7 @@ namespace Pity.Kreator.KreatorPit28
             this.oppPage.DescriptionText = "Wniosek o przekazanie 1% podatku należnego na rzecz organizacji pożytku publicznego";
             this.oppPage.Name = "oppPage";
             this.oppPage.Size = new System.Drawing.Size(889, 550);
-            this.oppPage.Tag = "Podsumowanie|przkazanie 1% dla opp";
+            this.oppPage.Tag = "Podsumowanie|przekazanie 1% dla opp";
             this.oppPage.Text = "Podsumowanie: Przekazanie 1%";
             this.oppPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.oppPage_PageValidating);
             this.oppPage.PageInit += new System.EventHandler(this.oppPage_PageInit);

@@ -300,9 +300,10 @@ namespace Pity.Kreator.KreatorPit28
 
                 row++;
 
-                // When the second row of the current attachment is filled, a new PIT-O is added
-                // and the index moves to it, so the next recipient starts at row 1 there.
-                if (row > 2)
+                // When the second row of the current attachment is filled and another recipient
+                // follows, a new PIT-O is added and the index moves to it, so that recipient starts
+                // at row 1 there.
+                if (row > 2 && i + 1 < obdarowaniPanel1.ListItem.Count)
                 {
                     //następny załącznik
                     this.Kreator.AddZalacznik(DocType.PITO, false);
@@ -371,7 +372,7 @@ namespace Pity.Kreator.KreatorPit28
 
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = !this.Kreator.IsErrors();
+            e.Valid = this.Kreator.IsErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -530,18 +531,18 @@ namespace Pity.Kreator.KreatorPit28
                 case Ulga.Darowizna:
                     this.obdarowaniPage.Visible = e.ItemChecked;
                     pitODochod1.darowizny1PodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochod1.darowizny1PodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochod1.darowizny1PodatnikEdit.ReadOlny = !e.ItemChecked;
                     pitODochod1.darowiznyRelPodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochod1.darowiznyRelPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochod1.darowiznyRelPodatnikEdit.ReadOlny = !e.ItemChecked;
                     pitODochod1.darowiznyKrewPodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochod1.darowiznyKrewPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochod1.darowiznyKrewPodatnikEdit.ReadOlny = !e.ItemChecked;
                     pitODochod1.darowiznyOdrebnePodatnikEdit.Enabled = e.ItemChecked;
                     this.obdarowaniPage.Visible = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.Rehabilitacja:
                     pitODochod1.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochod1.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochod1.wydatkiRehabPodatnikEdit.ReadOlny = !e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.Internet:
@@ -610,13 +611,9 @@ namespace Pity.Kreator.KreatorPit28
             
             //sprawdź czy kwota podatku nie jest równa zero
             Document md = KreatorGlobals.Docs.MainDocument;
-            // If this sum is zero or less, the child relief dialog is not opened. A field whose
-            // value is null counts as 0, because Convert.ToDecimal returns 0 for null.
-            decimal suma = Convert.ToDecimal(((Field)md.GetField("115")).Value)+
-                           Convert.ToDecimal(((Field)md.GetField("99")).Value) +
-                           Convert.ToDecimal(((Field)md.GetField("100")).Value) +
-                           Convert.ToDecimal(((Field)md.GetField("116")).Value) +
-                           Convert.ToDecimal(((Field)md.GetField("117")).Value);
+            // The relief comes off the flat-rate tax left after fields 108 and 110 (107 less
+            // them); if that is zero or less, the child relief dialog is not opened.
+            decimal suma = md["107"] - md["108"] - md["110"];
 
             if (suma <= 0)
             {

@@ -284,18 +284,19 @@ namespace Pity.Kreator.KreatorPit36
             {
                 case Ulga.Darowizna:
                     dochod.darowizny1PodatnikEdit.Enabled = e.ItemChecked;
-                    dochod.darowizny1PodatnikEdit.ReadOlny = e.ItemChecked;
+                    dochod.darowizny1PodatnikEdit.ReadOlny = !e.ItemChecked;
                     dochod.darowiznyRelPodatnikEdit.Enabled = e.ItemChecked;
-                    dochod.darowiznyRelPodatnikEdit.ReadOlny = e.ItemChecked;
+                    dochod.darowiznyRelPodatnikEdit.ReadOlny = !e.ItemChecked;
                     dochod.darowiznyKrewPodatnikEdit.Enabled = e.ItemChecked;
-                    dochod.darowiznyKrewPodatnikEdit.ReadOlny = e.ItemChecked;
+                    dochod.darowiznyKrewPodatnikEdit.ReadOlny = !e.ItemChecked;
                     dochod.darowiznyOdrebnePodatnikEdit.Enabled = e.ItemChecked;
-                    obdarowaniPage.Visible = e.ItemChecked;
+                    obdarowaniPage.Visible = pitOPodatnikDochod.darowizny1PodatnikEdit.Enabled || pitOMalzonekDochod.darowizny1PodatnikEdit.Enabled;
                     VisiblePitODochod();
                     break;
                 case Ulga.Rehabilitacja:
                     dochod.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
-                    dochod.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
+                    dochod.wydatkiRehabPodatnikEdit.ReadOlny = !e.ItemChecked;
+                    VisiblePitODochod();
                     break;
                 case Ulga.Internet:
                     dochod.wydatkiInternetPodatnikEdit.Enabled = e.ItemChecked;

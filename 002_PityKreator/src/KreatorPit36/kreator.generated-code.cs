@@ -229,10 +229,10 @@ namespace Pity.Kreator.KreatorPit36 {
                 this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.10", pozycja), obdarowany.KwotaPodatnik);
                 this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.11", pozycja), obdarowany.KwotaMalzonek);
                 pozycja++;
-                // Every second recipient closes the current attachment copy: a new one is added,
-                // numbering restarts at D1 and later rows go to the next index. Five recipients
-                // give copies 0, 0, 1, 1, 2, with positions D1, D2, D1, D2, D1.
-                if (pozycja > 2)
+                // Every second recipient closes the current attachment copy: when another one
+                // follows, a new copy is added, numbering restarts at D1 and later rows go to the
+                // next index. Five recipients give copies 0, 0, 1, 1, 2, with positions D1, D2, D1, D2, D1.
+                if (pozycja > 2 && i + 1 < obdarowaniPanel1.ListItem.Count)
                 {
                     this.Kreator.AddZalacznik(DocType.PitOddOdlDoch, false);
                     pozycja = 1;
@@ -536,11 +536,11 @@ namespace Pity.Kreator.KreatorPit36 {
         }
         
         /// <summary>
-        /// The Next and Finish buttons are shown on the last page only.
+        /// On the last page Finish is shown in place of Next.
         /// </summary>
         private void mainWizard_CustomizeCommandButtons(object sender, DevExpress.XtraWizard.CustomizeCommandButtonsEventArgs e) {
             if (e.Page == finishPage) {
-                e.NextButton.Visible = (e.Page == finishPage);
+                e.NextButton.Visible = (e.Page != finishPage);
                 e.FinishButton.Visible = (e.Page == finishPage);
             }
         }
