@@ -89,24 +89,6 @@ namespace DevExpress.XtraWizard
 
     public partial class WizardPage : BaseWizardPage { }
 
-    public partial class AppearanceObjectOptions
-    {
-        public bool UseFont { get; set; }
-        public bool UseTextOptions { get; set; }
-    }
-
-    public partial class TextOptions
-    {
-        public DevExpress.Utils.HorzAlignment HAlignment { get; set; }
-    }
-
-    public partial class WizardTitleAppearance
-    {
-        public Font Font { get; set; }
-        public AppearanceObjectOptions Options { get; } = new AppearanceObjectOptions();
-        public TextOptions TextOptions { get; } = new TextOptions();
-    }
-
     public partial class WizardLookAndFeel
     {
         public string SkinName { get; set; }
@@ -114,7 +96,7 @@ namespace DevExpress.XtraWizard
 
     public partial class WizardAppearanceCollection
     {
-        public WizardTitleAppearance PageTitle { get; } = new WizardTitleAppearance();
+        public DevExpress.Utils.AppearanceObject PageTitle { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
     public partial class WizardControl : Control, ISupportInitialize
@@ -223,8 +205,7 @@ namespace DevExpress.XtraWizard
             prev?.Show(false);
             page.Show(true);
             titleLabel.Text = page.Text;
-            if (Appearance.PageTitle.Font != null)
-                titleLabel.Font = Appearance.PageTitle.Font;
+            Appearance.PageTitle.ApplyTo(titleLabel);
             titleLabel.TextAlign = Appearance.PageTitle.TextOptions.HAlignment == DevExpress.Utils.HorzAlignment.Center
                 ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
             descriptionLabel.Text = page.DescriptionText;

@@ -20,7 +20,7 @@ namespace Pity.Base.Dialogs
         private readonly DataGridView m_dzieci = new DataGridView();
         private readonly Label m_podsumowanie = new Label();
 
-        public PitODzieci(Document pitO, Documents docs)
+        public PitODzieci(Document pitO, Pity.Base.Documents.Documents docs)
         {
             m_pitO = pitO;
             Text = "Ulga na dzieci";
