@@ -69,15 +69,27 @@ namespace Pity.Kreator
         /// <summary>Puts the identity data and the entered values into the documents.</summary>
         public void CommitZestaw()
         {
-            foreach (Document d in Docs.DocItems)
-                foreach (var p in daneIdentyfikacyjne)
-                {
-                    Pity.PageField f = d.GetTagField(p.Key);
-                    if (f != null && !f.IsReadOnly)
-                        f.SetValue(p.Value);
-                }
+            foreach (Document d in Docs.DocItems.Skip(1))
+                if (UstawDaneIdentyfikacyjne(d))
+                    d.Validate(null, false);
+            UstawDaneIdentyfikacyjne(Docs.MainDocument);
             daneIdentyfikacyjne.Clear();
             CommitZestawDaneLiczbowe();
+        }
+
+        private bool UstawDaneIdentyfikacyjne(Document d)
+        {
+            bool zmiana = false;
+            foreach (var p in daneIdentyfikacyjne)
+            {
+                Pity.PageField f = d.GetTagField(p.Key);
+                if (f != null && !f.IsReadOnly)
+                {
+                    f.SetValue(p.Value);
+                    zmiana = true;
+                }
+            }
+            return zmiana;
         }
 
         /// <summary>Puts the entered values into the main form and the attachments, which then recompute.</summary>

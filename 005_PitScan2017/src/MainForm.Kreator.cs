@@ -18,7 +18,7 @@ namespace PitScan2017
         }
 
         /// <summary>Runs the wizard on the open set; the view then shows what it wrote.</summary>
-        public void UruchomKreator()
+        partial void UruchomKreator()
         {
             Documents docs = CurrentDocuments;
             if (docs == null || docs.MainDocument == null)
@@ -38,9 +38,18 @@ namespace PitScan2017
             ShowDocuments(docs);
         }
 
-        private string ZapiszZestaw(Documents docs)
+        /// <summary>Saves the set for the wizard: "OK", or the reason it could not be saved.</summary>
+        public static string ZapiszZestaw(Documents docs)
         {
-            return "Zapis zestawu nie jest jeszcze dostępny";
+            try
+            {
+                ZestawDB.Save(docs);
+                return "OK";
+            }
+            catch (Exception ex)
+            {
+                return "Nie udało się zapisać zestawu: " + ex.Message;
+            }
         }
     }
 

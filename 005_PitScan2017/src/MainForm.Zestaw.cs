@@ -31,7 +31,12 @@ namespace PitScan2017
             if (result == DialogResult.OK)
                 ShowDocuments(dialog.Docs);
             else if (result == DialogResult.Ignore)
+            {
+                // The wizard fills the set of the choices made so far.
+                if (dialog.Accept())
+                    ShowDocuments(dialog.Docs);
                 UruchomKreator();
+            }
         }
 
         private void NowyZestaw()

@@ -22,7 +22,7 @@ namespace Pity.Kreator.Components
         public DaneIdentyfikacyjnePanel()
         {
             for (int i = 0; i < tagi.Length; i++)
-                Wiersz(opisy[i], pola[i] = new TextBox());
+                Wiersz(opisy[i], pola[i] = new TextBox { Name = tagi[i] });
             pola[4].Text = "PL";
         }
 

@@ -89,6 +89,7 @@ namespace Pity.Kreator.Components
             public T Dodaj<T>(string opis, string numerPola, T pole) where T : Control
             {
                 Wiersz(opis, pole);
+                pole.Name = numerPola;
                 Wszystkie[numerPola] = pole;
                 return pole;
             }
@@ -100,7 +101,7 @@ namespace Pity.Kreator.Components
                 {
                     var wiersz = new List<Control>();
                     for (int k = n; k < n + kolumny && k <= to; k++)
-                        wiersz.Add(Wszystkie[k.ToString()] = Kwota(k.ToString()));
+                        wiersz.Add(Wszystkie[k.ToString()] = new KwotaEdit { NumerPola = k.ToString(), Name = k.ToString() });
                     Wiersz(wiersz.Count == 1 ? "Kwota (poz. " + n + ")" : "Poz. " + n + " - " + (n + wiersz.Count - 1), wiersz.ToArray());
                 }
             }

@@ -39,8 +39,8 @@ namespace Pity.Kreator.Components
 
         private void Dodaj(Ulga ulga, string opis)
         {
-            var p = new CheckBox();
-            var m = new CheckBox();
+            var p = new CheckBox { Name = ulga.ToString() };
+            var m = new CheckBox { Name = ulga + "Malzonek" };
             p.CheckedChanged += (s, e) => PitOPytaniaEvent?.Invoke(this, new PitOOdliczeniaEvent { Ulga = ulga, ItemChecked = p.Checked, Malzonek = false });
             m.CheckedChanged += (s, e) => PitOPytaniaEvent?.Invoke(this, new PitOOdliczeniaEvent { Ulga = ulga, ItemChecked = m.Checked, Malzonek = true });
             podatnik[ulga] = p;

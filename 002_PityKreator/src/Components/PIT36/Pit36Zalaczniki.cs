@@ -34,11 +34,10 @@ namespace Pity.Kreator.Components.PIT36
             var inne = Zakladka("Pytania", false);
             foreach (string nr in new[] { "56", "57", "58" })
             {
-                var para = new[] { new RadioButton { Text = "tak" }, new RadioButton { Text = "nie" } };
+                var para = new[] { new RadioButton { Text = "tak", Name = nr + ".1", Width = 55 }, new RadioButton { Text = "nie", Name = nr + ".2", Left = 60, Width = 55 } };
                 var grupa = new Panel { Height = 26 };
-                para[1].Left = 60;
                 grupa.Controls.AddRange(para);
-                inne.Dodaj("Poz. " + nr, nr + ".1", grupa);
+                inne.Dodaj("Poz. " + nr, nr, grupa);
                 pola[nr + ".1"] = para[0];
                 pola[nr + ".2"] = para[1];
                 pytania.Add(para);
