@@ -31,6 +31,7 @@ namespace Pity.Kreator.Components.PIT36
         private CheckBox Zrodlo(string opis, ZrodlaDochodu zrodlo)
         {
             CheckBox c = Check(opis);
+            c.Name = zrodlo.ToString();
             c.CheckedChanged += (s, e) => ZrodlaDochoduEvent?.Invoke(this, new Pity.Kreator.Events.ZrodlaDochoduEvent { ZrodlaDochodu = zrodlo });
             return c;
         }
