@@ -15,10 +15,6 @@ using Pity.Kreator.Components.PIT36;
 using Pity.Kreator.Inputs;
 using Xunit;
 
-// The program has one database connection (DBConnector), and these tests and the set tests each open their own:
-// they must not run at the same time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace PitScan2017.Tests
 {
     public class KreatorTests

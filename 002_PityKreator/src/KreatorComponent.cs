@@ -28,7 +28,8 @@ namespace Pity.Kreator
             kroki.DrawMode = DrawMode.OwnerDrawFixed;
             kroki.ItemHeight = 22;
             kroki.DrawItem += Kroki_DrawItem;
-            mainWizard.SelectedPageChanged += (s, e) => PokazKroki();
+            // Raised on every page change and whenever a page is shown or hidden.
+            mainWizard.CustomizeCommandButtons += (s, e) => PokazKroki();
             mainWizard.FinishClick += (s, e) => { if (ParentForm != null) ParentForm.DialogResult = DialogResult.OK; };
             mainWizard.CancelClick += (s, e) => { if (ParentForm != null) ParentForm.DialogResult = DialogResult.Cancel; };
             Controls.Add(mainWizard);

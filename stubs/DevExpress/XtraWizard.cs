@@ -104,7 +104,7 @@ namespace DevExpress.XtraWizard
         private readonly Panel header = new Panel { Dock = DockStyle.Top, Height = 64, BackColor = Color.White };
         private readonly Label titleLabel = new Label { Dock = DockStyle.Top, Height = 30 };
         private readonly Label descriptionLabel = new Label { Dock = DockStyle.Fill };
-        private readonly Label errorLabel = new Label { ForeColor = Color.Firebrick };
+        private readonly Label errorLabel = new Label { ForeColor = Color.Firebrick, Font = new Font(Control.DefaultFont, FontStyle.Bold) };
         private readonly Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 44 };
         private readonly Button prevButton = new Button { Text = "< Wstecz", Width = 90 };
         private readonly Button nextButton = new Button { Text = "Dalej >", Width = 90 };

@@ -14,7 +14,7 @@ namespace Pity.Kreator.Components
     /// </summary>
     public class KreatorPanel : UserControl
     {
-        protected const int KolumnaPola = 270, SzerokoscPola = 130;
+        protected const int KolumnaPola = 240, SzerokoscPola = 130;
         private readonly Label tytul = new Label { Location = new Point(6, 6), AutoSize = true };
         private int wiersz = 32;
 

@@ -15,7 +15,7 @@ namespace Pity.Kreator.Components
 
         public KwotaEdit wyszkolenieUczniowEdit = Kwota("36"), ulgaUbezpSpolecznieGostPodatnikEdit = Kwota("38"),
             ulgaDzieciPodatnikEdit = Kwota("41"), ulgaArt27gPodatnik = Kwota("43"), inneUlgiPodatekPodatnikEdit = Kwota("46");
-        public Button ulgaDzieciPodatnikBtn = new Button { Text = "Oblicz ulgę na dzieci", Enabled = false };
+        public Button ulgaDzieciPodatnikBtn = new Button { Text = "Oblicz ulgę", Enabled = false };
         public TextBox inneUlgiPodatekOpisPodatnikEdit = new TextBox { Enabled = false };
         private readonly Label liczbaDzieci = new Label();
         private int dzieci;
