@@ -83,7 +83,8 @@ namespace Pity.Kreator
             foreach (var p in daneIdentyfikacyjne)
             {
                 Pity.PageField f = d.GetTagField(p.Key);
-                if (f != null && !f.IsReadOnly)
+                // A NIP-only box (PIT/B) takes no PESEL.
+                if (f != null && !f.IsReadOnly && !(f is Pity.PageNipField && !((Pity.PageNipField)f).CheckNip(Convert.ToString(p.Value))))
                 {
                     f.SetValue(p.Value);
                     zmiana = true;
@@ -123,12 +124,13 @@ namespace Pity.Kreator
             kopieMalzonka.Clear();
         }
 
-        /// <summary>Sets a field; a ticked box is validated as if ticked by hand, so its group keeps it.</summary>
+        /// <summary>Sets a field as if entered by hand: its old message goes, and a ticked box is validated so its group keeps it.</summary>
         private static void Ustaw(Document doc, string numerPola, object wartosc)
         {
             Pity.PageField f = doc.GetField(numerPola);
             if (f == null)
                 return;
+            doc.RemoveErrorMessage(numerPola);
             f.SetValue(wartosc);
             if (f.IsChecked && (bool)f.Value)
                 doc.Validate(f, false);

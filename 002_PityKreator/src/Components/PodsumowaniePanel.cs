@@ -9,13 +9,12 @@ namespace Pity.Kreator.Components
     /// <summary>Podsumowanie zestawu: formularze, podatek do zapłaty lub nadpłata i lista błędów.</summary>
     public class PodsumowaniePanel : KreatorPanel
     {
-        private readonly TextBox tekst = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Location = new Point(8, 32) };
+        private readonly Label tekst = new Label { AutoSize = true, Location = new Point(8, 32) };
 
         public PodsumowaniePanel()
         {
             Title = "Podsumowanie";
             Controls.Add(tekst);
-            Resize += (s, e) => tekst.Size = new Size(ClientSize.Width - 16, ClientSize.Height - 40);
         }
 
         public void SetDocs()

@@ -9,6 +9,8 @@ namespace Pity.Kreator.Inputs
     /// </summary>
     public class KwotaEdit : TextBox
     {
+        private static readonly CultureInfo PL = CultureInfo.GetCultureInfo("pl-PL");
+
         public KwotaEdit()
         {
             TextAlign = HorizontalAlignment.Right;
@@ -26,7 +28,7 @@ namespace Pity.Kreator.Inputs
             {
                 string s = Text.Replace(" ", "").Replace("\u00a0", "");
                 decimal d;
-                return decimal.TryParse(s, NumberStyles.Number, CultureInfo.CurrentCulture, out d) ? Math.Round(d, Miejsca) : 0;
+                return decimal.TryParse(s.Replace('.', ','), NumberStyles.Number, PL, out d) ? Math.Round(d, Miejsca) : 0;
             }
             set { Text = Format(value); }
         }
@@ -40,14 +42,14 @@ namespace Pity.Kreator.Inputs
 
         public event EventHandler WartoscChanged;
 
-        private string Format(decimal d) => d.ToString("N" + Miejsca, CultureInfo.CurrentCulture);
+        private string Format(decimal d) => d.ToString("N" + Miejsca, PL);
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             // cyfry, separator dziesiętny i klawisze sterujące
             e.Handled = !(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar) || e.KeyChar == ',' || e.KeyChar == '.' || e.KeyChar == '-');
             if (e.KeyChar == '.' || e.KeyChar == ',')
-                e.KeyChar = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
+                e.KeyChar = ',';
             base.OnKeyPress(e);
         }
 

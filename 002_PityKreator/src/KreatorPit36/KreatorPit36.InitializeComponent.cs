@@ -788,8 +788,6 @@ namespace Pity.Kreator.KreatorPit36
             this.wynagrodzenieMalzonekPanel.Title = "Małżonek";
             this.emeryturyPodatnikPanel.Title = "Podatnik";
             this.emeryturyMalzonekPanel.Title = "Małżonek";
-            this.pitBPanel1.Title = "Podatnik";
-            this.pitBPanel2.Title = "Małżonek";
             this.zaliczkiPit36PodatnikPanel.Title = "Zaliczki podatnika";
             this.zaliczkiPit36MalzonekPanel.Title = "Zaliczki małżonka";
             this.dzialOsobisciePodatnikPanel.Title = "Podatnik";
@@ -826,8 +824,6 @@ namespace Pity.Kreator.KreatorPit36
             // 
             // KreatorPit36
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
             this.Name = "KreatorPit36";
             this.Size = new Size(1175, 693);
             ((System.ComponentModel.ISupportInitialize)(this.mainWizard)).EndInit();
