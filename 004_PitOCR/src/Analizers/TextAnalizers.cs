@@ -49,10 +49,21 @@ namespace PitOCR.Analizers
         public GminaAnalizer(string text) : base(text) { }
     }
 
-    /// <summary>Country: words of letters, upper case; or null.</summary>
-    public class KrajAnalizer : MiejscowoscAnalizer
+    /// <summary>
+    /// Country as the field keeps it, a two-letter code: one written as such, or "PL" for Poland
+    /// written out; or null.
+    /// </summary>
+    public class KrajAnalizer : Analizer
     {
         public KrajAnalizer(string text) : base(text) { }
+
+        public override object ItemAnalize()
+        {
+            string s = Words();
+            if (s != null && Regex.IsMatch(s, "^[A-Z]{2}$"))
+                return s;
+            return Nearest(new[] { "POLSKA" }) != null ? "PL" : null;
+        }
     }
 
     /// <summary>Voivodeship: the one of the sixteen whose name is nearest the text; or null.</summary>
