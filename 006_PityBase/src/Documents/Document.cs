@@ -108,6 +108,7 @@ namespace Pity.Base.Documents
         {
             CheckNipsPesels();
             DisplayWarningMessages();
+            m_documents?.FireChanged();
             if (validate_main && m_masterDocument != null && m_documents != null && !m_documents.m_refreshingMaster)
             {
                 m_documents.m_refreshingMaster = true;
@@ -129,7 +130,6 @@ namespace Pity.Base.Documents
             foreach (Page p in m_pages)
                 if (p.Panel != null && !p.Panel.IsDisposed)
                     p.Panel.Invalidate();
-            m_documents?.FireChanged();
         }
 
         public virtual void UpdateFromChilds()
@@ -264,7 +264,8 @@ namespace Pity.Base.Documents
             PageField f = GetField(name);
             if (f == null) return "";
             if (f.Value is string) return (string)f.Value;
-            return f.IsEmpty() ? "" : f.Text;
+            if (f.Value is bool) return (bool)f.Value ? "1" : "";
+            return f.IsEmpty() ? "" : ToDecimalValue(f.Value).ToString(CultureInfo.InvariantCulture);
         }
 
         public sbyte ToByte(string name)
