@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using Pit.Types;
 using Pity.Base;
+using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using PitOCR.Analizers;
 using Xunit;
@@ -18,8 +19,12 @@ namespace PitScan2017.Tests
         [Fact]
         public void ScannedPit37IsReadIntoNewSet()
         {
-            var docs = new Documents();
-            Document pit = docs.CreateMainDocument(DocType.PIT_37, new DocumentParameters { SposobRozliczenia = SposobRozliczenia.MALZONEK });
+            var dialog = new NewZestawDialog();
+            dialog.InitSkanuj();
+            dialog.ZestawControl.Sposob = SposobRozliczenia.MALZONEK;
+            Assert.True(dialog.Accept());
+            Document pit = dialog.Docs.MainDocument;
+            Assert.Equal(DocType.PIT_37, pit.DocType);
             var written = new Dictionary<Pity.PageField, string>
             {
                 { pit.GetTagField("Podatnik.Nip"), "526-000-12-46" },
