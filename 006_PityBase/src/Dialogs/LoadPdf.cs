@@ -92,7 +92,7 @@ namespace Pity.Base.Dialogs
 
         private void LayoutPages()
         {
-            int y = 10, w = Math.Max(100, m_pagesPanel.ClientSize.Width - 20);
+            int y = 10, w = Math.Max(100, m_pagesPanel.ClientSize.Width - 20 - SystemInformation.VerticalScrollBarWidth);
             foreach (PictureBox pb in m_pagesPanel.Controls)
             {
                 int h = w * pb.Image.Height / pb.Image.Width;
