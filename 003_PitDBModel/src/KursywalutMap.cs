@@ -12,8 +12,6 @@ namespace PitDB.Model
             Property(x=>x.Przelicznik,map=>map.NotNullable(true));
             Property(x => x.Kurs, map => map.Precision(18));
             ManyToOne(x=>x.Kraj,x=> {
-                // Unique foreign key allows only one rate row per country, whatever the day.
-                x.Unique(true); 
                 x.Column("IdKraj"); });
         }
     }

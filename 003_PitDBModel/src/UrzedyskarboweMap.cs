@@ -23,10 +23,9 @@ namespace PitDB.Model
             Property(x => x.Wojewodztwo);
             Bag(x => x.Podatnicy, colmap =>
                                       {
-                                          // The collection is keyed on the taxpayers' "Id" column,
-                                          // while PodatnicyMap writes the office reference to
-                                          // "IdUs".
-                                          colmap.Key(x => x.Column("Id"));
+                                          // The collection is keyed on the taxpayers' "IdUs" column,
+                                          // where PodatnicyMap writes the office reference.
+                                          colmap.Key(x => x.Column("IdUs"));
                                           // Inverse: adding to this list writes nothing; the link
                                           // is stored only through the taxpayer's UrzadSkarbowy
                                           // reference.

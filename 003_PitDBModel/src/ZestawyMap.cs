@@ -33,14 +33,15 @@ namespace PitDB.Model
             Property(x => x.Korekta);
             Property(x => x.Kwotazestawu, map => map.Precision(18));
             Property(x => x.Uskod);
-            // A non-constrained one-to-one with no column; NHibernate matches the declaration by
-            // sharing the set's primary key.
+            // A non-constrained one-to-one with no column; NHibernate finds the declaration through
+            // its Zestaw reference (Deklaracje.IdZestaw).
             OneToOne(x => x.Deklaracja, map =>
                                             {
                                                 // No cascade: the declaration is neither saved nor
                                                 // deleted along with the set.
                                                 map.Cascade(NHibernate.Mapping.ByCode.Cascade.None);
                                                 map.Constrained(false);
+                                                map.PropertyReference(x => x.Zestaw);
                                             });
             Bag(x => x.ZestawyOnline, colmap =>
                                           { colmap.Key(x => x.Column("ID_Zestaw"));

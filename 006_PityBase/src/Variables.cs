@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Xml.Serialization;
 using Pit.Types;
@@ -29,7 +30,7 @@ namespace Pity.Base
         /// </summary>
         public static readonly int ROK_PODATKOWY = 2017;
         public static string PROGRAM_NAME = "PitScan2017PRO";
-        public static string Updates_URL_PRO => "http://www.updates.example/update/2017/pro/";
-        public static string Updates_URL_OPP => "http://www.updates.example/update/2017/opp/";
+        public static string Updates_URL_PRO => ConfigurationManager.AppSettings["UpdatesUrlPro"] ?? "http://www.updates.example/update/2017/pro/";
+        public static string Updates_URL_OPP => ConfigurationManager.AppSettings["UpdatesUrlOpp"] ?? "http://www.updates.example/update/2017/opp/";
     }
 }

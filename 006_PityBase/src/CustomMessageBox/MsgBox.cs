@@ -22,9 +22,6 @@ namespace Pity.Base.CustomMessageBox
             StartPosition = FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = false;
             ShowInTaskbar = false;
-            AutoSize = true;
-            AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            Padding = new Padding(12);
 
             var picture = new PictureBox
             {
@@ -40,27 +37,20 @@ namespace Pity.Base.CustomMessageBox
                 MaximumSize = new Size(520, 0),
                 Location = new Point(60, 14),
             };
-            var panel = new FlowLayoutPanel
-            {
-                FlowDirection = FlowDirection.RightToLeft,
-                AutoSize = true,
-                Dock = DockStyle.Bottom,
-            };
-            if (buttons == Buttons.YesNo)
-            {
-                panel.Controls.Add(new Button { Text = "Nie", DialogResult = DialogResult.No });
-                panel.Controls.Add(new Button { Text = "Tak", DialogResult = DialogResult.Yes });
-                AcceptButton = (IButtonControl)panel.Controls[1];
-                CancelButton = (IButtonControl)panel.Controls[0];
-            }
-            else
-            {
-                panel.Controls.Add(new Button { Text = "OK", DialogResult = DialogResult.OK });
-                AcceptButton = CancelButton = (IButtonControl)panel.Controls[0];
-            }
+            // Sized from the text here: Mono lays out auto-sized forms with docked panels wrongly.
+            Size textSize = label.GetPreferredSize(new Size(520, 0));
+            int buttonsTop = Math.Max(textSize.Height + 14, 44) + 16;
+            ClientSize = new Size(Math.Max(textSize.Width + 72, 260), buttonsTop + 40);
+            var buttonList = buttons == Buttons.YesNo
+                ? new[] { new Button { Text = "Tak", DialogResult = DialogResult.Yes }, new Button { Text = "Nie", DialogResult = DialogResult.No } }
+                : new[] { new Button { Text = "OK", DialogResult = DialogResult.OK } };
+            for (int i = 0; i < buttonList.Length; i++)
+                buttonList[i].Location = new Point(ClientSize.Width - 12 - (buttonList.Length - i) * 81, buttonsTop);
+            AcceptButton = buttonList[0];
+            CancelButton = buttonList[buttonList.Length - 1];
             Controls.Add(picture);
             Controls.Add(label);
-            Controls.Add(panel);
+            Controls.AddRange(buttonList);
 
             if (style == AnimateStyle.FadeIn)
             {
