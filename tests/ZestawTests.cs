@@ -55,13 +55,17 @@ namespace PitScan2017.Tests
             return string.Join("\n", texts);
         }
 
+        /// <summary>A new database made from BazaPit.sql, as the program makes it at first start.</summary>
         private static void OpenTempDatabase()
         {
-            string path = Path.Combine(Path.GetTempPath(), "zestaw-" + Guid.NewGuid().ToString("N") + ".db");
-            File.WriteAllBytes(path, new byte[0]);
-            DBConnector.Init(path);
-            var cfg = (NHibernate.Cfg.Configuration)typeof(DBConnector).GetField("configuration", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            new NHibernate.Tool.hbm2ddl.SchemaExport(cfg).Create(false, true);
+            string folder = Path.Combine(Path.GetTempPath(), "zestaw-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            using (var sql = new SqlHelper(folder, false))
+            {
+                Assert.True(sql.Connect());
+                sql.ExecQuery(File.ReadAllText(Path.Combine(Variables.APP_PATH, "BazaPit.sql")));
+            }
+            DBConnector.Init(Path.Combine(folder, "BazaPit.db"));
         }
 
         /// <summary>A PIT-37 set filed jointly with one PIT-O, with the taxpayer's data and an amount filled in.</summary>
