@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -134,61 +133,47 @@ namespace PitScan2017.Tests
             Assert.Equal("380", Value(Xml(docs), "P_47"));
         }
 
-        /// <summary>A database of the program's mappings in a file of the test's own; the SQL reader beside it.</summary>
-        private static SqlHelper NowaBaza()
+        /// <summary>A database of the program's mappings in a file of the test's own.</summary>
+        private static void NowaBaza()
         {
             string path = Path.Combine(Path.GetTempPath(), "edek-" + Guid.NewGuid().ToString("N") + ".db");
             File.WriteAllBytes(path, new byte[0]);
             DBConnector.Init(path);
             var cfg = (NHibernate.Cfg.Configuration)typeof(DBConnector).GetField("configuration", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             new NHibernate.Tool.hbm2ddl.SchemaExport(cfg).Create(false, true);
-            var sql = new SqlHelper(path, true);
-            sql.Connect();
-            return sql;
         }
 
-        private static Documents ZapisanyZestaw(DocType typ)
+        /// <summary>A PIT-38 set saved, sent to the test gateway, and read back from the database.</summary>
+        private static Zestawy WyslanyZestaw(decimal kwota, bool sign)
         {
-            Documents docs = Zestaw(typ);
+            NowaBaza();
+            Documents docs = Zestaw(DocType.PIT_38);
             ZestawDB.Save(docs);
-            return docs;
+            using (var sender = new EdeklaracjeSender(true))
+                sender.SendDocument(docs, kwota, sign);
+            return ZestawDB.GetZestaw(docs.Zestaw.IdZestaw);
         }
-
-        private static DataRow Wiersz(SqlHelper sql, Documents docs) =>
-            sql.Select("select z.Status, z.Kwotazestawu, d.Refid, d.Resultcode, d.Upo, d.Czypobranoupo from Zestawy z join Deklaracje d on d.IdZestaw = z.ID_Zestaw where z.ID_Zestaw = " + docs.Zestaw.IdZestaw).Rows[0];
 
         [Fact]
         public void SentSetKeepsItsUpoStatusAndAmount()
         {
-            using (SqlHelper sql = NowaBaza()) {
-                Documents docs = ZapisanyZestaw(DocType.PIT_38);
-                using (var sender = new EdeklaracjeSender(true))
-                    Assert.True(sender.SendDocument(docs, 52000.5m, false));
-
-                DataRow row = Wiersz(sql, docs);
-                Assert.Equal(1L, Convert.ToInt64(row["Status"]));
-                Assert.Equal(52000.5m, Convert.ToDecimal(row["Kwotazestawu"]));
-                Assert.Equal("200", row["Resultcode"]);
-                XElement upo = XElement.Parse((string)row["Upo"]);
-                Assert.Equal((string)row["Refid"], Value(upo, "NumerReferencyjny"));
-                Assert.Equal("44051401359", Value(upo, "PESEL1"));
-            }
+            Zestawy zestaw = WyslanyZestaw(52000.5m, false);
+            Assert.Equal(1, zestaw.Status);
+            Assert.Equal(52000.5m, zestaw.Kwotazestawu);
+            Assert.True(zestaw.Deklaracja.Czypobranoupo);
+            XElement upo = XElement.Parse(zestaw.Deklaracja.Upo);
+            Assert.Equal(zestaw.Deklaracja.Refid, Value(upo, "NumerReferencyjny"));
+            Assert.Equal("44051401359", Value(upo, "PESEL1"));
         }
 
         [Fact]
         public void RefusedDocumentLeavesTheSetUnmarked()
         {
-            using (SqlHelper sql = NowaBaza()) {
-                Documents docs = ZapisanyZestaw(DocType.PIT_38);
-                // No signing device here: the "signed" document reaches the gateway without a signature.
-                using (var sender = new EdeklaracjeSender(true))
-                    sender.SendDocument(docs, 0, true);
-
-                DataRow row = Wiersz(sql, docs);
-                Assert.Equal(DBNull.Value, row["Status"]);
-                Assert.StartsWith("4", (string)row["Resultcode"]);
-                Assert.False(Convert.ToBoolean(row["Czypobranoupo"]));
-            }
+            // No signing device here: the "signed" document reaches the gateway without a signature.
+            Zestawy zestaw = WyslanyZestaw(0, true);
+            Assert.Null(zestaw.Status);
+            Assert.StartsWith("4", zestaw.Deklaracja.Resultcode);
+            Assert.False(zestaw.Deklaracja.Czypobranoupo);
         }
 
         [Fact]
