@@ -31,7 +31,9 @@ namespace Pity.Base
             if (upDateForm.ShowDialog() == DialogResult.OK)
             {
                 ThreadStart start=new ThreadStart(delegate(){
-                    StartInstall(dest_file);
+                    // An installer that cannot start (a Windows one under Mono) is reported, not fatal.
+                    try { StartInstall(dest_file); }
+                    catch (System.Exception ex) { CommonDialogs.MessageBoxError(ex); }
                 });
                 Thread t = new Thread(start);
                 t.Start();

@@ -12,7 +12,7 @@ namespace NSOCRLib
     public class NSOCRClass
     {
         /// <summary>tesseract's language data; "pol" is Debian's tesseract-ocr-pol.</summary>
-        public string Language { get; set; } = "pol";
+        private const string Language = "pol";
 
         /// <summary>
         /// Returns the one line of text inside region of image (pixels), or "" when nothing is
