@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -13,22 +14,19 @@ namespace Pity.Base.Dialogs
             StartPosition = FormStartPosition.CenterParent;
             MinimizeBox = MaximizeBox = false;
             ShowInTaskbar = false;
-            AutoSize = true;
-            AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            Padding = new Padding(12);
+            // The text is wrapped at 480 px and the window sized to it (an auto-sized label does not wrap on every platform).
             var label = new System.Windows.Forms.Label
             {
                 Name = "textLabel",
                 Text = text,
-                AutoSize = true,
-                MaximumSize = new Size(480, 0),
                 Location = new Point(12, 12),
             };
+            label.Size = TextRenderer.MeasureText(text, label.Font, new Size(480, int.MaxValue), TextFormatFlags.WordBreak);
             var ok = new System.Windows.Forms.Button { Text = "OK", DialogResult = DialogResult.OK };
-            var panel = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, AutoSize = true, Dock = DockStyle.Bottom };
-            panel.Controls.Add(ok);
+            ok.Location = new Point(Math.Max(label.Right, 12 + ok.Width) - ok.Width, label.Bottom + 12);
+            ClientSize = new Size(ok.Right + 12, ok.Bottom + 12);
             Controls.Add(label);
-            Controls.Add(panel);
+            Controls.Add(ok);
             AcceptButton = CancelButton = ok;
         }
     }
