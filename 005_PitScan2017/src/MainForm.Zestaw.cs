@@ -35,6 +35,8 @@ namespace PitScan2017
                 // The wizard fills the set of the choices made so far.
                 if (dialog.Accept())
                     ShowDocuments(dialog.Docs);
+                // The assistant button left the wait cursor on; the set is built, the wizard opens.
+                Cursor.Current = null;
                 UruchomKreator();
             }
         }
