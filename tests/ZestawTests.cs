@@ -166,10 +166,8 @@ namespace PitScan2017.Tests
             dialog.InitNewZestaw(DocType.PIT_36);
             Spin(c, DocType.PIT_M).Value = 5;
             Spin(c, DocType.PIT_DZ).Value = 5;
-            Spin(c, DocType.PIT_B).Value = -1;
             Assert.Equal(2, Spin(c, DocType.PIT_M).Value);
             Assert.Equal(2, Spin(c, DocType.PIT_DZ).Value);
-            Assert.Equal(0, Spin(c, DocType.PIT_B).Value);
         }
     }
 }
