@@ -20,9 +20,8 @@ namespace Pity.Base.Mailer
         {
             string host = ConfigurationManager.AppSettings["SmtpHost"] ?? "localhost";
             int port = int.TryParse(ConfigurationManager.AppSettings["SmtpPort"], out int p) ? p : 25;
-            string from = ConfigurationManager.AppSettings["SmtpFrom"] ?? toAddress;
             using (var client = new SmtpClient(host, port))
-            using (var message = new MailMessage(from, toAddress, subject, body))
+            using (var message = new MailMessage(toAddress, toAddress, subject, body))
             {
                 message.BodyEncoding = System.Text.Encoding.UTF8;
                 message.SubjectEncoding = System.Text.Encoding.UTF8;

@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace DevExpress.Skins
 {
-    public class SkinManager
+    public partial class SkinManager
     {
         public static SkinManager Default { get; } = new SkinManager();
         public static bool FormSkinsEnabled { get; private set; }
@@ -23,7 +23,7 @@ namespace DevExpress.Skins
 
 namespace DevExpress.LookAndFeel
 {
-    public class UserLookAndFeel
+    public partial class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; private set; } = "DevExpress Style";
@@ -36,7 +36,7 @@ namespace DevExpress.LookAndFeel
 namespace DevExpress.UserSkins
 {
     /// <summary>The program's own skin: its assembly is what Program registers.</summary>
-    public class PitScanSkin
+    public partial class PitScanSkin
     {
     }
 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraWaitForm
 {
-    public class WaitForm : Form
+    public partial class WaitForm : Form
     {
         public WaitForm()
         {
@@ -23,7 +23,7 @@ namespace DevExpress.XtraWaitForm
 
 namespace DevExpress.XtraSplashScreen
 {
-    public class SplashScreenManager
+    public partial class SplashScreenManager
     {
         private readonly DevExpress.XtraWaitForm.WaitForm form;
 

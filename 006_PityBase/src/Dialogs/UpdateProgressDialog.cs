@@ -36,9 +36,6 @@ namespace Pity.Base.Dialogs
             client.DownloadFileCompleted += Completed;
         }
 
-        /// <summary>The error that ended the download, if any.</summary>
-        public Exception Error { get; private set; }
-
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
@@ -50,7 +47,6 @@ namespace Pity.Base.Dialogs
 
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {
-            Error = e.Error;
             if (e.Cancelled)
                 DialogResult = DialogResult.Cancel;
             else if (e.Error != null)

@@ -18,9 +18,6 @@ namespace Pity.Base.Dialogs
             Controls.Add(descriptionLabel);
         }
 
-        public string Caption => captionLabel.Text;
-        public string Description => descriptionLabel.Text;
-
         public override void SetCaption(string caption)
         {
             base.SetCaption(caption);
