@@ -138,13 +138,13 @@ namespace PitScan2017.Tests
         [Fact]
         public void Pit36LTaxesAtNineteenPercentAndPutsTheDonationBesideTheKrs()
         {
-            var docs = Zestaw(DocType.PIT_36L, DocType.PIT_DS);
+            var docs = Zestaw(DocType.PIT_36L, DocType.PIT_B);
             Document pit36l = docs.MainDocument;
             Wpisz(pit36l, "95", "0000123456");
-            Wpisz(docs.GetDocuments(DocType.PIT_DS)[0], "B1.11", 100000);
+            Wpisz(docs.GetDocuments(DocType.PIT_B)[0], "10", 100000);
             pit36l.Validate(null);
 
-            Assert.Equal(100000M, pit36l["20"]);
+            Assert.Equal(100000M, pit36l["13"]);
             Assert.Equal(19000M, pit36l["39"]);
             Assert.Equal(190M, pit36l["96"]);
             Assert.Equal("0000123456", pit36l.ToString("95"));

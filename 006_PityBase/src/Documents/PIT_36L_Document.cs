@@ -71,7 +71,7 @@ namespace Pity.Base.Documents
         }
 
         /// <summary>
-        /// Rebuilds 13 to 16 from attached PIT-11B and PIT-8C forms and derives 41 from the PIT-8C
+        /// Rebuilds 13 to 16 from attached PIT/B and PIT/ZG forms and derives 41 from the PIT/ZG
         /// share.
         /// </summary>
         public override void UpdateFromChilds()
@@ -84,7 +84,7 @@ namespace Pity.Base.Documents
             this["14"] = 0;
             this["15"] = 0;
             this["16"] = 0;
-            foreach (Document doc in GetChildDocuments(DocType.PIT_11B))
+            foreach (Document doc in GetChildDocuments(DocType.PIT_B))
             {
                 this["13"] = this["13"] + doc["52"];
                 this["14"] = this["14"] + doc["53"];
@@ -95,22 +95,22 @@ namespace Pity.Base.Documents
             decimal z26, z30;
             z26 = 0;
             z30 = 0;
-            foreach (Document doc in GetChildDocuments(DocType.PIT_8C))
+            foreach (Document doc in GetChildDocuments(DocType.PIT_ZG))
             {
-                // PIT-8C income goes into 13 only, with no matching cost in 14; z26 and z30 keep
-                // the PIT-8C totals apart for the share below.
+                // PIT/ZG income goes into 13 only, with no matching cost in 14; z26 and z30 keep
+                // the PIT/ZG totals apart for the share below.
                 this["13"] = this["13"] + doc["29"];
                 z26 += doc["29"];
                 z30 += doc["30"];
             }
 
-            // This overwrites the 15 summed from PIT-11B with 13 minus 14, so the PIT-8C income is
+            // This overwrites the 15 summed from PIT/B with 13 minus 14, so the PIT/ZG income is
             // included in it.
             this["15"] = this["13"] - this["14"];
 
-            // wyliczenia na podstawie PIT-8C
+            // wyliczenia na podstawie PIT/ZG
             decimal dochod = 0;
-            // The share is the PIT-8C part of income, scaled by 39 over 27. For example, 39 =
+            // The share is the PIT/ZG part of income, scaled by 39 over 27. For example, 39 =
             // 1000, z26 = 2000 and 27 = 4000 give 500, which is then capped at z30. The check that
             // 27 is not zero avoids a division by zero.
             if (this["15"] + this["20"] > decimal.Zero)
