@@ -33,6 +33,14 @@ namespace Pit.Controls
                 if (!m_setting)
                     ValueChangeEvent?.Invoke(this, EventArgs.Empty);
             };
+            // A number typed in takes effect at once, not only when the edit loses focus (Mono's
+            // NumericUpDown keeps its old Value until then).
+            m_edit.TextChanged += (s, e) =>
+            {
+                decimal typed;
+                if (!m_setting && decimal.TryParse(m_edit.Text, out typed))
+                    m_edit.Value = Math.Max(m_edit.Minimum, Math.Min(m_edit.Maximum, typed));
+            };
             Controls.Add(m_caption);
             Controls.Add(m_edit);
         }
