@@ -95,7 +95,8 @@ namespace PitScan2017.Tests
             Assert.True(doc.GetErrorMessage("148").IsError);
             int errors = doc.OwnerDocuments.DocsViewer.GetErrorsCount(false);
 
-            doc.UpdateErrorMessage(WarningType.Brak, "148", "");
+            b1462.SetValue(false);
+            doc.Validate(b1462);
             Assert.Null(doc.GetErrorMessage("148"));
             Assert.Equal(errors - 1, doc.OwnerDocuments.DocsViewer.GetErrorsCount(false));
 

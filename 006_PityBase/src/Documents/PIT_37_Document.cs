@@ -615,6 +615,8 @@ namespace Pity.Base.Documents
 
 			if (ToBool("146.2") && string.IsNullOrEmpty(ToString("148")))
 				UpdateErrorMessage(WarningType.Brak, "148", "Należy wypełnić pozycje 148");
+			else
+				RemoveErrorMessage("148");
 
 			ValidateOpp();
 

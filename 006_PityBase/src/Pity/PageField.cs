@@ -268,6 +268,11 @@ namespace Pity
             c.Leave += (s, e) => { if (m_editControl == c) TryUpdate(); };
             m_editControl = c;
             panel.Controls.Add(c);
+            // The view scrolls to a box out of sight (Tab and Shift+Tab cross pages).
+            ScrollableControl view = panel.Parent as ScrollableControl;
+            int top = panel.Top + r.Top;
+            if (view != null && (top < 0 || top + r.Height > view.ClientSize.Height))
+                view.AutoScrollPosition = new Point(-view.AutoScrollPosition.X, top - view.AutoScrollPosition.Y - view.ClientSize.Height / 3);
             c.Focus();
             if (c is TextBox) ((TextBox)c).SelectAll();
         }
