@@ -109,7 +109,8 @@ namespace PitScan2017.Tests
             Assert.NotNull(docs.Zestaw);
             form.Close();
         }
-            [Fact]
+
+        [Fact]
         public void Pit36JointWizardFillsBothSpousesAndPitB()
         {
             OpenTempDatabase();
@@ -136,6 +137,7 @@ namespace PitScan2017.Tests
             Find<ZaliczkiPit36Panel>(form, "zaliczkiPit36PodatnikPanel").styczenEdit.Wartosc = 1200M;
             Next(w, "odliczeniaDochodPage");
             Next(w, "pit36OdliczeniaPage");
+            Find<Pit36OdliczeniaPanel>(form, "pit36OdliczeniaPanel1").poz159Edit.Wartosc = 500M;
             Next(w, "odliczeniaPodatekPage");
             Find<OdliczeniaOdPodatkuPanel>(form, "odliczeniaOdPodatkuMalzonekPanel").zdrowotneEdit.Wartosc = 700M;
             Next(w, "doliczeniaPage");
@@ -153,12 +155,14 @@ namespace PitScan2017.Tests
             Assert.Equal(3000M, main["98"]);
             Assert.Equal(1200M, main["276"]);
             Assert.Equal(90000M, docs.GetDocuments(DocType.PIT_B)[0]["10"]);
+            Assert.Equal(500M, main["173"]);
             Assert.Equal(700M, main["197"]);
             Assert.Equal(2000M, docs.GetDocuments(DocType.PIT_O)[0]["30"]);
             Assert.NotNull(docs.Zestaw);
             form.Close();
         }
-            [Fact]
+
+        [Fact]
         public void PagesFollowTheSetsAttachmentsAndARefusedPageSaysWhy()
         {
             Documents docs = NewSet(DocType.PIT_28, SposobRozliczenia.INDYWIDUALNIE, (DocType.PIT_28B, true), (DocType.PIT_D, true));

@@ -55,7 +55,7 @@ namespace Pity.Kreator.Components
             wczytywanie = true;
             var lista = new List<OppItem>(OppSettings.OppList);
             lista.AddRange(OppSettings.GetProOpp().Items ?? new List<OppItem>());
-            organizacje.DataSource = lista.Where(o => !string.IsNullOrEmpty(o.KRS)).ToList();
+            organizacje.DataSource = lista.Where(o => !string.IsNullOrEmpty(o.KRS)).GroupBy(o => o.KRS).Select(g => g.First()).ToList();
             organizacje.SelectedIndex = -1;
             string nr = main.OppFirstField;
             if (nr != null)

@@ -279,11 +279,11 @@ namespace Pity.Kreator.Components.PIT36
     /// <summary>Odliczenia od dochodu i straty z lat ubiegłych: kolumna podatnika i małżonka.</summary>
     public class Pit36OdliczeniaPanel : KreatorPanel
     {
-        public KwotaEdit poz141Edit = Kwota("145"), poz142Edit = Kwota("146"), poz143Edit = Kwota("151"), poz144Edit = Kwota("152"),
-            poz154Edit = Kwota("149"), poz155Edit = Kwota("150"), poz159Edit = Kwota("159"), poz160Edit = Kwota("160"),
-            poz161Edit = Kwota("167"), poz162Edit = Kwota("168"), poz163Edit = Kwota("173"), poz164Edit = Kwota("174"),
-            poz165Edit = Kwota("177"), poz166Edit = Kwota("178"), poz169Edit = Kwota("169"), poz170Edit = Kwota("170"),
-            poz171Edit = Kwota("147"), poz172Edit = Kwota("148");
+        public KwotaEdit poz141Edit = Kwota("149"), poz142Edit = Kwota("150"), poz143Edit = Kwota("151"), poz144Edit = Kwota("152"),
+            poz154Edit = Kwota("168"), poz155Edit = Kwota("169"), poz159Edit = Kwota("173"), poz160Edit = Kwota("174"),
+            poz161Edit = Kwota("175"), poz162Edit = Kwota("176"), poz163Edit = Kwota("177"), poz164Edit = Kwota("178"),
+            poz165Edit = Kwota("179"), poz166Edit = Kwota("180"), poz169Edit = Kwota("183"), poz170Edit = Kwota("184"),
+            poz171Edit = Kwota("185"), poz172Edit = Kwota("186");
         public TextBox pozStratyZlatUbieglychEdit = new TextBox();
         private readonly Control[] malzonek;
 
@@ -293,16 +293,16 @@ namespace Pity.Kreator.Components.PIT36
             var kolumna = new Label { Text = "Małżonek" };
             Wiersz("", new Label { Text = "Podatnik" }, kolumna);
             Para(poz141Edit, poz142Edit);
-            Para(poz171Edit, poz172Edit);
-            Para(poz154Edit, poz155Edit);
             Para(poz143Edit, poz144Edit);
             Wiersz("Źródła strat z lat ubiegłych", pozStratyZlatUbieglychEdit).Width = KolumnaPola - 12;
             pozStratyZlatUbieglychEdit.Width = 2 * SzerokoscPola + 10;
+            Para(poz154Edit, poz155Edit);
             Para(poz159Edit, poz160Edit);
             Para(poz161Edit, poz162Edit);
-            Para(poz169Edit, poz170Edit);
             Para(poz163Edit, poz164Edit);
             Para(poz165Edit, poz166Edit);
+            Para(poz169Edit, poz170Edit);
+            Para(poz171Edit, poz172Edit);
             malzonek = new Control[] { kolumna, poz142Edit, poz144Edit, poz155Edit, poz160Edit, poz162Edit, poz164Edit, poz166Edit, poz170Edit, poz172Edit };
         }
 
@@ -318,8 +318,8 @@ namespace Pity.Kreator.Components.PIT36
     /// <summary>Kwoty doliczane do podatku: kolumna podatnika i małżonka.</summary>
     public class Pit36DoliczeniaPanel : KreatorPanel
     {
-        public KwotaEdit poz197Edit = Kwota("216"), poz198Edit = Kwota("217"), poz199Edit = Kwota("222"), poz200Edit = Kwota("223"),
-            poz201Edit = Kwota("218"), poz202Edit = Kwota("219"), poz203Edit = Kwota("220"), poz204Edit = Kwota("221");
+        public KwotaEdit poz197Edit = Kwota("216"), poz198Edit = Kwota("217"), poz199Edit = Kwota("218"), poz200Edit = Kwota("219"),
+            poz201Edit = Kwota("220"), poz202Edit = Kwota("221"), poz203Edit = Kwota("222"), poz204Edit = Kwota("223");
         private readonly Control[] malzonek;
 
         public Pit36DoliczeniaPanel()
