@@ -136,14 +136,20 @@ namespace Pity.Base.Documents
             {
                 UpdateErrorMessage(WarningType.Required, "56.1", "Zaznacz właściwy kwadrat w polu 56.");
             }
+            else
+                ClearErrorMessage("56.1");
             if (!this.ToBool("57.1") && !this.ToBool("57.2"))
             {
                 UpdateErrorMessage(WarningType.Required, "57.1", "Zaznacz właściwy kwadrat w polu 57.");
             }
+            else
+                ClearErrorMessage("57.1");
             if (!this.ToBool("58.1") && !this.ToBool("58.2"))
             {
                 UpdateErrorMessage(WarningType.Required, "58.1", "Zaznacz właściwy kwadrat w polu 58.");
             }
+            else
+                ClearErrorMessage("58.1");
             // The base validation runs last, so it sees all the computed fields.
             base.Validate(pf, true);
         }
