@@ -35,6 +35,7 @@ namespace Pity.Base.Dialogs
         /// <summary>
         /// Where no printer is installed, Mono's preview cannot lay out a page; the document's pages
         /// are then drawn here on A4 sheets (96 dpi), one under another, below the dialog's tool bar.
+        /// Its preview control is disposed, so closing the dialog does not try to print through it.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -53,7 +54,7 @@ namespace Pity.Base.Dialogs
                 }
                 strony.Controls.Add(new PictureBox { Image = obraz, SizeMode = PictureBoxSizeMode.AutoSize });
             } while (strona.HasMorePages && !strona.Cancel);
-            Controls.Remove(PrintPreviewControl);
+            PrintPreviewControl.Dispose();
             Controls.Add(strony);
             strony.BringToFront();
         }
