@@ -3,7 +3,8 @@
 // well-formed XML of a known form (signed: carrying an XML signature; unsigned: the authorisation data) and
 // gets a reference number; requestUPO answers with the status and, for a
 // document it could read, a UPO (Potwierdzenie) built from that document. What it can't read gets a 4xx status.
-// State lives in this process, or in the folder named by the appSettings key "BramkaFolder" when that is set.
+// Its answers are kept in files, as a server keeps them past the program's restart: in the folder named by the
+// appSettings key "BramkaFolder", or in the system's temp folder when that is empty.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -23,7 +24,6 @@ namespace eDeklaracje.Bramka
         static readonly Dictionary<string, GateServer> servers = new Dictionary<string, GateServer>();
 
         readonly string name;
-        readonly Dictionary<string, string[]> answers = new Dictionary<string, string[]>();
 
         GateServer(string name) { this.name = name; }
 
@@ -109,23 +109,19 @@ namespace eDeklaracje.Bramka
         {
             get {
                 string folder = ConfigurationManager.AppSettings["BramkaFolder"];
-                return string.IsNullOrEmpty(folder) ? null : Path.Combine(folder, name);
+                return Path.Combine(string.IsNullOrEmpty(folder) ? Path.Combine(Path.GetTempPath(), "Bramka") : folder, name);
             }
         }
 
         void Store(string refId, string[] answer)
         {
-            lock (answers) answers[refId] = answer;
-            if (Folder == null) return;
             Directory.CreateDirectory(Folder);
             File.WriteAllText(Path.Combine(Folder, refId + ".txt"), string.Join("\n", answer), Encoding.UTF8);
         }
 
         string[] Load(string refId)
         {
-            lock (answers)
-                if (answers.ContainsKey(refId)) return answers[refId];
-            string file = Folder == null || refId.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 ? null : Path.Combine(Folder, refId + ".txt");
+            string file = refId.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 ? null : Path.Combine(Folder, refId + ".txt");
             if (file == null || !File.Exists(file)) return null;
             return File.ReadAllText(file, Encoding.UTF8).Split(new[] { '\n' }, 3);
         }
