@@ -119,12 +119,15 @@ namespace PitScan2017.Tests
             pitO["40"] = 1;
             pitO["E1.7"] = 1112.04M;
             pitO.Validate(null);
+            doc.GetTagField("Podatnik.Name").SetValue("KOWALSKI");
+            doc.Validate(null);
 
             Assert.Same(doc, pitO.MasterDocument);
             Assert.Equal(2, doc.GetChildCount(DocType.PIT_O));
             Assert.Equal(2M, doc["142"]);
             Assert.Equal(1112.04M, doc["134"]);
             Assert.Equal(doc["129"] + 1112.04M, doc["135"]);
+            Assert.Equal("KOWALSKI", pitO.GetTagField("Podatnik.Name").Value);
         }
 
         [Theory]

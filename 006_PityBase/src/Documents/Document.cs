@@ -106,6 +106,12 @@ namespace Pity.Base.Documents
         /// </summary>
         public virtual void Validate(PageField pf, bool validate_main = true)
         {
+            // The attachments carry the main form's identity as it is now, not only as it was when
+            // they were added.
+            if (m_masterDocument == null && m_documents != null && m_documents.MainDocument == this)
+                foreach (Document child in m_documents.DocItems)
+                    if (child != this)
+                        Documents.CopyIdentity(this, child);
             CheckNipsPesels();
             DisplayWarningMessages();
             m_documents?.FireChanged();
