@@ -83,9 +83,9 @@ namespace PitScan2017.Tests
             int id;
             using (var session = DBConnector.NewSession())
             {
-                var office = new Urzedyskarbowe { Nazwa = "Urząd Skarbowy Warszawa-Śródmieście", Kod = "1471" };
+                var office = session.QueryOver<Urzedyskarbowe>().Where(u => u.Kod == "1471").SingleOrDefault();
+                Assert.Equal("Pierwszy Mazowiecki Urząd Skarbowy w Warszawie", office.Nazwa);
                 var address = new Adresy { Miejscowosc = "Warszawa", Ulica = "Długa", Nrdomu = "1" };
-                session.Save(office);
                 session.Save(address);
                 id = (int)session.Save(new Podatnicy { Name = "Kowalski", Surname = "Jan", Adres = address, UrzadSkarbowy = office });
                 session.Flush();
