@@ -5,4 +5,3 @@ namespace Pit.Controls { }
 namespace Pity.Base.Types { }
 namespace Pity.Base.Utils { }
 namespace Pity.Base.Uprawnienia { }
-namespace PdfSharp.Drawing { }
