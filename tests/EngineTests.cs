@@ -49,6 +49,7 @@ namespace PitScan2017.Tests
             b63.SetValue(true);
             doc.Validate(b63);
             Assert.False(doc.ToBool("6.1"));
+            Assert.Equal(SposobRozliczenia.ZMARLY_MALZONEK, doc.SposobRozliczenia);
             b63.SetValue(false);
             doc.Validate(b63);
             Assert.True(doc.ToBool("6.3"));

@@ -106,6 +106,11 @@ namespace Pity.Base.Documents
         /// </summary>
         public virtual void Validate(PageField pf, bool validate_main = true)
         {
+            // The filing-method boxes 6.1-6.4 of PIT-36 and PIT-37 are the set's filing method.
+            if (m_docType == DocType.PIT_36 || m_docType == DocType.PIT_37)
+                for (int n = 1; n <= 4; n++)
+                    if (ToBool("6." + n))
+                        m_sposobRozliczenia = (SposobRozliczenia)n;
             // The attachments carry the main form's identity as it is now, not only as it was when
             // they were added.
             if (m_masterDocument == null && m_documents != null && m_documents.MainDocument == this)
