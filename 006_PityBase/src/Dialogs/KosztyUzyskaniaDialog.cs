@@ -65,13 +65,6 @@ namespace Pity.Base.Dialogs
             }
         }
 
-        /// <summary>Adds one amount to the list.</summary>
-        public void DodajKwote(string opis, decimal kwota)
-        {
-            m_grid.Rows.Add(opis, kwota.ToString("0.00", CultureInfo.GetCultureInfo("pl-PL")));
-            PokazSume();
-        }
-
         private void PokazSume()
         {
             m_suma.Text = "Razem: " + Suma.ToString("N2", CultureInfo.GetCultureInfo("pl-PL"));
