@@ -118,7 +118,6 @@ namespace DevExpress.XtraLayout
     public partial class OptionsTableLayoutItem
     {
         public int ColumnIndex { get; set; }
-        public int RowIndex { get; set; }
     }
 
     public partial class ColumnDefinition
