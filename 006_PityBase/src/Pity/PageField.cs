@@ -309,15 +309,9 @@ namespace Pity
                 SetValue(v);
                 changed = before != Text;
             }
-            m_editControl = null;
-            Panel?.SetError(c, "");
-            if (c.Focused)
-                Panel?.Parent?.Focus();
-            c.Parent?.Controls.Remove(c);
-            c.Dispose();
+            CancelEdit();
             if (changed)
                 m_document.FieldEdited(this);
-            Invalidate();
         }
 
         public void CancelEdit()
