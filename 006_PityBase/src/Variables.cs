@@ -31,6 +31,6 @@ namespace Pity.Base
         public static readonly int ROK_PODATKOWY = 2017;
         public static string PROGRAM_NAME = "PitScan2017PRO";
         public static string Updates_URL_PRO => ConfigurationManager.AppSettings["UpdatesUrlPro"] ?? "http://www.updates.example/update/2017/pro/";
-        public static string Updates_URL_OPP => ConfigurationManager.AppSettings["UpdatesUrlOpp"] ?? "http://www.updates.example/update/2017/opp/";
+        public static string Updates_URL_OPP => "http://www.updates.example/update/2017/opp/";
     }
 }
