@@ -366,22 +366,12 @@ namespace Pity
 
         public bool CheckNip(string nip)
         {
-            string d = Digits(nip);
-            if (d.Length != 10) return false;
-            int[] w = { 6, 5, 7, 2, 3, 4, 5, 6, 7 };
-            int sum = 0;
-            for (int i = 0; i < 9; i++) sum += (d[i] - '0') * w[i];
-            return sum % 11 == d[9] - '0';
+            return new PitOCR.Analizers.NipAnalizer(Digits(nip)).ItemAnalize() != null;
         }
 
         public bool CheckPesel(string pesel)
         {
-            string d = Digits(pesel);
-            if (d.Length != 11) return false;
-            int[] w = { 1, 3, 7, 9, 1, 3, 7, 9, 1, 3 };
-            int sum = 0;
-            for (int i = 0; i < 10; i++) sum += (d[i] - '0') * w[i];
-            return (10 - sum % 10) % 10 == d[10] - '0';
+            return new PitOCR.Analizers.PeselAnalizer(Digits(pesel)).ItemAnalize() != null;
         }
 
         /// <summary>Empty, or a NIP / PESEL with a right check digit.</summary>
