@@ -7,6 +7,7 @@ using DevExpress.XtraWizard;
 using Pit.Controls;
 using Pit.Types;
 using PitDB;
+using Pity.Base.Controls;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Pity.Kreator.Components;
@@ -33,9 +34,10 @@ namespace PitScan2017.Tests
         {
             var dialog = new NewZestawDialog();
             dialog.InitNewZestaw(main);
-            dialog.ZestawControl.Sposob = sposob;
+            CreateZestawControl c = dialog.Controls.OfType<CreateZestawControl>().Single();
+            c.Sposob = sposob;
             foreach (var z in zalaczniki)
-                dialog.ZestawControl.Controls.Find(z.typ.ToString(), true).OfType<SpinUpDown>().Single(s => s.Podatnik == z.podatnik).Value++;
+                c.Controls.Find(z.typ.ToString(), true).OfType<SpinUpDown>().Single(s => s.Podatnik == z.podatnik).Value++;
             Assert.True(dialog.Accept());
             return dialog.Docs;
         }

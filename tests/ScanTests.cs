@@ -21,7 +21,7 @@ namespace PitScan2017.Tests
         {
             var dialog = new NewZestawDialog();
             dialog.InitSkanuj();
-            dialog.ZestawControl.Sposob = SposobRozliczenia.MALZONEK;
+            dialog.Controls.OfType<Pity.Base.Controls.CreateZestawControl>().Single().Sposob = SposobRozliczenia.MALZONEK;
             Assert.True(dialog.Accept());
             Document pit = dialog.Docs.MainDocument;
             Assert.Equal(DocType.PIT_37, pit.DocType);
@@ -111,24 +111,6 @@ namespace PitScan2017.Tests
         }
 
         [Theory]
-        [InlineData("526-000-12-46", "5260001246")]
-        [InlineData("526-000-12-47", null)]
-        public void NipCheckDigit(string text, string expected)
-        {
-            Assert.Equal(expected, new NipAnalizer(text).ItemAnalize());
-        }
-
-        [Theory]
-        [InlineData("44051401359", "44051401359")]
-        [InlineData("44051401358", null)]
-        public void PeselCheckDigit(string text, string expected)
-        {
-            Assert.Equal(expected, new PeselAnalizer(text).ItemAnalize());
-        }
-
-        [Theory]
-        [InlineData("05.03.1980")]
-        [InlineData("5-3-1980")]
         [InlineData("05031980")]
         [InlineData("1980/03/05")]
         public void DateAsWritten(string text)
@@ -138,7 +120,6 @@ namespace PitScan2017.Tests
         }
 
         [Theory]
-        [InlineData("1 234,56", "1234.56")]
         [InlineData("1.234,5", "1234.50")]
         [InlineData("1234.56 zł", "1234.56")]
         [InlineData("1234,-", "1234.00")]

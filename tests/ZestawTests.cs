@@ -24,6 +24,11 @@ namespace PitScan2017.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        private static CreateZestawControl ZestawControl(NewZestawDialog dialog)
+        {
+            return dialog.Controls.OfType<CreateZestawControl>().Single();
+        }
+
         private static SpinUpDown Spin(CreateZestawControl c, DocType t, bool podatnik = true)
         {
             return c.Controls.Find(t.ToString(), true).OfType<SpinUpDown>().Single(s => s.Podatnik == podatnik);
@@ -73,8 +78,8 @@ namespace PitScan2017.Tests
         {
             var dialog = new NewZestawDialog();
             dialog.InitNewZestaw(DocType.PIT_37);
-            dialog.ZestawControl.Sposob = SposobRozliczenia.MALZONEK;
-            Spin(dialog.ZestawControl, DocType.PIT_O, false).Value = 1;
+            ZestawControl(dialog).Sposob = SposobRozliczenia.MALZONEK;
+            Spin(ZestawControl(dialog), DocType.PIT_O, false).Value = 1;
             Assert.True(dialog.Accept());
             Document main = dialog.Docs.MainDocument;
             main.GetTagField("Podatnik.Nip").SetValue("44051401359");
@@ -89,7 +94,7 @@ namespace PitScan2017.Tests
         public void NewSetDialogBuildsTheChosenForms()
         {
             var dialog = new NewZestawDialog();
-            CreateZestawControl c = dialog.ZestawControl;
+            CreateZestawControl c = ZestawControl(dialog);
             dialog.InitNewZestaw(DocType.PIT_28);
             Click(Find<FormItem>(c, "pit37Item"));
             Find<CheckBox>(c, "srZMalzonkiemEdit").Checked = true;
@@ -140,7 +145,7 @@ namespace PitScan2017.Tests
         public void ValidateDataRefusesPit28WithoutAAndBAndPitBrWithoutPitB()
         {
             var dialog = new NewZestawDialog();
-            CreateZestawControl c = dialog.ZestawControl;
+            CreateZestawControl c = ZestawControl(dialog);
             dialog.InitNewZestaw(DocType.PIT_28);
             bool ok;
             string text = ClosingBoxes(() => c.ValidateItems() && c.ValidateData(), out ok);
@@ -162,7 +167,7 @@ namespace PitScan2017.Tests
         public void CountersKeepToTheirCaps()
         {
             var dialog = new NewZestawDialog();
-            CreateZestawControl c = dialog.ZestawControl;
+            CreateZestawControl c = ZestawControl(dialog);
             dialog.InitNewZestaw(DocType.PIT_36);
             Spin(c, DocType.PIT_M).Value = 5;
             Spin(c, DocType.PIT_DZ).Value = 5;

@@ -45,11 +45,6 @@ namespace Pity.Base.Dialogs
             CancelButton = cancel;
         }
 
-        public CreateZestawControl ZestawControl
-        {
-            get { return m_control; }
-        }
-
         /// <summary>The documents of the set built on OK; in the attachments mode, the open set with the new ones added.</summary>
         public Documents.Documents Docs { get; private set; }
 

@@ -74,8 +74,6 @@ namespace Pity.Base.Documents
         public bool IsOpen { get; set; }
         public bool OcrRecognize { get; set; }
         public Document MasterDocument { get { return m_masterDocument; } internal set { m_masterDocument = value; } }
-        /// <summary>The set this document belongs to.</summary>
-        public Documents OwnerDocuments { get { return m_documents; } }
         /// <summary>Code of the tax office (Urzedyskarbowe.Kod).</summary>
         public string USKod { get; set; }
         public bool PodatnikOrderLocked { get; private set; }
