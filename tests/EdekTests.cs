@@ -133,20 +133,10 @@ namespace PitScan2017.Tests
             Assert.Equal("380", Value(Xml(docs), "P_47"));
         }
 
-        /// <summary>A database of the program's mappings in a file of the test's own.</summary>
-        private static void NowaBaza()
-        {
-            string path = Path.Combine(Path.GetTempPath(), "edek-" + Guid.NewGuid().ToString("N") + ".db");
-            File.WriteAllBytes(path, new byte[0]);
-            DBConnector.Init(path);
-            var cfg = (NHibernate.Cfg.Configuration)typeof(DBConnector).GetField("configuration", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            new NHibernate.Tool.hbm2ddl.SchemaExport(cfg).Create(false, true);
-        }
-
         /// <summary>A PIT-38 set saved, sent to the test gateway, and read back from the database.</summary>
         private static Zestawy WyslanyZestaw(decimal kwota, bool sign)
         {
-            NowaBaza();
+            KreatorTests.OpenTempDatabase();
             Documents docs = Zestaw(DocType.PIT_38);
             ZestawDB.Save(docs);
             using (var sender = new EdeklaracjeSender(true))

@@ -20,7 +20,8 @@ namespace PitScan2017.Tests
 {
     public class KreatorTests
     {
-        private static void OpenTempDatabase()
+        /// <summary>A database of the program's mappings in a file of the test's own.</summary>
+        internal static void OpenTempDatabase()
         {
             string path = Path.Combine(Path.GetTempPath(), "kreator-" + Guid.NewGuid().ToString("N") + ".db");
             File.WriteAllBytes(path, new byte[0]);
