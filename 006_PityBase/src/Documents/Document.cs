@@ -109,8 +109,7 @@ namespace Pity.Base.Documents
                 for (int n = 1; n <= 4; n++)
                     if (ToBool("6." + n))
                         m_sposobRozliczenia = (SposobRozliczenia)n;
-            // The attachments carry the main form's identity as it is now, not only as it was when
-            // they were added.
+            // The attachments carry the main form's identity as it stands.
             if (m_masterDocument == null && m_documents != null && m_documents.MainDocument == this)
                 foreach (Document child in m_documents.DocItems)
                     if (child != this)
