@@ -136,7 +136,7 @@ namespace PitScan2017.Tests
         /// <summary>A PIT-38 set saved, sent to the test gateway, and read back from the database.</summary>
         private static Zestawy WyslanyZestaw(decimal kwota, bool sign)
         {
-            KreatorTests.OpenTempDatabase();
+            ZestawTests.OpenTempDatabase();
             Documents docs = Zestaw(DocType.PIT_38);
             ZestawDB.Save(docs);
             using (var sender = new EdeklaracjeSender(true))

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraWizard;
 using Pit.Controls;
 using Pit.Types;
-using PitDB;
 using Pity.Base.Controls;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
@@ -20,16 +19,6 @@ namespace PitScan2017.Tests
 {
     public class KreatorTests
     {
-        /// <summary>A database of the program's mappings in a file of the test's own.</summary>
-        internal static void OpenTempDatabase()
-        {
-            string path = Path.Combine(Path.GetTempPath(), "kreator-" + Guid.NewGuid().ToString("N") + ".db");
-            File.WriteAllBytes(path, new byte[0]);
-            DBConnector.Init(path);
-            var cfg = (NHibernate.Cfg.Configuration)typeof(DBConnector).GetField("configuration", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            new NHibernate.Tool.hbm2ddl.SchemaExport(cfg).Create(false, true);
-        }
-
         /// <summary>A set as the new-set dialog builds it: the main form with the attachments counted.</summary>
         private static Documents NewSet(DocType main, SposobRozliczenia sposob, params (DocType typ, bool podatnik)[] zalaczniki)
         {
@@ -78,7 +67,7 @@ namespace PitScan2017.Tests
         [Fact]
         public void Pit28WizardFillsTheSetAndSavesIt()
         {
-            OpenTempDatabase();
+            ZestawTests.OpenTempDatabase();
             Documents docs = NewSet(DocType.PIT_28, SposobRozliczenia.INDYWIDUALNIE, (DocType.PIT_28A, true), (DocType.PIT_O, true));
             WizardControl w = Open(docs, out KreatorForm form);
 
@@ -116,7 +105,7 @@ namespace PitScan2017.Tests
         [Fact]
         public void Pit36JointWizardFillsBothSpousesAndPitB()
         {
-            OpenTempDatabase();
+            ZestawTests.OpenTempDatabase();
             Documents docs = NewSet(DocType.PIT_36, SposobRozliczenia.MALZONEK, (DocType.PIT_B, true), (DocType.PIT_O, false));
             WizardControl w = Open(docs, out KreatorForm form);
 

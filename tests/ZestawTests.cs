@@ -61,7 +61,7 @@ namespace PitScan2017.Tests
         }
 
         /// <summary>A new database made from BazaPit.sql, as the program makes it at first start.</summary>
-        private static void OpenTempDatabase()
+        internal static void OpenTempDatabase()
         {
             string folder = Path.Combine(Path.GetTempPath(), "zestaw-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
