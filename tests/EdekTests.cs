@@ -145,6 +145,21 @@ namespace PitScan2017.Tests
         }
 
         [Fact]
+        public void TypedIncomeBesidePitZgSurvivesSaveOpenAndSend()
+        {
+            ZestawTests.OpenTempDatabase();
+            Documents docs = Zestaw(DocType.PIT_39);
+            docs.MainDocument["20"] = 350000;
+            Document zg = docs.AddAttachment(DocType.PIT_ZG, true);
+            zg["33"] = 1000;
+            zg.Validate(null);
+
+            ZestawDB.Save(docs);
+            Assert.Equal("351000", Value(Main(Xml(docs), "PozycjeSzczegolowe"), "P_20"));
+            Assert.Equal(351000, ZestawDB.Open(ZestawDB.GetZestaw(docs.Zestaw.IdZestaw)).MainDocument["20"]);
+        }
+
+        [Fact]
         public void SentSetKeepsItsUpoStatusAndAmount()
         {
             Zestawy zestaw = WyslanyZestaw(52000.5m, false);

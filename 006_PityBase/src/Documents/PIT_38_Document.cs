@@ -30,9 +30,6 @@ namespace Pity.Base.Documents
         {
             base.UpdateFromChilds();
 
-            // Field 22 is reset before the loop so that each attachment's field 31 adds onto zero
-            // instead of onto the previous total.
-            GetField("22").SetValue(0.0);
             decimal dFieldTax = 0;
 
             foreach(Document f in GetChildDocuments(DocType.PitZG))
@@ -231,6 +228,14 @@ namespace Pity.Base.Documents
             foreach(Document doc in m_documents.GetDocuments(DocType.PitZG))
             {
                 GetField("22").AddCalcValue(doc.GuidDocument, "31", "PIT ZG", false);
+            }
+        }
+
+        public override void RemoveAttachmentValues()
+        {
+            foreach(Document doc in m_documents.GetDocuments(DocType.PitZG))
+            {
+                GetField("22").RemoveCalcValue(doc.GuidDocument, "31");
             }
         }
 

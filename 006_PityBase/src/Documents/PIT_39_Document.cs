@@ -30,9 +30,6 @@ namespace Pity.Base.Documents
         {
             base.UpdateFromChilds();
 
-            // Field 20 is cleared before the loop so that values from attachments are not added
-            // twice.
-            GetField("20").SetValue(0.0);
             decimal dFieldTax = 0;
             decimal dField28 = 0;
             foreach(Document f in GetChildDocuments(DocType.PitZG))
@@ -207,6 +204,14 @@ namespace Pity.Base.Documents
             foreach (Document doc in m_documents.GetDocuments(DocType.PitZG))
             {
                 GetField("20").AddCalcValue(doc.GuidDocument, "33", "PIT ZG", false);
+            }
+        }
+
+        public override void RemoveAttachmentValues()
+        {
+            foreach (Document doc in m_documents.GetDocuments(DocType.PitZG))
+            {
+                GetField("20").RemoveCalcValue(doc.GuidDocument, "33");
             }
         }
 
