@@ -142,6 +142,25 @@ namespace PitScan2017.Tests
         }
 
         [Fact]
+        public void PitODeductionsLowerPit37TaxAndStayAfterReopening()
+        {
+            OpenTempDatabase();
+            Documents docs = FilledPit37();
+            Document main = docs.MainDocument, pitO = docs.GetDocuments(DocType.PIT_O).Single();
+            main["37"] = 60000; main["68"] = 30000;
+            main.Validate(null);
+            decimal podatek = main["126"];
+            pitO["25"] = 760; pitO["26"] = 500; pitO["36"] = 100;
+            pitO.Validate(null);
+
+            Assert.Equal(new[] { 760M, 500M, 100M }, new[] { main["105"], main["106"], main["120"] });
+            Assert.True(main["126"] < podatek);
+            ZestawDB.Save(docs);
+            Document opened = ZestawDB.Open(ZestawDB.GetZestawy().Single()).MainDocument;
+            Assert.Equal(new[] { 760M, 500M, 100M }, new[] { opened["105"], opened["106"], opened["120"] });
+        }
+
+        [Fact]
         public void ValidateDataRefusesPit28WithoutAAndBAndPitBrWithoutPitB()
         {
             var dialog = new NewZestawDialog();
