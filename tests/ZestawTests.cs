@@ -164,6 +164,17 @@ namespace PitScan2017.Tests
         }
 
         [Fact]
+        public void AssistantButtonOnARefusedChoiceKeepsTheDialogOpen()
+        {
+            var dialog = new NewZestawDialog();
+            dialog.InitNewZestaw(DocType.PIT_28);
+            bool ok;
+            string text = ClosingBoxes(() => { Click(Find<Control>(dialog, "asystentButton")); return true; }, out ok);
+            Assert.Contains("PIT-28A lub PIT-28B", text);
+            Assert.Equal(DialogResult.None, dialog.DialogResult);
+        }
+
+        [Fact]
         public void CountersKeepToTheirCaps()
         {
             var dialog = new NewZestawDialog();

@@ -30,11 +30,10 @@ namespace PitScan2017
             DialogResult result = dialog.ShowDialog(this);
             if (result == DialogResult.OK)
                 ShowDocuments(dialog.Docs);
-            else if (result == DialogResult.Ignore)
+            else if (result == DialogResult.Ignore && dialog.Accept())
             {
                 // The wizard fills the set of the choices made so far.
-                if (dialog.Accept())
-                    ShowDocuments(dialog.Docs);
+                ShowDocuments(dialog.Docs);
                 // The assistant button left the wait cursor on; the set is built, the wizard opens.
                 Cursor.Current = null;
                 UruchomKreator();

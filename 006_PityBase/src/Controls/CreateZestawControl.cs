@@ -374,6 +374,11 @@ namespace Pity.Base.Controls
 
 		private void asystentButton_Click(object sender, EventArgs e)
 		{
+			// The choices are checked as UTWÓRZ checks them: refused, the dialog stays open.
+			if (!this.ValidateItems() || !this.ValidateData())
+			{
+				return;
+			}
 			WaitCursor.Show();
 			// Closes the hosting dialog with Ignore rather than OK or Cancel. The wait cursor is
 			// not reset here.

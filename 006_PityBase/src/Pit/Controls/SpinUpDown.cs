@@ -34,12 +34,18 @@ namespace Pit.Controls
                     ValueChangeEvent?.Invoke(this, EventArgs.Empty);
             };
             // A number typed in takes effect at once, not only when the edit loses focus (Mono's
-            // NumericUpDown keeps its old Value until then).
+            // NumericUpDown keeps its old Value until then). One out of range shows as the value
+            // kept: Mono rewrites the text only when Value changes.
             m_edit.TextChanged += (s, e) =>
             {
                 decimal typed;
                 if (!m_setting && decimal.TryParse(m_edit.Text, out typed))
-                    m_edit.Value = Math.Max(m_edit.Minimum, Math.Min(m_edit.Maximum, typed));
+                {
+                    decimal value = Math.Max(m_edit.Minimum, Math.Min(m_edit.Maximum, typed));
+                    m_edit.Value = value;
+                    if (value != typed)
+                        m_edit.Text = value.ToString();
+                }
             };
             Controls.Add(m_caption);
             Controls.Add(m_edit);
