@@ -204,6 +204,27 @@ namespace PitScan2017.Tests
             Assert.Equal(1112.04M, pit36["214"]);
         }
 
+        [Fact]
+        public void AttachmentsDropTheNipMessageOnceTheMainFormHoldsTheNumber()
+        {
+            var docs = Zestaw(DocType.PIT_36, DocType.PIT_B, DocType.PIT_O, DocType.PIT_D, DocType.PIT_M, DocType.PIT_Z);
+            Wpisz(docs.MainDocument, "1", "1234563218");
+
+            Assert.DoesNotContain(docs.DocsViewer.ListaBledow, e => e.FieldName == "1");
+        }
+
+        [Fact]
+        public void PitBPartnershipNipWithAWrongCheckDigitIsFlagged()
+        {
+            var docs = Zestaw(DocType.PIT_36, DocType.PIT_B);
+            Document pitB = docs.GetDocuments(DocType.PIT_B)[0];
+            foreach (string nip in new[] { "21", "32", "43" })
+            {
+                Wpisz(pitB, nip, "9876543211");
+                Assert.Equal("Nieprawidłowy NIP", pitB.GetErrorMessage(nip)?.Message);
+            }
+        }
+
         /// <summary>Presses the GUS button beside the field of the shown document; returns the text of a message it brought up.</summary>
         static string NaciśnijGus(DocumentPanel panel, PageField pf)
         {

@@ -109,11 +109,15 @@ namespace Pity.Base.Documents
                 for (int n = 1; n <= 4; n++)
                     if (ToBool("6." + n))
                         m_sposobRozliczenia = (SposobRozliczenia)n;
-            // The attachments carry the main form's identity as it stands.
+            // The attachments carry the main form's identity as it stands, and their messages follow it.
             if (m_masterDocument == null && m_documents != null && m_documents.MainDocument == this)
                 foreach (Document child in m_documents.DocItems)
                     if (child != this)
+                    {
                         Documents.CopyIdentity(this, child);
+                        child.CheckNipsPesels();
+                        child.DisplayWarningMessages();
+                    }
             CheckNipsPesels();
             DisplayWarningMessages();
             m_documents?.FireChanged();

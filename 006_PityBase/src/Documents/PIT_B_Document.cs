@@ -162,7 +162,8 @@ namespace Pity.Base.Documents
             base.DisplayWarningMessages();
             // Error messages for the identity fields are cleared first. They are then raised only
             // when some field in the matching block, including its amounts, has been filled. An
-            // entirely empty block produces no warnings.
+            // entirely empty block produces no warnings. The NIP boxes 21, 32 and 43 are not cleared:
+            // they keep what CheckNipsPesels, run just before, gave them.
             ClearErrorMessage(7, 9);
             if (!IsAllEmpty(7, 12))
             {
@@ -196,7 +197,7 @@ namespace Pity.Base.Documents
                     UpdateErrorMessage(WarningType.Required, "15", "Wpisz miejsce prowadzenia działalności");
                 }
             }
-            ClearErrorMessage(19, 23);
+            ClearErrorMessage("19", "20", "22", "23");
             // A partnership block covers the identity fields 19–23 and the computed amounts up to
             // 29. The same shape repeats at 30–40 and 41–51.
             if (!IsAllEmpty(19, 29))
@@ -222,7 +223,7 @@ namespace Pity.Base.Documents
                     UpdateErrorMessage(WarningType.Required, "23", "Wpisz miejsce prowadzenia działalności");
                 }
             }
-            ClearErrorMessage(30, 34);
+            ClearErrorMessage("30", "31", "33", "34");
             if (!IsAllEmpty(30, 40))
             {
                 PageField pfield = GetField("30");
@@ -256,7 +257,7 @@ namespace Pity.Base.Documents
                 }
 
             }
-            ClearErrorMessage(41, 45);
+            ClearErrorMessage("41", "42", "44", "45");
             if (!IsAllEmpty(41, 51))
             {
                 PageField pfield = GetField("41");
