@@ -147,14 +147,14 @@ namespace PitScan2017.Tests
             OpenTempDatabase();
             Documents docs = FilledPit37();
             Document main = docs.MainDocument, pitO = docs.GetDocuments(DocType.PIT_O).Single();
-            main["37"] = 60000; main["68"] = 30000;
-            main.Validate(null);
-            decimal podatek = main["126"];
             pitO["25"] = 760; pitO["26"] = 500; pitO["36"] = 100;
             pitO.Validate(null);
+            main["37"] = 60000; main["68"] = 30000;
+            main.Validate(null);
 
             Assert.Equal(new[] { 760M, 500M, 100M }, new[] { main["105"], main["106"], main["120"] });
-            Assert.True(main["126"] < podatek);
+            Assert.Equal(88740M, main["111"]);
+            Assert.Equal(main["115"] - 100, main["122"]);
             ZestawDB.Save(docs);
             Document opened = ZestawDB.Open(ZestawDB.GetZestawy().Single()).MainDocument;
             Assert.Equal(new[] { 760M, 500M, 100M }, new[] { opened["105"], opened["106"], opened["120"] });

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using System.Drawing;
 using Pit.Types;
@@ -412,6 +413,12 @@ namespace Pity.Base.Documents
 
 			doc["103"] = doc["66"] - doc["99"];
 			doc["104"] = doc["97"] - doc["100"];
+
+			// The totals of PIT/O part B are the deductions 105/106, those of its part C 120/121.
+			doc["105"] = pitO.Sum(d => d["34"]);
+			doc["106"] = pitO.Sum(d => d["35"]);
+			doc["120"] = pitO.Sum(d => d["48"]);
+			doc["121"] = pitO.Sum(d => d["49"]);
 
 			if (doc["105"] > doc["103"])
 			{

@@ -156,23 +156,6 @@ namespace Pity.Base.Documents
             this["48"] = PodatnikPodatek.Sum(n => this[n]);
             this["49"] = PodatnikPodatek.Sum(n => this[(int.Parse(n) + 1).ToString()]);
 
-            // The totals of parts B and C, over every PIT/O of the set, are the main form's
-            // deductions from income and from tax (the child relief goes through table E); base
-            // revalidates the main form.
-            string[] pola = null;
-            switch (m_masterDocument?.DocType)
-            {
-                case DocType.PIT_36:
-                    pola = new[] { "159", "160", "200", "201" };
-                    break;
-                case DocType.PIT_37:
-                    pola = new[] { "105", "106", "120", "121" };
-                    break;
-            }
-            string[] sumy = { "34", "35", "48", "49" };
-            for (int i = 0; pola != null && i < pola.Length; i++)
-                m_masterDocument[pola[i]] = m_documents.GetDocuments(DocType.PIT_O).Sum(d => d[sumy[i]]);
-
             base.Validate(pf, validate_main);
         }
 
