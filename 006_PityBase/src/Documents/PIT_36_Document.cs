@@ -495,7 +495,9 @@ namespace Pity.Base.Documents
             }
             doc["157"] = doc["92"] + doc["145"] - doc["149"] - doc["151"] - doc["153"];
             doc["158"] = doc["143"] + doc["146"] - doc["150"] - doc["152"] - doc["154"];
-            // The totals of PIT/O part B are the deductions 159/160, those of its part C 200/201.
+            // The totals of PIT/O part B are the deductions 159/160, those of its part C 200/201;
+            // their messages are set anew below.
+            ClearErrorMessage("159", "160", "200", "201");
             List<Document> pitO = m_documents.GetDocuments(DocType.PIT_O);
             doc["159"] = pitO.Sum(d => d["34"]);
             doc["160"] = pitO.Sum(d => d["35"]);

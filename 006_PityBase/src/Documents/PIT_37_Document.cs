@@ -414,7 +414,9 @@ namespace Pity.Base.Documents
 			doc["103"] = doc["66"] - doc["99"];
 			doc["104"] = doc["97"] - doc["100"];
 
-			// The totals of PIT/O part B are the deductions 105/106, those of its part C 120/121.
+			// The totals of PIT/O part B are the deductions 105/106, those of its part C 120/121;
+			// their messages are set anew below.
+			ClearErrorMessage("105", "106", "120", "121");
 			doc["105"] = pitO.Sum(d => d["34"]);
 			doc["106"] = pitO.Sum(d => d["35"]);
 			doc["120"] = pitO.Sum(d => d["48"]);
