@@ -16,8 +16,11 @@ namespace PitScan2017.Tests
 {
     public class ScanTests
     {
-        [Fact]
-        public void ScannedPit37IsReadIntoNewSet()
+        /// <summary>The sheet scanned straight, and turned half a degree, which brings boxes' printed borders inside the fields.</summary>
+        [Theory]
+        [InlineData(0f)]
+        [InlineData(0.5f)]
+        public void ScannedPit37IsReadIntoNewSet(float angle)
         {
             var dialog = new NewZestawDialog();
             dialog.InitSkanuj();
@@ -34,9 +37,10 @@ namespace PitScan2017.Tests
                 { pit.GetTagField("Podatnik.PostCode"), "00-950" },
                 { pit.GetField("37"), "45 678,90" },
                 { pit.GetField("38"), "1 335,00" },
+                { pit.GetField("3"), "" }, // an empty box
             };
             string pdf = Path.Combine(Path.GetTempPath(), "skan-pit37-" + Guid.NewGuid().ToString("N") + ".pdf");
-            WritePdf(pdf, Enumerable.Range(0, 2).Select(i => PageImage(written.Where(w => w.Key.Page.PageIndex == i))).ToList());
+            WritePdf(pdf, Enumerable.Range(0, 2).Select(i => PageImage(written.Where(w => w.Key.Page.PageIndex == i), angle)).ToList());
             try
             {
                 using (var dlg = new OpenKsiegaPdf { Document = pit })
@@ -56,18 +60,28 @@ namespace PitScan2017.Tests
             Assert.Equal("00-950", pit.GetTagField("Podatnik.PostCode").Value);
             Assert.Equal(45678.90M, pit["37"]);
             Assert.Equal(44343.90M, pit["39"]);
+            Assert.Equal("", pit.GetField("3").Value);
         }
 
-        /// <summary>A page at 144 dpi (the forms' page units) with the texts typed in their fields.</summary>
-        private static Bitmap PageImage(IEnumerable<KeyValuePair<Pity.PageField, string>> texts)
+        /// <summary>
+        /// A page at 144 dpi (the forms' page units) with the texts typed in their fields, each in its
+        /// printed box, the sheet turned by angle degrees about its middle.
+        /// </summary>
+        private static Bitmap PageImage(IEnumerable<KeyValuePair<Pity.PageField, string>> texts, float angle)
         {
             var page = new Bitmap(Page.PageSize.Width, Page.PageSize.Height);
             using (Graphics g = Graphics.FromImage(page))
             using (var font = new Font(FontFamily.GenericSansSerif, 15, GraphicsUnit.Pixel))
             {
                 g.Clear(Color.White);
+                g.TranslateTransform(page.Width / 2, page.Height / 2);
+                g.RotateTransform(angle);
+                g.TranslateTransform(-page.Width / 2, -page.Height / 2);
                 foreach (var t in texts)
+                {
+                    g.DrawRectangle(Pens.Black, t.Key.Rect.X - 2, t.Key.Rect.Y - 2, t.Key.Rect.Width + 4, t.Key.Rect.Height + 4);
                     g.DrawString(t.Value, font, Brushes.Black, new RectangleF(t.Key.Rect.X + 4, t.Key.Rect.Y + 4, t.Key.Rect.Width - 8, t.Key.Rect.Height - 6));
+                }
             }
             return page;
         }

@@ -15,7 +15,8 @@ namespace PitOCR.Analizers
 
         protected Analizer(string text)
         {
-            m_text = (text ?? string.Empty).Trim();
+            // A box's printed border caught at the edge of the field is read as "|": no part of the text.
+            m_text = (text ?? string.Empty).Trim().Trim(' ', '|');
         }
 
         public abstract object ItemAnalize();
