@@ -23,6 +23,12 @@ namespace PitDB
         private static Configuration configuration = null;
 
         /// <summary>
+        /// Built from configuration by the first NewSession after Init and shared by the later
+        /// sessions; Init closes it when it replaces the configuration.
+        /// </summary>
+        private static ISessionFactory factory = null;
+
+        /// <summary>
         /// check whether the database file exists
         /// </summary>
         public static bool DbExist(string db_path)
@@ -66,6 +72,9 @@ namespace PitDB
 
             // Each call replaces the previous configuration, so calling Init again switches all
             // later sessions to the new file.
+            if (factory != null)
+                factory.Dispose();
+            factory = null;
             configuration = new Configuration();
             configuration.DataBaseIntegration(c =>
             {
@@ -87,10 +96,9 @@ namespace PitDB
         /// </summary>
         public static ISession NewSession()
         {
-            // Builds a new session factory on every call, so each call repeats the costly factory
-            // build.
+            // Builds the session factory at the first call after Init; later calls reuse it.
             if (configuration != null)
-                return configuration.BuildSessionFactory().OpenSession();
+                return (factory ?? (factory = configuration.BuildSessionFactory())).OpenSession();
             else
                 return null;
         }
