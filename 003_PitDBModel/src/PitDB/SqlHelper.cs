@@ -6,7 +6,7 @@ using System.Data.SQLite;
 namespace PitDB
 {
     /// <summary>
-    /// Wraps one SQLite connection; every failure is swallowed and turned into false or an empty
+    /// Wraps one SQLite connection; every failure is swallowed and turned into false or a null
     /// table.
     /// </summary>
     public class SqlHelper : IDisposable
@@ -78,18 +78,17 @@ namespace PitDB
             try
             {
                 var dt = new DataTable();
-                // After Close, conn is null and the query fails, so the caller gets an empty
-                // table.
-                var cmd = new SQLiteCommand(query, conn);
-                var sda = new SQLiteDataAdapter(cmd);
-                sda.Fill(dt);
+                // After Close, conn is null and the query fails, so the caller gets null.
+                using (var cmd = new SQLiteCommand(query, conn))
+                using (var sda = new SQLiteDataAdapter(cmd))
+                    sda.Fill(dt);
                 return dt;
             }
             catch
             {
-                // An empty table also comes back when the query fails, so it cannot be told apart
-                // from a query that found no rows.
-                return new DataTable();
+                // A failed query gives null, so it is told apart from the empty table of a query
+                // that found no rows.
+                return null;
             }
         }
 
@@ -100,8 +99,8 @@ namespace PitDB
         {
             try
             {
-                var cmd = new SQLiteCommand(query, conn);
-                cmd.ExecuteNonQuery();
+                using (var cmd = new SQLiteCommand(query, conn))
+                    cmd.ExecuteNonQuery();
                 return true;
             }
             catch (Exception)
