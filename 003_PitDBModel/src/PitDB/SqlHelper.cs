@@ -6,8 +6,7 @@ using System.Data.SQLite;
 namespace PitDB
 {
     /// <summary>
-    /// Wraps one SQLite connection; every failure is swallowed and turned into false or a null
-    /// table.
+    /// Wraps one SQLite connection; every failure is swallowed and turned into false or null.
     /// </summary>
     public class SqlHelper : IDisposable
     {
