@@ -182,6 +182,18 @@ namespace PitScan2017.Tests
         }
 
         [Fact]
+        public void UpoNotYetIssuedLeavesTheSetUnmarked()
+        {
+            // A reference number the test gateway has no answer for yet.
+            var zestaw = new Zestawy { Deklaracja = new Deklaracje { Refid = Guid.NewGuid().ToString("N") } };
+            Type gate = typeof(EdeklaracjeSender).Assembly.GetType("eDeklaracje.Form.EdekGate");
+            gate.GetMethod("PobierzUPO").Invoke(Activator.CreateInstance(gate, new object[] { true }), new object[] { zestaw });
+            Assert.Equal("300", zestaw.Deklaracja.Resultcode);
+            Assert.Null(zestaw.Status);
+            Assert.Null(zestaw.Deklaracja.Upodate);
+        }
+
+        [Fact]
         public void Pit37IsRefusedWithAMessage()
         {
             Documents docs = Zestaw(DocType.PIT_37);

@@ -47,10 +47,9 @@ namespace eDeklaracje.Form
 			else
 				PobierzUpoMain(zestaw.Deklaracja);
 
-			// Resultcode holds the gateway status as text, so a status starting with '4' (such as
-			// 400) leaves the set unmarked. Any other status, including non-200 ones, marks it.
-			// Resultcode must be non-empty here or indexing throws.
-			if (zestaw.Deklaracja.Resultcode[0] != '4')
+			// Only a fetched receipt (status 200) marks the set; a still-processing or error
+			// status leaves it unmarked.
+			if (zestaw.Deklaracja.Czypobranoupo)
 				AddDeklaracjaToZestaw(zestaw);
 		}
 
