@@ -92,7 +92,11 @@ namespace PitScan2017.Tests
             Document pitB = docs.AddAttachment(DocType.PIT_B, true);
             for (int i = 7; i <= 12; i++)
                 pitB.GetField(i.ToString()).SetValue(i == 7 || i == 8 ? "Sklep" : "100");
-            docs.AddAttachment(DocType.PIT_O, true).GetField("11").SetValue(300);
+            Document pitO = docs.AddAttachment(DocType.PIT_O, true);
+            pitO.GetField("11").SetValue(300);
+            pitO.GetField("E1.1").SetValue("Ola");
+            pitO.GetField("E1.5").SetValue(true);
+            pitO.GetField("E1.6.3").SetValue(true);
             main["331"] = 1;
 
             XDocument xml = Xml(docs);
@@ -104,6 +108,10 @@ namespace PitScan2017.Tests
             Assert.Equal("48032506624", Value(Main(xml, "Podmiot2"), "PESEL"));
             Assert.Equal("Sklep", Value(El(xml, "Zalacznik_PIT_B"), "P_7"));
             Assert.Equal("300", Value(El(xml, "Zalacznik_PIT_O"), "P_11"));
+            // The taxpayer's whole year and the spouse's month, both in the child's row.
+            XElement dziecko = El(xml, "P_E");
+            Assert.Equal("1", Value(dziecko, "P_E5"));
+            Assert.Equal("1", Value(dziecko, "P_E6_3"));
         }
 
         [Fact]

@@ -314,24 +314,25 @@ namespace eDeklaracje.Form.Schema.PIT36
                     List<sbyte> lstItems2Element = new List<sbyte>();
 
 
-                    // A whole-year mark, E5 or E6, takes precedence. Only when neither is ticked
-                    // are the per-month boxes 1 through 12 read, and those may come from both E5
-                    // and E6.
-                    if ((bool)specDoc.GetField(string.Format("E{0}.5", i)).Value)
+                    // Each parent's whole-year mark, E5 for the taxpayer and E6 for the spouse,
+                    // takes precedence over that parent's per-month boxes 1 through 12.
+                    bool calyRokE5 = (bool)specDoc.GetField(string.Format("E{0}.5", i)).Value;
+                    bool calyRokE6 = (bool)specDoc.GetField(string.Format("E{0}.6", i)).Value;
+                    if (calyRokE5)
                     {
                         lstItems1ElementChoice.Add(Items1ChoiceType.P_E5);
                         lstItems1Element.Add(1);
                     }
-                    else if ((bool)specDoc.GetField(string.Format("E{0}.6", i)).Value)
+                    if (calyRokE6)
                     {
                         lstItems2ElementChoice.Add(Items2ChoiceType.P_E6);
                         lstItems2Element.Add(1);
                     }
-                    else
+                    if (!calyRokE5 || !calyRokE6)
                     {
                         // Each ticked month adds one choice name and one value of 1. The two lists
                         // must grow together.
-                        for (int j = 1; j <= 12; ++j)
+                        for (int j = 1; j <= 12 && !calyRokE5; ++j)
                         {
                             if ((bool)specDoc.GetField(string.Format("E{0}.5.{1}", i, j)).Value)
                             {
@@ -364,7 +365,7 @@ namespace eDeklaracje.Form.Schema.PIT36
                             }
                         }
 
-                        for (int j = 1; j <= 12; ++j)
+                        for (int j = 1; j <= 12 && !calyRokE6; ++j)
                         {
                             if ((bool)specDoc.GetField(string.Format("E{0}.6.{1}", i, j)).Value)
                             {
