@@ -65,6 +65,7 @@ namespace PitScan2017.Tests
             Documents docs = Zestaw(DocType.PIT_38);
             docs.DocItems[0]["20"] = 15000.25m;
             docs.DocItems[0]["21"] = 9000;
+            docs.DocItems[0].GetTagField("Podatnik.Country").SetValue("DE");
             Document zg = docs.AddAttachment(DocType.PIT_ZG, true);
             zg.GetField("6").SetValue("DE");
             zg["29"] = 700;
@@ -74,6 +75,7 @@ namespace PitScan2017.Tests
             Assert.Equal("1471", Value(xml, "KodUrzedu"));
             Assert.Equal("15000.25", Value(Main(xml, "PozycjeSzczegolowe"), "P_20"));
             Assert.Equal("Kowalski", Value(Main(xml, "Podmiot1"), "Nazwisko"));
+            Assert.Equal("DE", Value(Main(xml, "Podmiot1"), "KodKraju"));
             XElement zal = El(xml, "Zalacznik_PIT_ZG");
             Assert.Equal("DE", Value(zal, "P_7"));
             Assert.Equal("700", Value(zal, "P_29"));

@@ -336,7 +336,13 @@ namespace eDeklaracje.Form.Schema.PIT38
                 pole = doc.GetTagField(rola + ".Street").Value.ToString();
                 if (!String.IsNullOrEmpty(pole))
                     kontrahent.Ulica = pole;
+                // PL stays only when no TKodKraju name matches the code.
                 kontrahent.KodKraju = TKodKraju.PL;
+                foreach (TKodKraju kodKraju in Enum.GetValues(typeof(TKodKraju)))
+                {
+                    if (kodKraju.ToString() == code)
+                        kontrahent.KodKraju = kodKraju;
+                }
 
                 adres.Item = kontrahent;
             }
