@@ -157,6 +157,9 @@ namespace eDeklaracje.Form
             e.Graphics.DrawString(StempelCzasu, drawFont, Brushes.Black, new PointF(90, 516));
             // Data wydruku
             e.Graphics.DrawString(DateTime.Now.ToString(), drawFont, Brushes.Black, new PointF(237, 743));   
+            drawFont.Dispose();
+            image.Dispose();
+            pdfFile.Dispose();
         }
     }
 }
