@@ -65,6 +65,7 @@ namespace PitScan2017.Tests
             Documents docs = Zestaw(DocType.PIT_38);
             docs.DocItems[0]["20"] = 15000.25m;
             docs.DocItems[0]["21"] = 9000;
+            docs.DocItems[0].GetTagField("Podatnik.Country").SetValue("DE");
             Document zg = docs.AddAttachment(DocType.PIT_ZG, true);
             zg.GetField("6").SetValue("DE");
             zg["29"] = 700;
@@ -74,6 +75,7 @@ namespace PitScan2017.Tests
             Assert.Equal("1471", Value(xml, "KodUrzedu"));
             Assert.Equal("15000.25", Value(Main(xml, "PozycjeSzczegolowe"), "P_20"));
             Assert.Equal("Kowalski", Value(Main(xml, "Podmiot1"), "Nazwisko"));
+            Assert.Equal("DE", Value(Main(xml, "Podmiot1"), "KodKraju"));
             XElement zal = El(xml, "Zalacznik_PIT_ZG");
             Assert.Equal("DE", Value(zal, "P_7"));
             Assert.Equal("700", Value(zal, "P_29"));
@@ -92,7 +94,11 @@ namespace PitScan2017.Tests
             Document pitB = docs.AddAttachment(DocType.PIT_B, true);
             for (int i = 7; i <= 12; i++)
                 pitB.GetField(i.ToString()).SetValue(i == 7 || i == 8 ? "Sklep" : "100");
-            docs.AddAttachment(DocType.PIT_O, true).GetField("11").SetValue(300);
+            Document pitO = docs.AddAttachment(DocType.PIT_O, true);
+            pitO.GetField("11").SetValue(300);
+            pitO.GetField("E1.1").SetValue("Ola");
+            pitO.GetField("E1.5").SetValue(true);
+            pitO.GetField("E1.6.3").SetValue(true);
             main["331"] = 1;
 
             XDocument xml = Xml(docs);
@@ -104,6 +110,10 @@ namespace PitScan2017.Tests
             Assert.Equal("48032506624", Value(Main(xml, "Podmiot2"), "PESEL"));
             Assert.Equal("Sklep", Value(El(xml, "Zalacznik_PIT_B"), "P_7"));
             Assert.Equal("300", Value(El(xml, "Zalacznik_PIT_O"), "P_11"));
+            // The taxpayer's whole year and the spouse's month, both in the child's row.
+            XElement dziecko = El(xml, "P_E");
+            Assert.Equal("1", Value(dziecko, "P_E5"));
+            Assert.Equal("1", Value(dziecko, "P_E6_3"));
         }
 
         [Fact]
@@ -179,6 +189,18 @@ namespace PitScan2017.Tests
             Assert.Null(zestaw.Status);
             Assert.StartsWith("4", zestaw.Deklaracja.Resultcode);
             Assert.False(zestaw.Deklaracja.Czypobranoupo);
+        }
+
+        [Fact]
+        public void UpoNotYetIssuedLeavesTheSetUnmarked()
+        {
+            // A reference number the test gateway has no answer for yet.
+            var zestaw = new Zestawy { Deklaracja = new Deklaracje { Refid = Guid.NewGuid().ToString("N") } };
+            Type gate = typeof(EdeklaracjeSender).Assembly.GetType("eDeklaracje.Form.EdekGate");
+            gate.GetMethod("PobierzUPO").Invoke(Activator.CreateInstance(gate, new object[] { true }), new object[] { zestaw });
+            Assert.Equal("300", zestaw.Deklaracja.Resultcode);
+            Assert.Null(zestaw.Status);
+            Assert.Null(zestaw.Deklaracja.Upodate);
         }
 
         [Fact]
