@@ -61,6 +61,22 @@ namespace PitScan2017.Tests
         }
 
         [Fact]
+        public void Pit36Box39MovesThePitBIncomeTo58()
+        {
+            var docs = Zestaw(DocType.PIT_36, DocType.PIT_B);
+            Document pit36 = docs.MainDocument, pitB = docs.GetDocuments(DocType.PIT_B)[0];
+            Wpisz(pit36, "39", true);
+            Wpisz(pitB, "10", 50000);
+            Wpisz(pitB, "11", 20000);
+
+            Assert.Equal(20000M, pit36["54"]);
+            Assert.Equal(0M, pit36["55"]);
+            Assert.Equal(30000M, pit36["58"]);
+            Assert.Equal(30000M, pit36["92"]);
+            Assert.Equal(2 * Document.CalcTax(15000), pit36["191"]);
+        }
+
+        [Fact]
         public void PitBCopiesAreTotalledInTheFirstAndCounted()
         {
             var docs = Zestaw(DocType.PIT_36, DocType.PIT_B, DocType.PIT_B);

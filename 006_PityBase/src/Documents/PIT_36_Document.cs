@@ -101,17 +101,17 @@ namespace Pity.Base.Documents
             if (docPIT_D != null)
             {
                 this["53"] = docPIT_D["52"];
-                // Checkbox 39 moves the PIT/B amount from 54 to 58 for the taxpayer. Validate
+                this["54"] += docPIT_D["53"];
+                // Checkbox 39 moves the PIT/B income from 55 to 58 for the taxpayer. Validate
                 // forces 58 to zero whenever 39 is off, so the two fields never both carry it.
                 if ((bool)GetField("39").Value == false)
                 {
-                    this["54"] += docPIT_D["53"];
+                    this["55"] += docPIT_D["54"];
                 }
                 else
                 {
-                    this["58"] += docPIT_D["53"];
+                    this["58"] += docPIT_D["54"];
                 }
-                this["55"] += docPIT_D["54"];
                 this["56"] += docPIT_D["55"];
             }
             if (docPIT_D_M != null)
@@ -354,7 +354,7 @@ namespace Pity.Base.Documents
             doc["45"] = doc["43"] + doc["48"] - doc["44"] - doc["49"];
             doc["46"] = doc["44"] + doc["49"] - doc["43"] - doc["48"];
             doc["51"] = doc["50"];
-            doc["55"] = doc["53"] - doc["54"];
+            doc["55"] = doc["53"] - doc["54"] - doc["58"];
             doc["56"] = doc["54"] - doc["53"];
             doc["61"] = doc["59"] - doc["60"];
             doc["62"] = doc["60"] - doc["59"];
@@ -405,7 +405,7 @@ namespace Pity.Base.Documents
             doc["96"] = doc["94"] + doc["99"] - doc["95"] - doc["100"];
             doc["97"] = doc["95"] + doc["100"] - doc["94"] - doc["99"];
             doc["102"] = doc["101"];
-            doc["106"] = doc["104"] - doc["105"];
+            doc["106"] = doc["104"] - doc["105"] - doc["109"];
             doc["107"] = doc["105"] - doc["104"];
             // This repeats the 39a handling above, and also sets the field back to Normal when 39a
             // is ticked.
