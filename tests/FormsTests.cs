@@ -218,6 +218,27 @@ namespace PitScan2017.Tests
 
             Assert.Equal(1112.04M, pit36["212"]);
             Assert.Equal(1112.04M, pit36["214"]);
+
+            Wpisz(pitO, "40", 0);
+            Assert.Equal(0M, pit36["212"]);
+            Assert.Equal(0M, pit36["214"]);
+        }
+
+        [Fact]
+        public void PitOChildReliefLeavesPit37WhenNoChildIsDeclared()
+        {
+            var docs = Zestaw(DocType.PIT_37, DocType.PIT_O);
+            Document pit37 = docs.MainDocument, pitO = docs.GetDocuments(DocType.PIT_O)[0];
+            pit37["37"] = 60000;
+            pit37["130"] = 5000;
+            Wpisz(pitO, "40", 1);
+            Wpisz(pitO, "E1.7", 1112.04M);
+            Assert.Equal(1112.04M, pit37["134"]);
+
+            Wpisz(pitO, "40", 0);
+            Assert.Equal(0M, pit37["132"]);
+            Assert.Equal(0M, pit37["134"]);
+            Assert.Equal(pit37["129"], pit37["135"]);
         }
 
         [Fact]

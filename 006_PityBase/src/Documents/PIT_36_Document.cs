@@ -682,6 +682,12 @@ namespace Pity.Base.Documents
                     doc["214"] = doc["210"] + doc["211"];
                 }
             }
+            else
+            {
+                doc["212"] = 0;
+                doc["213"] = 0;
+                doc["214"] = 0;
+            }
             if (doc["220"] > doc["218"])
             {
                 UpdateErrorMessage(WarningType.Popraw, "220", "Ograniczono kwotę.");

@@ -573,8 +573,7 @@ namespace Pity.Base.Documents
 			}
 
 			// Child relief is filled in only when at least one PIT/O exists and it declares at
-			// least one child. Otherwise 130 to 134 keep whatever they held before, and 135 still
-			// adds 134.
+			// least one child. Otherwise the relief 132 to 134 is zero, so 135 adds none.
 			if (pitO.Count > 0 && count_dzieci > 0)
 			{
 				// Fields 130 and 131 are raised, never lowered, to at least the deductions already
@@ -593,6 +592,12 @@ namespace Pity.Base.Documents
 
 				if (doc["134"] > doc["130"] + doc["131"])
 					doc["134"] = doc["130"] + doc["131"];
+			}
+			else
+			{
+				doc["132"] = 0;
+				doc["133"] = 0;
+				doc["134"] = 0;
 			}
 
 			doc["135"] = doc["129"] + doc["134"];
