@@ -31,7 +31,7 @@ namespace Pity.Base.Documents
         public override void Validate(PageField pf, bool validate_main = true)
         {
             CheckBoxesOneOrMore(pf, "9.1", "9.2", "9.3", "9.4");
-            base.Validate(pf);
+            base.Validate(pf, validate_main);
         }
 
         public override void DocumentNew()
