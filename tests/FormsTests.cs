@@ -258,7 +258,7 @@ namespace PitScan2017.Tests
                 Assert.Null(NaciśnijGus(panel, pitB.GetField("21")));
                 Assert.Equal("300123450", pitB.ToString("22"));
                 Assert.Equal("ul. Główna 5 60-101 Poznań", pitB.ToString("23"));
-                Assert.StartsWith("Sprzedaż detaliczna", pitB.ToString("19"));
+                Assert.Equal("Sklep Główny S.C. Jan Kowalski, Anna Nowak", pitB.ToString("19"));
 
                 pitB.GetField("32").SetValue("1234563218");
                 Assert.Equal("Brak danych podmiotu", NaciśnijGus(panel, pitB.GetField("32")));

@@ -10,6 +10,7 @@ namespace GusRegon
 {
     public class PodmiotPelne
     {
+        public string Nazwa { get; set; }
         public string Regon { get; set; }
         public string NIP { get; set; }
         public string Ulica { get; set; }
@@ -29,7 +30,8 @@ namespace GusRegon
         /// <summary>
         /// Finds the firm whose NIP or REGON equals the given number (dashes and spaces ignored).
         /// Returns null when the register holds no such firm; pkd is then null as well.
-        /// Columns: NIP;REGON;Ulica;NrDomu;NrLokalu;KodPocztowy;Poczta;PKD (name of the main activity).
+        /// Columns: NIP;REGON;Ulica;NrDomu;NrLokalu;KodPocztowy;Poczta;PKD (name of the main activity);Nazwa
+        /// (the firm's name, may be left out).
         /// </summary>
         public static PodmiotPelne Szukaj(string nipLubRegon, out PodmiotPkd pkd)
         {
@@ -44,7 +46,7 @@ namespace GusRegon
                     continue;
                 if (k[7].Trim().Length > 0)
                     pkd = new PodmiotPkd { Nazwa = k[7].Trim() };
-                return new PodmiotPelne { NIP = Cyfry(k[0]), Regon = Cyfry(k[1]), Ulica = k[2].Trim(), NrDomu = k[3].Trim(),
+                return new PodmiotPelne { Nazwa = k.Length > 8 ? k[8].Trim() : null, NIP = Cyfry(k[0]), Regon = Cyfry(k[1]), Ulica = k[2].Trim(), NrDomu = k[3].Trim(),
                     NrLokalu = k[4].Trim(), KodPocztowyKreska = k[5].Trim(), Poczta = k[6].Trim() };
             }
             return null;

@@ -459,7 +459,7 @@ namespace Pity.Base.Documents
             }
             if (field == "19" || field == "30" || field == "41")
             {
-                if (pkd != null) GetField(ifield.ToString()).SetValue(pkd.Nazwa);
+                if (!string.IsNullOrEmpty(dane_podmiotu.Nazwa)) GetField(ifield.ToString()).SetValue(dane_podmiotu.Nazwa);
                 GetField((ifield + 2).ToString()).SetValue(dane_podmiotu.NIP);
                 GetField((ifield + 3).ToString()).SetValue(dane_podmiotu.Regon);
                 GetField((ifield + 4).ToString()).SetValue(GetPodmioAdres(dane_podmiotu));
