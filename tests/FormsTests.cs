@@ -265,5 +265,58 @@ namespace PitScan2017.Tests
                 Assert.Equal("", pitB.ToString("34"));
             }
         }
+
+        [Theory]
+        [InlineData(DocType.PIT_38, "35", "36", "37", "38")]
+        [InlineData(DocType.PIT_39, "31", "32", "33", "34")]
+        public void Pit38And39TakeTheDeductionTypedBesideTheTaxAbove(DocType typ, string podatek, string odliczenie, string roznica, string razem)
+        {
+            Document doc = Zestaw(typ).MainDocument;
+            using (var panel = new DocumentPanel { Name = "m_panelView", Size = new Size(800, 600) })
+            {
+                doc.ShowDocument(panel);
+                Wpisz(doc, podatek, 1000);
+                PageField pf = doc.GetField(odliczenie);
+                pf.EditField(1f);
+                pf.EditControl.Text = "300";
+                pf.UpdateField();
+            }
+
+            Assert.Equal(300M, doc[odliczenie]);
+            Assert.Equal(700M, doc[roznica]);
+            Assert.Equal(700M, doc[razem]);
+        }
+
+        [Fact]
+        public void PitBAsksForTheActivityOfAPartlyFilledBusiness()
+        {
+            var docs = Zestaw(DocType.PIT_36, DocType.PIT_B);
+            Document pitB = docs.GetDocuments(DocType.PIT_B)[0];
+            Wpisz(pitB, "10", 1000);
+
+            Assert.Equal("Wpisz rodzaj działalności", pitB.GetErrorMessage("7")?.Message);
+        }
+
+        [Fact]
+        public void PitDWithoutAMainFormComputesItsAmountsThrough35()
+        {
+            Document pitD = new Documents().AddAttachment(DocType.PIT_D, true);
+            Wpisz(pitD, "27", 500);
+            Wpisz(pitD, "30", 200);
+            Wpisz(pitD, "34", 100);
+
+            Assert.Equal(300M, pitD["31"]);
+            Assert.Equal(200M, pitD["35"]);
+        }
+
+        [Fact]
+        public void PitDSWithoutAMainFormComputesItsTotals()
+        {
+            Document ds = new Documents().AddAttachment(DocType.PIT_DS, true);
+            Wpisz(ds, "B1.11", 5000);
+            Wpisz(ds, "B1.12", 1000);
+
+            Assert.Equal(4000M, ds["27"]);
+        }
     }
 }

@@ -208,7 +208,7 @@ namespace Pity.Base.Documents
             SetFieldAttribute(24, 27, Field.FieldAttribute.ReadOnly);
 
             string[] FieldsRO = new string[] { 
-                "29", "31", "33", "36", "37", "38", "57" };
+                "29", "31", "33", "37", "38", "57" };
             SetReadOnlyFieldAttribute(FieldsRO);
 
             List<string> lstIds = new List<string>() {

@@ -188,7 +188,7 @@ namespace Pity.Base.Documents
 
             // Set fields attributes
             string[] FieldsRO = new string[] { 
-                "23", "24", "26", "27", "29", "32", "33", "34", "53" };
+                "23", "24", "26", "27", "29", "33", "34", "53" };
             SetReadOnlyFieldAttribute(FieldsRO);
 
             

@@ -105,9 +105,8 @@ namespace Pity.Base.Documents
             //  wstaw uzyskany podatek lub stratę do dokumentu głównego
             SetChildNumber("3");
 
-            // This line reads m_masterDocument without the null check made above. For any other
-            // master type nothing is copied.
-            switch (m_masterDocument.DocType)
+            // Without a master document, or for any other master type, nothing is copied.
+            switch (m_masterDocument?.DocType)
             {
                 case DocType.PIT_36:
                     // On PIT-36 the taxpayer's totals go to fields 59 to 62 and the spouse's to

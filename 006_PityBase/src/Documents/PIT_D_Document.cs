@@ -67,8 +67,8 @@ namespace Pity.Base.Documents
         {
             Document doc = this;
             // On PIT-38 an empty field 11 defaults to the whole of field 10, which makes field 12
-            // zero. This line needs a master document before the null check further down.
-            if (m_masterDocument.DocType == DocType.PIT_38 && doc["11"] == 0)
+            // zero. An attachment without a master document skips this default.
+            if (m_masterDocument?.DocType == DocType.PIT_38 && doc["11"] == 0)
                 doc["11"] = doc["10"];
 
             // udział w uzyskanych przychodach ≤ suma udziałów w dochodach spółki
@@ -111,7 +111,7 @@ namespace Pity.Base.Documents
             // razem udział + dywidenda
             doc["20"] = doc["18"] + doc["19"];
 
-            if (m_masterDocument.DocType == DocType.PIT_38 && (double)GetField("21").Value  == 0)
+            if (m_masterDocument?.DocType == DocType.PIT_38 && (double)GetField("21").Value  == 0)
                 doc["21"] = doc["20"];
 
             // udział w uzyskanych przychodach ≤ suma udziałów w dochodach spółki
@@ -160,7 +160,7 @@ namespace Pity.Base.Documents
             // razem tantiery i wynagrodzenia z tyt. świadczenia usług, w tym usług menedżerskich
             doc["29"] = doc["27"] + doc["28"];
 
-            if (m_masterDocument.DocType == DocType.PIT_38 && (double)GetField("30").Value == 0)
+            if (m_masterDocument?.DocType == DocType.PIT_38 && (double)GetField("30").Value == 0)
                 doc["30"] = doc["29"];
 
             // udział w uzyskanych przychodach ≤ suma udziałów w dochodach spółki
