@@ -1,6 +1,8 @@
+using System.Drawing;
 using System.Linq;
 using Pit.Types;
 using Pity;
+using Pity.Base;
 using Pity.Base.Documents;
 using Xunit;
 
@@ -163,6 +165,39 @@ namespace PitScan2017.Tests
             Assert.Equal(doc.GetFieldsCount(), copy.GetFieldsCount());
             Assert.All(Enumerable.Range(0, doc.GetFieldsCount()), i => Assert.Equal(doc.GetField(i).Value, copy.GetField(i).Value));
             Assert.Equal("17-05-1980", copy.ToString("13"));
+        }
+
+        [Fact]
+        public void DocumentViewKeepsItsScrollPlaceAndTabsFromAClosedBox()
+        {
+            Document doc = NowyPit37(SposobRozliczenia.INDYWIDUALNIE);
+            using (var form = new System.Windows.Forms.Form { ClientSize = new Size(800, 600) })
+            {
+                var panel = new DocumentPanel { Name = "m_panelView", Dock = System.Windows.Forms.DockStyle.Fill };
+                form.Controls.Add(panel);
+                form.Show();
+                // Tab on the empty view, then the shown form scrolled down and put back at the same place.
+                typeof(DocumentPanel).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(panel, new object[] { System.Windows.Forms.Keys.Tab });
+                doc.ShowDocument(panel);
+                panel.AutoScrollPosition = new Point(0, 1500);
+                float place = panel.GetAutoScrollPosition();
+                panel.AutoScrollPosition = Point.Empty;
+                panel.SetAutoScrollPosition(place);
+                Assert.Equal(-1500, panel.AutoScrollPosition.Y);
+
+                // Shift+Tab, Esc, Tab; then Shift+Tab twice, Tab to the last box, Esc, Shift+Tab.
+                panel.CreateEditBack();
+                doc.GetField(0).CancelEdit();
+                panel.CreateEdit();
+                Assert.NotNull(doc.GetField(0).EditControl);
+                int last = doc.GetFieldsCount() - 1;
+                panel.CreateEditBack();
+                panel.CreateEditBack();
+                panel.CreateEdit();
+                doc.GetField(last).CancelEdit();
+                panel.CreateEditBack();
+                Assert.NotNull(doc.GetField(last).EditControl);
+            }
         }
     }
 }

@@ -197,7 +197,7 @@ namespace Pity.Base
             float ret_val = 0;
             if (Controls.Count > 0)
             {
-               ret_val =(float)AutoScrollPosition.Y / (float)DisplayRectangle.Height;
+               ret_val =-(float)AutoScrollPosition.Y / (float)DisplayRectangle.Height;
             }
             return ret_val;
         }
@@ -205,12 +205,12 @@ namespace Pity.Base
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData == (Keys.Shift | Keys.Back | Keys.LButton) && this.Name == "m_panelView")
+            if (keyData == (Keys.Shift | Keys.Back | Keys.LButton) && this.Name == "m_panelView" && m_document != null)
             {
                 CreateEditBack();
                 return true;
             }
-            if (keyData == (Keys.Tab) && this.Name == "m_panelView")
+            if (keyData == (Keys.Tab) && this.Name == "m_panelView" && m_document != null)
             {
                 CreateEdit();
                 return true;
@@ -257,7 +257,7 @@ namespace Pity.Base
                 m_iActiveDocumentField = editFieldIndex;
                 pOldPageField = m_document.GetField(m_iActiveDocumentField--);
             }
-            if (m_iActiveDocumentField < 0)
+            if (m_iActiveDocumentField < 0 || m_iActiveDocumentField >= iFieldCount)
             {
                 m_iActiveDocumentField = iFieldCount-1;
             }
@@ -277,7 +277,7 @@ namespace Pity.Base
             catch (System.Exception ex)
             {
                 m_iActiveDocumentField++; //Przywraca stare czyli aktywne pole
-                pPageField.Panel.SetError(pOldPageField.EditControl, ex.Message);
+                pPageField.Panel.SetError((pOldPageField ?? pPageField).EditControl, ex.Message);
             }
         }
 
@@ -291,7 +291,7 @@ namespace Pity.Base
                 m_iActiveDocumentField = editFieldIndex;
                 pOldPageField = m_document.GetField(m_iActiveDocumentField++);
             }
-            if (m_iActiveDocumentField >= iFieldCount)
+            if (m_iActiveDocumentField >= iFieldCount || m_iActiveDocumentField < 0)
             {
                 m_iActiveDocumentField = 0;
             }
@@ -310,7 +310,7 @@ namespace Pity.Base
             catch (System.Exception ex)
             {
                 m_iActiveDocumentField--; //Przywraca stare czyli aktywne pole
-                pPageField.Panel.SetError(pOldPageField.EditControl, ex.Message);
+                pPageField.Panel.SetError((pOldPageField ?? pPageField).EditControl, ex.Message);
             }
         }
 
@@ -323,7 +323,8 @@ namespace Pity.Base
                {//Rysuje nagłówek z numerem strony
                    PagePanel panel = (PagePanel)this.Controls[i];
                    Rectangle header_rect = new Rectangle(new Point(panel.Location.X, panel.Location.Y - DocumentPanel.PAGE_MARGIN),new Size(panel.Width,PAGE_MARGIN));
-                   e.Graphics.DrawString(string.Format("Strona {0}/{1}",(i+1),this.Controls.Count),new Font("Arial",m_pageCaptionFontSize,GraphicsUnit.Pixel),Brushes.Black,header_rect);
+                   using (Font font = new Font("Arial",m_pageCaptionFontSize,GraphicsUnit.Pixel))
+                       e.Graphics.DrawString(string.Format("Strona {0}/{1}",(i+1),this.Controls.Count),font,Brushes.Black,header_rect);
                }
            }
         }
