@@ -204,5 +204,24 @@ namespace PitScan2017.Tests
             Assert.Equal(2, Spin(c, DocType.PIT_M).Value);
             Assert.Equal(2, Spin(c, DocType.PIT_DZ).Value);
         }
+
+        [Fact]
+        public void ValidateItemsCountsOnlyTheAttachmentsNowChosen()
+        {
+            var dialog = new NewZestawDialog();
+            CreateZestawControl c = ZestawControl(dialog);
+            dialog.InitNewZestaw(DocType.PIT_28);
+            Spin(c, DocType.PIT_28A).Value = 2;
+            Spin(c, DocType.PIT_O).Value = 1;
+            Assert.True(c.ValidateItems());
+            Spin(c, DocType.PIT_O).Value = 0;
+            Assert.True(c.ValidateItems());
+            Assert.Equal(new Dictionary<DocType, int> { { DocType.PIT_28A, 2 } }, c.ZalacznikiPodatnik);
+
+            Click(Find<FormItem>(c, "pit37Item"));
+            Assert.True(c.ValidateItems());
+            Assert.Equal(DocType.PIT_37, c.MainDocType);
+            Assert.Empty(c.ZalacznikiPodatnik);
+        }
     }
 }

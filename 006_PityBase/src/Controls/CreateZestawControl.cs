@@ -423,7 +423,13 @@ namespace Pity.Base.Controls
 			}
 			int num = 0;
 			// The panel and attachment_controls are emptied together. ResizeWindow and the
-			// validators read attachment_controls, so it must match what is on the panel.
+			// validators read attachment_controls, so it must match what is on the panel. The
+			// removed controls are let go by the tooltip and disposed.
+			foreach (Control control in this.m_panel.Controls.Cast<Control>().ToList())
+			{
+				this.m_toolTip.SetToolTip(control, null);
+				control.Dispose();
+			}
 			this.m_panel.Controls.Clear();
 			this.transitionManager1.StartTransition(this.m_panel);
 			this.attachment_controls.Clear();
@@ -841,8 +847,10 @@ namespace Pity.Base.Controls
 			}
 			try
 			{
-				InfoConfirmDialog infoConfirmDialog = new InfoConfirmDialog("Pomoc", helpItem.HelpText);
-				infoConfirmDialog.ShowDialog();
+				using (InfoConfirmDialog infoConfirmDialog = new InfoConfirmDialog("Pomoc", helpItem.HelpText))
+				{
+					infoConfirmDialog.ShowDialog();
+				}
 			}
 			catch (Exception exception)
 			{
