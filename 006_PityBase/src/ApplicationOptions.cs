@@ -57,9 +57,9 @@ namespace Pity.Base
                 xmlSer.Serialize(fs, m_Data);
                 fs.Close();
             }
-            catch 
+            catch (Exception ex)
             {
-               
+                CommonDialogs.MessageBoxError(ex);
             }
 
         }

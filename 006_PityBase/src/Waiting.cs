@@ -10,6 +10,8 @@ namespace Pity.Base
     /// </summary>
     public class Waiting : IDisposable
     {
+        private bool m_shown;
+
         public Waiting(string desc)
         {
             ShowWaitForm("Proszę czekać...", desc);
@@ -21,19 +23,21 @@ namespace Pity.Base
 
             bool? isVisible = SplashScreenManager.Default?.IsSplashFormVisible;
 
-            // When a splash is already open, this instance does not own it, yet Dispose still
-            // closes it.
+            // When a splash is already open, this instance does not own it, and Dispose leaves
+            // it open.
             if (isVisible.HasValue == true && isVisible.Value == true)
                 return;
 
             SplashScreenManager.ShowForm(typeof(WaitAppForm));
+            m_shown = true;
             SplashScreenManager.Default.SetWaitFormCaption(caption);
             SplashScreenManager.Default.SetWaitFormDescription(desc);
         }
 
         public void Dispose()
         {
-            SplashScreenManager.CloseForm(false);
+            if (m_shown)
+                SplashScreenManager.CloseForm(false);
         }
     }
 }
