@@ -57,6 +57,13 @@ namespace PitScan2017.Tests
             Assert.Equal(expectedPage, w.SelectedPage.Name);
         }
 
+        private static void Back(WizardControl w, string expectedPage)
+        {
+            string from = w.SelectedPage.Name;
+            Assert.True(w.SelectPrevPage(), "Back refused on " + from);
+            Assert.Equal(expectedPage, w.SelectedPage.Name);
+        }
+
         private static void Identity(Control page, string pesel, string nazwisko, string imie)
         {
             Type(page, "Nip", pesel);
@@ -81,6 +88,9 @@ namespace PitScan2017.Tests
             Find<CzescEJPanel>(form, "czescEJPanel1").opcja1Check.Checked = true;
             Next(w, "partKLPage");
             Find<CzescKLPanel>(form, "czescKLPanel1").poz109Edit.Wartosc = 500M;
+            Next(w, "pitOPytaniaPage");
+            // Back is open before any relief is chosen.
+            Back(w, "partKLPage");
             Next(w, "pitOPytaniaPage");
             Find<CheckBox>(form, "Internet").Checked = true;
             Next(w, "pitOOdliczeniaOdDochoduPage");
@@ -134,6 +144,8 @@ namespace PitScan2017.Tests
             Find<OdliczeniaOdPodatkuPanel>(form, "odliczeniaOdPodatkuMalzonekPanel").zdrowotneEdit.Wartosc = 700M;
             Next(w, "doliczeniaPage");
             Next(w, "pit36OdsetkiNaliczonePage");
+            Next(w, "pitOPytaniaPage");
+            Back(w, "pit36OdsetkiNaliczonePage");
             Next(w, "pitOPytaniaPage");
             Find<CheckBox>(form, "IKZEMalzonek").Checked = true;
             Next(w, "pitOOdliczeniaOdDochoduPage");

@@ -178,11 +178,14 @@ namespace Pity.Kreator.KreatorPit28
             odliczeniaPodatekPitOPage.Visible = pitOPytaniaPanel1.OdPodatkuVisible();
         }
         /// <summary>
-        /// At least one relief must be chosen. The two pages' visibility follows the relief
-        /// checkboxes through PitOPytaniaEvent.
+        /// At least one relief must be chosen to go forward; going back is always allowed. The two
+        /// pages' visibility follows the relief checkboxes through PitOPytaniaEvent.
         /// </summary>
         private void pitOPytaniaPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
+            if (e.Direction == Direction.Backward)
+                return;
+
             e.Valid = pitOOdliczeniaOdDochoduPage.Visible || odliczeniaPodatekPitOPage.Visible;
             if (!e.Valid)
                 e.ErrorText = "Wybierz przynajmniej jedną ulgę";
@@ -415,6 +418,9 @@ namespace Pity.Kreator.KreatorPit28
         //załącznik 28B
         private void pit28bPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
+            if (e.Direction == Direction.Backward)
+                return;
+
             string err =string.Empty;
             e.Valid = pit28BPanel1.ValidateData(ref err);
             if (!e.Valid)

@@ -161,6 +161,9 @@ namespace Pity.Kreator.KreatorPit36
 
         private void pitOPytaniaPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e)
         {
+            if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
+                return;
+
             e.Valid = pitOPytaniaPanel1.OdDochoduVisible() || pitOPytaniaPanel1.OdPodatkuVisible();
 
             if (!e.Valid)
