@@ -72,9 +72,13 @@ namespace Pity.Kreator
             dzieci.Dochod = md["157"] + md["158"];
             dzieci.SetData();
             if (dzieci.ShowDialog() != DialogResult.OK)
+            {
+                dzieci.Dispose();
                 return;
+            }
             podatnik.LiczbaDzieci = malzonek.LiczbaDzieci = dzieci.LiczbaDzieci;
             sender.ulgaDzieciPodatnikEdit.Wartosc = dzieci.UlgaPodatnikCalosc;
+            dzieci.Dispose();
         }
 
         /// <summary>The steps: visible pages by their Tag "group|step", the current one marked.</summary>

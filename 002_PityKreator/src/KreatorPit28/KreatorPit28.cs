@@ -624,6 +624,7 @@ namespace Pity.Kreator.KreatorPit28
             if (suma <= 0)
             {
                 Pity.Base.CommonDialogs.MessageBoxInfo("Kwota podatku jest równa 0.\nBrak możliwości obliczenia ulgi na dzieci");
+                pity.Dispose();
                 return;
             }
 
@@ -640,6 +641,7 @@ namespace Pity.Kreator.KreatorPit28
                 panel.LiczbaDzieci = pity.LiczbaDzieci;
                 pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Wartosc = pity.UlgaPodatnikCalosc;
             }
+            pity.Dispose();
         }    
     }
 
