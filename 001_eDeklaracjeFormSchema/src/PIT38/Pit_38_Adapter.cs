@@ -337,12 +337,7 @@ namespace eDeklaracje.Form.Schema.PIT38
                 if (!String.IsNullOrEmpty(pole))
                     kontrahent.Ulica = pole;
                 // PL stays only when no TKodKraju name matches the code.
-                kontrahent.KodKraju = TKodKraju.PL;
-                foreach (TKodKraju kodKraju in Enum.GetValues(typeof(TKodKraju)))
-                {
-                    if (kodKraju.ToString() == code)
-                        kontrahent.KodKraju = kodKraju;
-                }
+                kontrahent.KodKraju = Pit_ZG_Adapter.GetCountryCode(doc, pField.Name) ?? TKodKraju.PL;
 
                 adres.Item = kontrahent;
             }
