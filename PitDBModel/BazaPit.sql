@@ -1,4 +1,4 @@
--- BazaPit.db: every table and column mapped in 003_PitDBModel (SQLite). The program creates
+-- BazaPit.db: every table and column mapped in PitDBModel (SQLite). The program creates
 -- the file from this script at first start, in the options' DatabaseFolder.
 
 create table Adresy (
