@@ -68,7 +68,7 @@ namespace PitScan2017.Tests
             using (var sql = new SqlHelper(folder, false))
             {
                 Assert.True(sql.Connect());
-                sql.ExecQuery(File.ReadAllText(Path.Combine(Variables.APP_PATH, "BazaPit.sql")));
+                sql.ExecNonQuery(File.ReadAllText(Path.Combine(Variables.APP_PATH, "BazaPit.sql")));
             }
             DBConnector.Init(Path.Combine(folder, "BazaPit.db"));
         }

@@ -71,7 +71,7 @@ namespace PitScan2017
                 using (var sql = new SqlHelper(folder, false))
                 {
                     if (sql.Connect())
-                        sql.ExecQuery(File.ReadAllText(Path.Combine(Variables.APP_PATH, "BazaPit.sql")));
+                        sql.ExecNonQuery(File.ReadAllText(Path.Combine(Variables.APP_PATH, "BazaPit.sql")));
                 }
             }
             DBConnector.Init(db_path);

@@ -94,7 +94,7 @@ namespace PitDB
         /// <summary>
         /// ExecNonQuery
         /// </summary>
-        public bool ExecQuery(string query)
+        public bool ExecNonQuery(string query)
         {
             try
             {
