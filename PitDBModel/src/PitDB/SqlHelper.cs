@@ -15,16 +15,16 @@ namespace PitDB
         private string db_file = string.Empty;
 
         /// <summary>
-        /// With with_ext false, file_path is a folder and the file name BazaPit.db is appended;
+        /// With is_file_path false, path is a folder and the file name BazaPit.db is appended;
         /// otherwise it is the full file path.
         /// </summary>
-        public SqlHelper(string file_path, bool with_ext)
+        public SqlHelper(string path, bool is_file_path)
         {
             conn = new SQLiteConnection();
-            if (with_ext == false)
-                db_file = Path.Combine(file_path, "BazaPit.db");
+            if (is_file_path == false)
+                db_file = Path.Combine(path, "BazaPit.db");
             else
-                db_file = file_path;
+                db_file = path;
         }
 
         /// <summary>
