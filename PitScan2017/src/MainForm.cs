@@ -36,8 +36,7 @@ namespace PitScan2017
             Size = new Size(1200, 850);
             StartPosition = FormStartPosition.CenterScreen;
             m_menu.Items.AddRange(new ToolStripItem[] { m_menuPlik, m_menuNarzedzia });
-            var zakoncz = new ToolStripMenuItem("&Zakończ", null, (s, e) => Close());
-            m_menuPlik.DropDownItems.Add(zakoncz);
+            m_menuPlik.DropDownItems.Add(new ToolStripMenuItem("&Zakończ", null, (s, e) => Close()));
             Controls.Add(m_menu);
             MainMenuStrip = m_menu;
             Shown += (s, e) => ShowOppInfo();

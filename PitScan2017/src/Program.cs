@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -20,8 +19,7 @@ namespace PitScan2017
         {
             SkinManager.EnableFormSkins();
             // registers skins from a DevExpress UserSkins assembly
-            Assembly extraSkinsAssembly = typeof(PitScanSkin).Assembly;
-            SkinManager.Default.RegisterAssembly(extraSkinsAssembly);
+            SkinManager.Default.RegisterAssembly(typeof(PitScanSkin).Assembly);
             
 
             try
