@@ -20,41 +20,41 @@ namespace Pity.Base.Documents
                 // variant a document is.
                 case DocType.Pit_11_1: case DocType.Pit_11_2:
                     return       "PIT-11";
-                case DocType.Pit_28:
+                case DocType.PIT_28:
                     return       "PIT-28";
-                case DocType.Pit_36:
+                case DocType.PIT_36:
                     return       "PIT-36";
-                case DocType.Pit_36L:
+                case DocType.PIT_36L:
                     return       "PIT-36L";
-                case DocType.Pit_37:
+                case DocType.PIT_37:
                     return       "PIT-37";
-                case DocType.Pit_38:
+                case DocType.PIT_38:
                     return       "PIT-38";
-                case DocType.Pit_39:
+                case DocType.PIT_39:
                     return       "PIT-39";
-                case DocType.Pit_B:
+                case DocType.PIT_B:
                     return       "PIT-B";
-                case DocType.Pit_D:
+                case DocType.PIT_D:
                     return       "PIT-D";
-                case DocType.Pit_O:
+                case DocType.PIT_O:
                     return       "PIT-O";
-                case DocType.Pit_M:
+                case DocType.PIT_M:
                     return       "PIT-M";
-                case DocType.Pit_Z:
+                case DocType.PIT_Z:
                     return       "PIT-Z";
-                case DocType.Pit_ZG:
+                case DocType.PIT_ZG:
                     return       "PIT-ZG";
-                case DocType.Pit_SSE_R:
+                case DocType.PIT_SSER:
                     return       "PIT-SSE-R";
-                case DocType.Pit_28a:
+                case DocType.PIT_28A:
                     return       "PIT-28a";
-                case DocType.Pit_28b:
+                case DocType.PIT_28B:
                     return       "PIT-28b";
-                case DocType.Pit_2K:
+                case DocType.PIT_2K:
                     return       "PIT-2K";
-                case DocType.Pit_BR:
+                case DocType.PIT_BR:
                     return       "PIT-BR";
-                case DocType.Pit_DS:
+                case DocType.PIT_DS:
                     return       "PIT-DS";
                 case DocType.NIP_1:
                     return       "NIP-1";
@@ -70,11 +70,11 @@ namespace Pity.Base.Documents
                 // so code that parses a form code from this label must handle it separately.
                 case DocType.BANK1:
                     return       "Blankiet przelewu";
-                case DocType.ZAP_3:
+                case DocType.PIT_Z3:
                     return       "ZAP-3";
                 case DocType.UPO:
                     return       "UPO";
-                case DocType.Pit_OP:
+                case DocType.PIT_OP:
                     return       "PIT-OP";
                 case DocType.PIT_DZ:
                     return       "PIT-DZ";

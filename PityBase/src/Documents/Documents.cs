@@ -67,7 +67,7 @@ namespace Pity.Base.Documents
                 case DocType.PIT_36L: return new PIT_36L_Document(docs, podatnik, parameters);
                 case DocType.PIT_38: return new PIT_38_Document(docs, podatnik, parameters);
                 case DocType.PIT_39: return new PIT_39_Document(docs, podatnik, parameters);
-                case DocType.ZAP_3: return new ZAP_3_Document(docs, podatnik, parameters);
+                case DocType.PIT_Z3: return new ZAP_3_Document(docs, podatnik, parameters);
                 case DocType.PIT_OP: return new PIT_OP_Document(docs, podatnik, parameters);
                 case DocType.PIT_28A: return new PIT_28A_Document(docs, podatnik);
                 case DocType.PIT_28B: return new PIT_28B_Document(docs, podatnik);

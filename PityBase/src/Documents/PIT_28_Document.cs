@@ -35,7 +35,7 @@ namespace Pity.Base.Documents
             // on every refresh. Otherwise repeated refreshes would add the same amounts again.
             this["46"] = this["47"] = this["48"] = this["49"] = this["50"] = this["51"] = this["52"] = decimal.Zero;
 
-            var childs = GetChildDocuments(DocType.PIT_28_CZ);
+            var childs = GetChildDocuments(DocType.PIT_28A);
             foreach (Document child in childs)
             {
                 this["20"] = child["8"];
@@ -56,7 +56,7 @@ namespace Pity.Base.Documents
             }
 
             childs = null;
-            childs = GetChildDocuments(DocType.PIT_28_CZ_UPO);
+            childs = GetChildDocuments(DocType.PIT_28B);
             foreach (Document child in childs)
             {
                 this["27"] = child["65"];
@@ -378,8 +378,8 @@ namespace Pity.Base.Documents
             SetFieldChildCount(DocType.PIT_28_CZ_2, "139");
             SetFieldChildCount(DocType.PIT_28_CZ_3, "140");
             SetFieldChildCount(DocType.PIT_28_CZ_4, "141");
-            SetFieldChildCount(DocType.PIT_28_CZ, "142");
-            SetFieldChildCount(DocType.PIT_28_CZ_UPO, "143");
+            SetFieldChildCount(DocType.PIT_28A, "142");
+            SetFieldChildCount(DocType.PIT_28B, "143");
             // The base validation runs last, after all derived values are in place.
             base.Validate(pf, true);
         }

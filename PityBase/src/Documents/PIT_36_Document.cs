@@ -137,7 +137,7 @@ namespace Pity.Base.Documents
             // Each ZG schedule is routed by its Podatnik flag: the taxpayer's feeds 43–85 and
             // 53/188, the spouse's feeds 94–136 and 104/189. SetCalcValue keys each value by the
             // schedule's GUID and source field, which lets RemoveAttachmentValues undo it.
-            foreach (Document doc in GetChildDocuments(DocType.ZG_Dzialalnosc))
+            foreach (Document doc in GetChildDocuments(DocType.PIT_ZG))
             {
                 if (doc.Podatnik == true)
                 {
@@ -221,7 +221,7 @@ namespace Pity.Base.Documents
 		/// </summary>
 		public override void AddAttachmentValues()
 		{
-			foreach (Document doc in m_documents.GetDocuments(DocType.ZG_Dzialalnosc))
+			foreach (Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
 			{
 				if (doc.Podatnik == true)
 				{
@@ -250,7 +250,7 @@ namespace Pity.Base.Documents
 		/// </summary>
 		public override void RemoveAttachmentValues()
 		{
-			foreach (Document doc in m_documents.GetDocuments(DocType.ZG_Dzialalnosc))
+			foreach (Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
 			{
 				if (doc.Podatnik == true)
 				{
@@ -712,7 +712,7 @@ namespace Pity.Base.Documents
             SetFieldChildCount(DocType.ZG_Przychody, "332");
             SetFieldChildCount(DocType.PIT_P, "333");
             SetFieldChildCount(DocType.PIT_O, "334");
-            SetFieldChildCount(DocType.ZG_Dzialalnosc, "335");
+            SetFieldChildCount(DocType.PIT_ZG, "335");
             SetFieldChildCount(DocType.ZG_Odsetki, "336");
             SetFieldChildCount(DocType.SZCZESLIWA_EMERYTURA, "337");
             SetFieldChildCount(DocType.PROPORCJA_PRZYCHODU_INNE_NIZ_Z_KAPITALOW, "338");

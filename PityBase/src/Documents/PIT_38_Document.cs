@@ -19,7 +19,7 @@ namespace Pity.Base.Documents
             : base(docs, bPodatnik, parameters)
         {
             m_pdfName = "Pdf\\pit-38.pdf";
-            m_docType = DocType.Pit38;
+            m_docType = DocType.PIT_38;
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace Pity.Base.Documents
 
             decimal dFieldTax = 0;
 
-            foreach(Document f in GetChildDocuments(DocType.PitZG))
+            foreach(Document f in GetChildDocuments(DocType.PIT_ZG))
             {
                 GetField("22").SetCalcValue(Convert.ToDecimal(f.GetField("31").Value),
                     f.GuidDocument, "31");
@@ -225,7 +225,7 @@ namespace Pity.Base.Documents
         /// </summary>
         public override void AddAttachmentValues()
         {
-            foreach(Document doc in m_documents.GetDocuments(DocType.PitZG))
+            foreach(Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
             {
                 GetField("22").AddCalcValue(doc.GuidDocument, "31", "PIT ZG", false);
             }
@@ -233,7 +233,7 @@ namespace Pity.Base.Documents
 
         public override void RemoveAttachmentValues()
         {
-            foreach(Document doc in m_documents.GetDocuments(DocType.PitZG))
+            foreach(Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
             {
                 GetField("22").RemoveCalcValue(doc.GuidDocument, "31");
             }
@@ -289,7 +289,7 @@ namespace Pity.Base.Documents
             ValidateOpp();
 
             // Field 57 shows how many PIT ZG attachments exist.
-            SetFieldChildCount(DocType.PitZG, "57");
+            SetFieldChildCount(DocType.PIT_ZG, "57");
             base.Validate(pf, true);
         }
     }

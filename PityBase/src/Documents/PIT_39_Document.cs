@@ -19,7 +19,7 @@ namespace Pity.Base.Documents
             : base(docs, bPodatnik, parameters)
         {
             m_pdfName = "Pdf\\pit-39.pdf";
-            m_docType = DocType.Pit39;
+            m_docType = DocType.PIT_39;
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace Pity.Base.Documents
 
             decimal dFieldTax = 0;
             decimal dField28 = 0;
-            foreach(Document f in GetChildDocuments(DocType.PitZG))
+            foreach(Document f in GetChildDocuments(DocType.PIT_ZG))
             {
                 GetField("20").SetCalcValue(Convert.ToDecimal(f.GetField("33").Value),
                     f.GuidDocument, "33");
@@ -201,7 +201,7 @@ namespace Pity.Base.Documents
 
         public override void AddAttachmentValues()
         {
-            foreach (Document doc in m_documents.GetDocuments(DocType.PitZG))
+            foreach (Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
             {
                 GetField("20").AddCalcValue(doc.GuidDocument, "33", "PIT ZG", false);
             }
@@ -209,7 +209,7 @@ namespace Pity.Base.Documents
 
         public override void RemoveAttachmentValues()
         {
-            foreach (Document doc in m_documents.GetDocuments(DocType.PitZG))
+            foreach (Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
             {
                 GetField("20").RemoveCalcValue(doc.GuidDocument, "33");
             }
@@ -252,7 +252,7 @@ namespace Pity.Base.Documents
 
             ValidateOpp();
 
-            SetFieldChildCount(DocType.PitZG, "53");
+            SetFieldChildCount(DocType.PIT_ZG, "53");
 
             base.Validate(pf, true);
         }

@@ -78,7 +78,7 @@ namespace Pity.Base.Documents
     /// <summary>ZAP-3, the update of identification data (a main form).</summary>
     public class ZAP_3_Document : PlainDocument
     {
-        public ZAP_3_Document(Documents docs, bool bPodatnik, DocumentParameters parameters) : base(docs, bPodatnik, parameters, DocType.ZAP_3, "Pdf\\zap-3.pdf") { }
+        public ZAP_3_Document(Documents docs, bool bPodatnik, DocumentParameters parameters) : base(docs, bPodatnik, parameters, DocType.PIT_Z3, "Pdf\\zap-3.pdf") { }
     }
 
     /// <summary>PIT-OP, the pensioner's statement on the 1% donation (a main form).</summary>

@@ -2,7 +2,6 @@ namespace Pit.Types
 {
     /// <summary>
     /// One value per form kind. The number is stored in Pit.Rodzaj, so values never change.
-    /// The files spell some kinds differently; those spellings are aliases of the same value.
     /// </summary>
     public enum DocType
     {
@@ -54,28 +53,6 @@ namespace Pit.Types
         SZCZESLIWA_EMERYTURA = 48,
         PROPORCJA_PRZYCHODU_INNE_NIZ_Z_KAPITALOW = 49,
         KOSZTY_UZYSKANIA_PREMIE = 50,
-
-        // aliases
-        Pit_28 = PIT_28,
-        Pit_28a = PIT_28A, PIT28A = PIT_28A, PIT_28_CZ = PIT_28A,
-        Pit_28b = PIT_28B, PIT28B = PIT_28B, PIT_28_CZ_UPO = PIT_28B,
-        Pit_2K = PIT_2K, PIT2K = PIT_2K, Pit2K = PIT_2K, PIT_2K_017 = PIT_2K,
-        Pit_36 = PIT_36,
-        Pit_36L = PIT_36L,
-        Pit_37 = PIT_37,
-        Pit_38 = PIT_38, Pit38 = PIT_38,
-        Pit_39 = PIT_39, Pit39 = PIT_39,
-        Pit_B = PIT_B, PITB = PIT_B, PIT_B_013 = PIT_B,
-        Pit_BR = PIT_BR,
-        Pit_D = PIT_D, PITD = PIT_D, PIT_D_014 = PIT_D, PitDOdOdlDoch = PIT_D,
-        Pit_DS = PIT_DS,
-        Pit_M = PIT_M, PITM = PIT_M, PIT_M_009 = PIT_M,
-        Pit_O = PIT_O, PITO = PIT_O, PIT_O_012 = PIT_O, PitOddOdlDoch = PIT_O,
-        Pit_OP = PIT_OP,
-        Pit_Z = PIT_Z, PIT_Z_011 = PIT_Z,
-        Pit_ZG = PIT_ZG, PitZG = PIT_ZG, PitZg = PIT_ZG, PITZG = PIT_ZG, PIT_ZG_010 = PIT_ZG, ZG_Dzialalnosc = PIT_ZG,
-        Pit_SSE_R = PIT_SSER,
-        ZAP_3 = PIT_Z3,
     }
 
     public enum SposobRozliczenia

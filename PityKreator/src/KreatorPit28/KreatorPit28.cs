@@ -49,13 +49,13 @@ namespace Pity.Kreator.KreatorPit28
         /// </summary>
         private void VisibleDaneZalaczniki()
         {
-            bool visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT28A);
+            bool visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_28A);
             pit28APage.Visible = visible;
 
-            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT28B);
+            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_28B);
             pit28bPage.Visible = visible;
 
-            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PITO);
+            visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_O);
             pitOPytaniaPage.Visible = visible;
 
             visible = this.KreatorClass.Attachment.ContainsKey(DocType.PIT_D);
@@ -200,20 +200,20 @@ namespace Pity.Kreator.KreatorPit28
                 return;
 
             //Poz 11
-            this.Kreator.AddAttachmentValue(DocType.PITO, "11", pitODochod1.darowizny1PodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "13", pitODochod1.darowiznyRelPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "15", pitODochod1.darowiznyKrewPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "17", pitODochod1.darowiznyOdrebnePodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "19", pitODochod1.wydatkiRehabPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "21", pitODochod1.zwrotSwiadczenPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "11", pitODochod1.darowizny1PodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "13", pitODochod1.darowiznyRelPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "15", pitODochod1.darowiznyKrewPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "17", pitODochod1.darowiznyOdrebnePodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "19", pitODochod1.wydatkiRehabPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "21", pitODochod1.zwrotSwiadczenPodatnikEdit.Wartosc);
             // The two checkboxes are stored as separate boolean fields, 23.1 and 23.2.
-            this.Kreator.AddAttachmentValue(DocType.PITO, "23.1", pitODochod1.korzystanieZulgiRokUbieglyPodatnik.Checked);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "23.2", pitODochod1.korzystanieZulgiLataPoprzedzPodatnik.Checked);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "25", pitODochod1.wydatkiInternetPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "27", pitODochod1.wydatkiNoweTechPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "29", pitODochod1.wplatyIKZEPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "31", pitODochod1.rodzajUlgPodatnikEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "32", pitODochod1.inneUlgiPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "23.1", pitODochod1.korzystanieZulgiRokUbieglyPodatnik.Checked);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "23.2", pitODochod1.korzystanieZulgiLataPoprzedzPodatnik.Checked);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "25", pitODochod1.wydatkiInternetPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "27", pitODochod1.wydatkiNoweTechPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "29", pitODochod1.wplatyIKZEPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "31", pitODochod1.rodzajUlgPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "32", pitODochod1.inneUlgiPodatnikEdit.Wartosc);
 
             // The PIT-O values are committed before leaving the page, so the later pages and the
             // summary see them.
@@ -225,13 +225,13 @@ namespace Pity.Kreator.KreatorPit28
             if (e.Direction == Direction.Backward)
                 return;
 
-            this.Kreator.AddAttachmentValue(DocType.PITO, "36", pitOPodatekPanel1.wyszkolenieUczniowEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "38", pitOPodatekPanel1.ulgaUbezpSpolecznieGostPodatnikEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "40", pitOPodatekPanel1.LiczbaDzieci);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "41", pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "43", pitOPodatekPanel1.ulgaArt27gPodatnik.Text);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "46", pitOPodatekPanel1.inneUlgiPodatekPodatnikEdit.Text);
-            this.Kreator.AddAttachmentValue(DocType.PITO, "45", pitOPodatekPanel1.inneUlgiPodatekOpisPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "36", pitOPodatekPanel1.wyszkolenieUczniowEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "38", pitOPodatekPanel1.ulgaUbezpSpolecznieGostPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "40", pitOPodatekPanel1.LiczbaDzieci);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "41", pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "43", pitOPodatekPanel1.ulgaArt27gPodatnik.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "46", pitOPodatekPanel1.inneUlgiPodatekPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "45", pitOPodatekPanel1.inneUlgiPodatekOpisPodatnikEdit.Text);
             // This page commits through CommitZestaw rather than CommitZestawDaneLiczbowe.
             this.Kreator.CommitZestaw();
         }
@@ -290,16 +290,16 @@ namespace Pity.Kreator.KreatorPit28
             {
                 // Field keys are built as "D{row}.{n}", so row 1 gives "D1.1" to "D1.11".
                 // Sub-field 3 is never written here.
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.1",row), obdarowaniPanel1.ListItem[i].PelnaNazwa);
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.2",row), obdarowaniPanel1.ListItem[i].Kraj);
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.4",row), obdarowaniPanel1.ListItem[i].Miejscowosc);
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.5",row), obdarowaniPanel1.ListItem[i].Ulica);
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.6",row), obdarowaniPanel1.ListItem[i].NrDomu);
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.7",row), obdarowaniPanel1.ListItem[i].NrLokalu);
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.8",row), obdarowaniPanel1.ListItem[i].KodPocztowy);
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.9",row), obdarowaniPanel1.ListItem[i].Poczta);
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.10",row), obdarowaniPanel1.ListItem[i].KwotaPodatnik);
-                this.Kreator.AddAttachmentValue(DocType.PITO, attIndex, string.Format("D{0}.11",row), obdarowaniPanel1.ListItem[i].KwotaMalzonek);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.1",row), obdarowaniPanel1.ListItem[i].PelnaNazwa);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.2",row), obdarowaniPanel1.ListItem[i].Kraj);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.4",row), obdarowaniPanel1.ListItem[i].Miejscowosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.5",row), obdarowaniPanel1.ListItem[i].Ulica);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.6",row), obdarowaniPanel1.ListItem[i].NrDomu);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.7",row), obdarowaniPanel1.ListItem[i].NrLokalu);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.8",row), obdarowaniPanel1.ListItem[i].KodPocztowy);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.9",row), obdarowaniPanel1.ListItem[i].Poczta);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.10",row), obdarowaniPanel1.ListItem[i].KwotaPodatnik);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, attIndex, string.Format("D{0}.11",row), obdarowaniPanel1.ListItem[i].KwotaMalzonek);
 
                 row++;
 
@@ -309,7 +309,7 @@ namespace Pity.Kreator.KreatorPit28
                 if (row > 2 && i + 1 < obdarowaniPanel1.ListItem.Count)
                 {
                     //następny załącznik
-                    this.Kreator.AddZalacznik(DocType.PITO, false);
+                    this.Kreator.AddZalacznik(DocType.PIT_O, false);
                     row = 1;
                     attIndex++;
                 }
@@ -609,7 +609,7 @@ namespace Pity.Kreator.KreatorPit28
                 return;
 
             // Only the first PIT-O in the set is used. With no PIT-O the handler does nothing.
-            List<Document> dok = KreatorGlobals.Docs.GetDocuments(DocType.PITO);
+            List<Document> dok = KreatorGlobals.Docs.GetDocuments(DocType.PIT_O);
             if (dok.Count <= 0)
                 return;
 

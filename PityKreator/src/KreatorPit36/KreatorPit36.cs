@@ -372,29 +372,29 @@ namespace Pity.Kreator.KreatorPit36
         private void VisibleDaneZalaczniki()
         {
             // PIT/O pytania
-            pitOPytaniaPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PITO);
+            pitOPytaniaPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PIT_O);
 
             // PIT/D
-            pitDOdlDochodPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PITD);
+            pitDOdlDochodPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PIT_D);
             // The two PIT/D pages are always shown or hidden together.
             pitDOdlPodatekPage.Visible = pitDOdlDochodPage.Visible;
 
-            pit2kPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PIT2K);
+            pit2kPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PIT_2K);
 
             // The assignment inside the condition does two jobs: it sets the page's visibility and
             // uses that same value as the test. SetDocs is called only when a PIT/ZG attachment
             // exists.
-            if (pitZgPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PITZG))
+            if (pitZgPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PIT_ZG))
             {
                 pitZgPanel1.SetDocs(KreatorClass.KrajePitZg, KreatorClass.KrajeZgMalzonek);
             }
 
             // Same pattern as PIT/ZG. The PIT/M page is shown only when the attachment exists, and
             // its counts are read only in that case.
-            if (pitMPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PITM))
+            if (pitMPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PIT_M))
             {
                 // The entry is read only after ContainsKey has confirmed that it exists.
-                var docDatawedgePodatnik = KreatorClass.Attachment[DocType.PITM];
+                var docDatawedgePodatnik = KreatorClass.Attachment[DocType.PIT_M];
                 var ilosc = docDatawedgePodatnik.IloscPodatnik;
                 var iloscMalzonek = docDatawedgePodatnik.IloscMalzonek;
                 // A tab is only ever hidden here, never shown again. If this method ran again with
@@ -419,11 +419,11 @@ namespace Pity.Kreator.KreatorPit36
                 }
             }
             // PIT/B
-            if (KreatorClass.Attachment.ContainsKey(DocType.PITB))
+            if (KreatorClass.Attachment.ContainsKey(DocType.PIT_B))
             {
                 // The entry is read only after ContainsKey has confirmed that it exists. The same
                 // count fields as PIT/M decide which side does business activity.
-                var docDatawedgePodatnik = KreatorClass.Attachment[DocType.PITB];
+                var docDatawedgePodatnik = KreatorClass.Attachment[DocType.PIT_B];
                 var ilosc = docDatawedgePodatnik.IloscPodatnik;
                 var iloscMalzonek = docDatawedgePodatnik.IloscMalzonek;
                 // These flags are only ever set to true, never cleared. A count of zero leaves

@@ -90,51 +90,51 @@ namespace Pity.Kreator.KreatorPit36 {
             }
             // Taxpayer rows use odd numbers and spouse rows the next even number, so "11" pairs
             // with "12", and so on.
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"11", pitOPodatnikDochod.darowizny1PodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"13", pitOPodatnikDochod.darowiznyRelPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"15", pitOPodatnikDochod.darowiznyKrewPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"17", pitOPodatnikDochod.darowiznyOdrebnePodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"19", pitOPodatnikDochod.wydatkiRehabPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"21", pitOPodatnikDochod.zwrotSwiadczenPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"23.1", pitOPodatnikDochod.korzystanieZulgiRokUbieglyPodatnik.Checked);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"23.2", pitOPodatnikDochod.korzystanieZulgiLataPoprzedzPodatnik.Checked);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"25", pitOPodatnikDochod.wydatkiInternetPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"27", pitOPodatnikDochod.wydatkiNoweTechPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"29", pitOPodatnikDochod.wplatyIKZEPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"11", pitOPodatnikDochod.darowizny1PodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"13", pitOPodatnikDochod.darowiznyRelPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"15", pitOPodatnikDochod.darowiznyKrewPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"17", pitOPodatnikDochod.darowiznyOdrebnePodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"19", pitOPodatnikDochod.wydatkiRehabPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"21", pitOPodatnikDochod.zwrotSwiadczenPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"23.1", pitOPodatnikDochod.korzystanieZulgiRokUbieglyPodatnik.Checked);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"23.2", pitOPodatnikDochod.korzystanieZulgiLataPoprzedzPodatnik.Checked);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"25", pitOPodatnikDochod.wydatkiInternetPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"27", pitOPodatnikDochod.wydatkiNoweTechPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"29", pitOPodatnikDochod.wplatyIKZEPodatnikEdit.Wartosc);
 
             // Written before the spouse block so that a single filer gets only their own text.
             // When there is a spouse, row "31" is written again below.
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "31", pitOPodatnikDochod.rodzajUlgPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "31", pitOPodatnikDochod.rodzajUlgPodatnikEdit.Text);
 
 
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"32", pitOPodatnikDochod.inneUlgiPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"32", pitOPodatnikDochod.inneUlgiPodatnikEdit.Wartosc);
 
             if (malzonek)
             {
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "12", pitOMalzonekDochod.darowizny1PodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "14", pitOMalzonekDochod.darowiznyRelPodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "16", pitOMalzonekDochod.darowiznyKrewPodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "18", pitOMalzonekDochod.darowiznyOdrebnePodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "20", pitOMalzonekDochod.wydatkiRehabPodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "22", pitOMalzonekDochod.zwrotSwiadczenPodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "24.1", pitOMalzonekDochod.korzystanieZulgiRokUbieglyPodatnik.Checked);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "24.2", pitOMalzonekDochod.korzystanieZulgiLataPoprzedzPodatnik.Checked);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "26", pitOMalzonekDochod.wydatkiInternetPodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "28", pitOMalzonekDochod.wydatkiNoweTechPodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "30", pitOMalzonekDochod.wplatyIKZEPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "12", pitOMalzonekDochod.darowizny1PodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "14", pitOMalzonekDochod.darowiznyRelPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "16", pitOMalzonekDochod.darowiznyKrewPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "18", pitOMalzonekDochod.darowiznyOdrebnePodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "20", pitOMalzonekDochod.wydatkiRehabPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "22", pitOMalzonekDochod.zwrotSwiadczenPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "24.1", pitOMalzonekDochod.korzystanieZulgiRokUbieglyPodatnik.Checked);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "24.2", pitOMalzonekDochod.korzystanieZulgiLataPoprzedzPodatnik.Checked);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "26", pitOMalzonekDochod.wydatkiInternetPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "28", pitOMalzonekDochod.wydatkiNoweTechPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "30", pitOMalzonekDochod.wplatyIKZEPodatnikEdit.Wartosc);
 
                 // Both spouses share row "31". If the taxpayer's text is empty, the spouse's text
                 // replaces it. Otherwise the two are joined as "taxpayer; spouse". An empty spouse
                 // text still leaves a trailing "; ".
                 if (string.IsNullOrEmpty(pitOPodatnikDochod.rodzajUlgPodatnikEdit.Text))
                 {
-                    this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "31", pitOMalzonekDochod.rodzajUlgPodatnikEdit.Text);
+                    this.Kreator.AddAttachmentValue(DocType.PIT_O, "31", pitOMalzonekDochod.rodzajUlgPodatnikEdit.Text);
                 } else 
                 {
-                    this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "31", $"{pitOPodatnikDochod.rodzajUlgPodatnikEdit.Text}; {pitOMalzonekDochod.rodzajUlgPodatnikEdit.Text}");
+                    this.Kreator.AddAttachmentValue(DocType.PIT_O, "31", $"{pitOPodatnikDochod.rodzajUlgPodatnikEdit.Text}; {pitOMalzonekDochod.rodzajUlgPodatnikEdit.Text}");
                 }
 
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "33", pitOMalzonekDochod.inneUlgiPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "33", pitOMalzonekDochod.inneUlgiPodatnikEdit.Wartosc);
             }
 
             this.Kreator.CommitZestawDaneLiczbowe();
@@ -147,33 +147,33 @@ namespace Pity.Kreator.KreatorPit36 {
             {
                 return;
             }
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"36", pitOPodatekPodatnikPanel.wyszkolenieUczniowEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"38", pitOPodatekPodatnikPanel.ulgaUbezpSpolecznieGostPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"40", pitOPodatekPodatnikPanel.LiczbaDzieci);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"41", pitOPodatekPodatnikPanel.ulgaDzieciPodatnikEdit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch,"43", pitOPodatekPodatnikPanel.ulgaArt27gPodatnik.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "46", pitOPodatekPodatnikPanel.inneUlgiPodatekPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"36", pitOPodatekPodatnikPanel.wyszkolenieUczniowEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"38", pitOPodatekPodatnikPanel.ulgaUbezpSpolecznieGostPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"40", pitOPodatekPodatnikPanel.LiczbaDzieci);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"41", pitOPodatekPodatnikPanel.ulgaDzieciPodatnikEdit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O,"43", pitOPodatekPodatnikPanel.ulgaArt27gPodatnik.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "46", pitOPodatekPodatnikPanel.inneUlgiPodatekPodatnikEdit.Wartosc);
             // Spouse data is written again to this row below, so this value stands only when there
             // is no spouse.
-            this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "45", pitOPodatekPodatnikPanel.inneUlgiPodatekOpisPodatnikEdit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_O, "45", pitOPodatekPodatnikPanel.inneUlgiPodatekOpisPodatnikEdit.Text);
 
 
             if (malzonek)
             {
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "37", pitOPodatekMalzonekPanel.wyszkolenieUczniowEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "39", pitOPodatekMalzonekPanel.ulgaUbezpSpolecznieGostPodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "42", pitOPodatekMalzonekPanel.ulgaDzieciPodatnikEdit.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "44", pitOPodatekMalzonekPanel.ulgaArt27gPodatnik.Wartosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "47", pitOPodatekMalzonekPanel.inneUlgiPodatekPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "37", pitOPodatekMalzonekPanel.wyszkolenieUczniowEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "39", pitOPodatekMalzonekPanel.ulgaUbezpSpolecznieGostPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "42", pitOPodatekMalzonekPanel.ulgaDzieciPodatnikEdit.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "44", pitOPodatekMalzonekPanel.ulgaArt27gPodatnik.Wartosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, "47", pitOPodatekMalzonekPanel.inneUlgiPodatekPodatnikEdit.Wartosc);
 
                 // Row "45" follows the same rule as row "31" on the income page: spouse text alone
                 // when the taxpayer's is empty, otherwise both joined with "; ".
                 if (string.IsNullOrEmpty(pitOPodatekPodatnikPanel.inneUlgiPodatekOpisPodatnikEdit.Text))
                 {
-                    this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "45", pitOPodatekMalzonekPanel.inneUlgiPodatekOpisPodatnikEdit.Text);
+                    this.Kreator.AddAttachmentValue(DocType.PIT_O, "45", pitOPodatekMalzonekPanel.inneUlgiPodatekOpisPodatnikEdit.Text);
                 } else 
                 {
-                    this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, "45", $"{pitOPodatekPodatnikPanel.inneUlgiPodatekOpisPodatnikEdit.Text}; {pitOPodatekMalzonekPanel.inneUlgiPodatekOpisPodatnikEdit.Text}");
+                    this.Kreator.AddAttachmentValue(DocType.PIT_O, "45", $"{pitOPodatekPodatnikPanel.inneUlgiPodatekOpisPodatnikEdit.Text}; {pitOPodatekMalzonekPanel.inneUlgiPodatekOpisPodatnikEdit.Text}");
                 }
             }
             this.Kreator.CommitZestawDaneLiczbowe();
@@ -218,23 +218,23 @@ namespace Pity.Kreator.KreatorPit36 {
                 var obdarowany = obdarowaniPanel1.ListItem[i];
                 // Rows are keyed by copy index and position. The same position in another copy is
                 // a different row.
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.1", pozycja), obdarowany.PelnaNazwa);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.2", pozycja), obdarowany.Kraj);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.4", pozycja), obdarowany.Miejscowosc);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.5", pozycja), obdarowany.Ulica);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.6", pozycja), obdarowany.NrDomu);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.7", pozycja), obdarowany.NrLokalu);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.8", pozycja), obdarowany.KodPocztowy);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.9", pozycja), obdarowany.Poczta);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.10", pozycja), obdarowany.KwotaPodatnik);
-                this.Kreator.AddAttachmentValue(DocType.PitOddOdlDoch, zalacznik, string.Format("D{0}.11", pozycja), obdarowany.KwotaMalzonek);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.1", pozycja), obdarowany.PelnaNazwa);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.2", pozycja), obdarowany.Kraj);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.4", pozycja), obdarowany.Miejscowosc);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.5", pozycja), obdarowany.Ulica);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.6", pozycja), obdarowany.NrDomu);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.7", pozycja), obdarowany.NrLokalu);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.8", pozycja), obdarowany.KodPocztowy);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.9", pozycja), obdarowany.Poczta);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.10", pozycja), obdarowany.KwotaPodatnik);
+                this.Kreator.AddAttachmentValue(DocType.PIT_O, zalacznik, string.Format("D{0}.11", pozycja), obdarowany.KwotaMalzonek);
                 pozycja++;
                 // Every second recipient closes the current attachment copy: when another one
                 // follows, a new copy is added, numbering restarts at D1 and later rows go to the
                 // next index. Five recipients give copies 0, 0, 1, 1, 2, with positions D1, D2, D1, D2, D1.
                 if (pozycja > 2 && i + 1 < obdarowaniPanel1.ListItem.Count)
                 {
-                    this.Kreator.AddZalacznik(DocType.PitOddOdlDoch, false);
+                    this.Kreator.AddZalacznik(DocType.PIT_O, false);
                     pozycja = 1;
                     zalacznik++;
                 }
@@ -261,10 +261,10 @@ namespace Pity.Kreator.KreatorPit36 {
             {
                 return;
             }
-            this.Kreator.AddAttachmentValue(DocType.PitDOdOdlDoch, "10", pitDOdliczeniaDochodPanel1.pitDpole10Edit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitDOdOdlDoch,"17", pitDOdliczeniaDochodPanel1.pitDpoz17.Text);
-            this.Kreator.AddAttachmentValue(DocType.PitDOdOdlDoch,"18", pitDOdliczeniaDochodPanel1.pitDpoz18.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitDOdOdlDoch,"19", pitDOdliczeniaDochodPanel1.pitDpoz19Edit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_D, "10", pitDOdliczeniaDochodPanel1.pitDpole10Edit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_D,"17", pitDOdliczeniaDochodPanel1.pitDpoz17.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_D,"18", pitDOdliczeniaDochodPanel1.pitDpoz18.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_D,"19", pitDOdliczeniaDochodPanel1.pitDpoz19Edit.Wartosc);
             // The commit must come first, so that the check runs against the values just added.
             this.Kreator.CommitZestawDaneLiczbowe();
             e.Valid = this.Kreator.IsErrors();
@@ -281,8 +281,8 @@ namespace Pity.Kreator.KreatorPit36 {
             {
                 return;
             }
-            this.Kreator.AddAttachmentValue(DocType.PitDOdOdlDoch,"27", pitDOdliczeniaPodatekPanel1.pitDpoz27Edit.Wartosc);
-            this.Kreator.AddAttachmentValue(DocType.PitDOdOdlDoch,"28", pitDOdliczeniaPodatekPanel1.pitDpoz28Edit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_D,"27", pitDOdliczeniaPodatekPanel1.pitDpoz27Edit.Wartosc);
+            this.Kreator.AddAttachmentValue(DocType.PIT_D,"28", pitDOdliczeniaPodatekPanel1.pitDpoz28Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
             e.Valid = this.Kreator.IsErrors();
             if (!e.Valid)
@@ -302,23 +302,23 @@ namespace Pity.Kreator.KreatorPit36 {
             // row 9.x is written.
             if (pit2KPanel1.opcja1Check.Checked)
             {
-                this.Kreator.AddAttachmentValue(DocType.Pit2K, "9.1", true);
+                this.Kreator.AddAttachmentValue(DocType.PIT_2K, "9.1", true);
             } else if (pit2KPanel1.opcja2Check.Checked)
             {
-                this.Kreator.AddAttachmentValue(DocType.Pit2K, "9.2", true);
+                this.Kreator.AddAttachmentValue(DocType.PIT_2K, "9.2", true);
             } else if (pit2KPanel1.opcja3Check.Checked)
             {
-                this.Kreator.AddAttachmentValue(DocType.Pit2K, "9.3", true);
+                this.Kreator.AddAttachmentValue(DocType.PIT_2K, "9.3", true);
             } else if (pit2KPanel1.opcja4Check.Checked)
             {
-                this.Kreator.AddAttachmentValue(DocType.Pit2K, "9.4", true);
+                this.Kreator.AddAttachmentValue(DocType.PIT_2K, "9.4", true);
             }
-            this.Kreator.AddAttachmentValue(DocType.Pit2K, "10", pit2KPanel1.pit2Kpoz10Edit.Text);
-            this.Kreator.AddAttachmentValue(DocType.Pit2K, "11", pit2KPanel1.pit2Kpoz11Edit.Text);
-            this.Kreator.AddAttachmentValue(DocType.Pit2K, "12", pit2KPanel1.pit2Kpoz12Edit.Text);
-            this.Kreator.AddAttachmentValue(DocType.Pit2K, "13", pit2KPanel1.pit2Kpoz13Edit.Text);
-            this.Kreator.AddAttachmentValue(DocType.Pit2K, "14", pit2KPanel1.pit2Kpoz14Edit.Text);
-            this.Kreator.AddAttachmentValue(DocType.Pit2K, "15", pit2KPanel1.pit2Kpoz15Edit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_2K, "10", pit2KPanel1.pit2Kpoz10Edit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_2K, "11", pit2KPanel1.pit2Kpoz11Edit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_2K, "12", pit2KPanel1.pit2Kpoz12Edit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_2K, "13", pit2KPanel1.pit2Kpoz13Edit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_2K, "14", pit2KPanel1.pit2Kpoz14Edit.Text);
+            this.Kreator.AddAttachmentValue(DocType.PIT_2K, "15", pit2KPanel1.pit2Kpoz15Edit.Text);
             // The data set is committed before the check, so the error list covers the values just
             // entered.
             this.Kreator.CommitZestawDaneLiczbowe();

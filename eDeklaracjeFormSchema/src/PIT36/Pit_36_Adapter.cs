@@ -320,7 +320,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             if (docCount > 1)
             {
                 dek.Zalaczniki = new DeklaracjaZalaczniki();    // Zalączniki
-                List<Document> docs = doc.GetChildDocuments(DocType.PIT_B_013);
+                List<Document> docs = doc.GetChildDocuments(DocType.PIT_B);
                 List<Zalacznik_PIT_B> zals = new List<Zalacznik_PIT_B>();
                 foreach (Document d in docs)
                 {
@@ -331,7 +331,7 @@ namespace eDeklaracje.Form.Schema.PIT36
                 if (zals.Count > 0)
                     dek.Zalaczniki.Zalacznik_PIT_B = zals.ToArray();               
 
-                docs = doc.GetChildDocuments(DocType.PIT_ZG_010);
+                docs = doc.GetChildDocuments(DocType.PIT_ZG);
                 List<Zalacznik_PIT_ZG> zalsZG = new List<Zalacznik_PIT_ZG>();
                 foreach (Document d in docs)
                 {
@@ -342,7 +342,7 @@ namespace eDeklaracje.Form.Schema.PIT36
                 if (zalsZG.Count > 0)
                     dek.Zalaczniki.Zalacznik_PIT_ZG = zalsZG.ToArray();
 
-                docs = doc.GetChildDocuments(DocType.PIT_Z_011);
+                docs = doc.GetChildDocuments(DocType.PIT_Z);
                 List<Zalacznik_PIT_Z> zlsZ = new List<Zalacznik_PIT_Z>();
                 foreach (Document d in docs)
                 {
@@ -353,7 +353,7 @@ namespace eDeklaracje.Form.Schema.PIT36
                 if (zlsZ.Count > 0)
                     dek.Zalaczniki.Zalacznik_PIT_Z = zlsZ.ToArray();
 
-                docs = doc.GetChildDocuments(DocType.PIT_M_009);
+                docs = doc.GetChildDocuments(DocType.PIT_M);
                 List<Zalacznik_PIT_M> zlZM = new List<Zalacznik_PIT_M>();
                 foreach (Document d in docs)
                 {
@@ -366,14 +366,14 @@ namespace eDeklaracje.Form.Schema.PIT36
 
                 // Only the first PIT-D and the first PIT-2K child documents are serialised. Any
                 // further ones are ignored.
-                docs = doc.GetChildDocuments(DocType.PIT_D_014);
+                docs = doc.GetChildDocuments(DocType.PIT_D);
                 if (docs.Count > 0)
                 {
                     Zalacznik_PIT_D zal = Pit_D_Adapter.GetZalacznik_PIT_D(docs[0]);
                     dek.Zalaczniki.Zalacznik_PIT_D = zal;
                 }
 
-                docs = doc.GetChildDocuments(DocType.PIT_2K_017);
+                docs = doc.GetChildDocuments(DocType.PIT_2K);
                 if (docs.Count > 0)
                 {
                     Zalacznik_PIT2K zal = Pit_2K_Adapter.GetZalacznik_PIT_2K(docs[0]);
@@ -393,7 +393,7 @@ namespace eDeklaracje.Form.Schema.PIT36
 
 
                 // All PIT-O child documents are combined into a single element by one call.
-                docs = doc.GetChildDocuments(DocType.PIT_O_012);
+                docs = doc.GetChildDocuments(DocType.PIT_O);
                 if (docs.Count > 0)
                 {
                     dek.Zalaczniki.Zalacznik_PIT_O = Pit_O_Adapter.GetZalacznik_PIT_O(docs);

@@ -154,7 +154,7 @@ namespace eDeklaracje.Form.Schema.PIT38
             if (docCount > 1)
             {
                 dek.Zalaczniki = new DeklaracjaZalaczniki();
-                List<Document> childs = doc.GetChildDocuments(Pit.Types.DocType.PitZg);
+                List<Document> childs = doc.GetChildDocuments(Pit.Types.DocType.PIT_ZG);
 
                 List<Zalacznik_PIT_ZG> zals = new List<Zalacznik_PIT_ZG>();
                 foreach (Document cDoc in childs)

@@ -89,7 +89,7 @@ namespace eDeklaracje.Form.Schema.PIT39
             if (docCount > 1)
             {
                 Dekl.Zalaczniki = new DeklaracjaZalaczniki();
-                List<Pity.Base.Documents.Document> ChildDocs = doc.GetChildDocuments(DocType.Pit_ZG);
+                List<Pity.Base.Documents.Document> ChildDocs = doc.GetChildDocuments(DocType.PIT_ZG);
                 List<Zalacznik_PIT_ZG> newChilds = new List<Zalacznik_PIT_ZG>();
                 foreach (Pity.Base.Documents.Document child in ChildDocs)
                 {
