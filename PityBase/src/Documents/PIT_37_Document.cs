@@ -643,7 +643,7 @@ namespace Pity.Base.Documents
 
 			// For these two filing methods the spouse block is switched with false, and for every
 			// other method with true.
-			if (m_sposobRozliczenia == SposobRozliczenia.IndywidualneMalzonek || m_sposobRozliczenia == SposobRozliczenia.InnyNikt)
+			if (m_sposobRozliczenia == SposobRozliczenia.MALZONEK || m_sposobRozliczenia == SposobRozliczenia.ZMARLY_MALZONEK)
 			{
 				EnableMalzonek(false);
 			}

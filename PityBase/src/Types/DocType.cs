@@ -61,10 +61,6 @@ namespace Pit.Types
         MALZONEK = 2,
         ZMARLY_MALZONEK = 3,
         ZALICZANI = 4,
-
-        // aliases used by PIT-37: the two joint methods
-        IndywidualneMalzonek = MALZONEK,
-        InnyNikt = ZMARLY_MALZONEK,
     }
 
     public enum OpcjaRozliczenia
