@@ -184,11 +184,11 @@ namespace Pity.Base.Documents
         }
 
         /// <summary>Σ buttons on the fields of both lists (the taxpayer's and the spouse's); a click runs ButtonSumatorClick.</summary>
-        public void AddingSumator(List<string> list1, List<string> list2)
+        public void AddingSumator(List<string> podatnikFields, List<string> malzonekFields)
         {
-            foreach (string name in list1)
+            foreach (string name in podatnikFields)
                 AddFieldButton(new FieldButton { FieldName = name, Caption = "Σ", Width = 20, Left = true, Click = (s, e) => ButtonSumatorClick(name) });
-            foreach (string name in list2)
+            foreach (string name in malzonekFields)
                 AddFieldButton(new FieldButton { FieldName = name, Caption = "Σ", Width = 20, Left = true, Click = (s, e) => ButtonSumatorClick(name) });
         }
 

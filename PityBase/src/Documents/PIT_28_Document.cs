@@ -719,9 +719,9 @@ namespace Pity.Base.Documents
 
 
             // Both lists are passed empty, so no sums are registered through this call.
-            var addsums = new List<string>();
-            var subsums = new List<string>();
-            AddingSumator(addsums, subsums);
+            var podatnikFields = new List<string>();
+            var malzonekFields = new List<string>();
+            AddingSumator(podatnikFields, malzonekFields);
             AddUrzedySkarboweButton("5");
         }
     }

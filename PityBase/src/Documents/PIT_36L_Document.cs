@@ -525,15 +525,15 @@ namespace Pity.Base.Documents
                                    };
             SetReadOnlyFieldAttribute(rOnlyFields);
 
-            List<string> list1 = 
+            List<string> podatnikFields = 
                 new List<string> { 
                                     "17", 
                                     "23", "24", "25", "26",
                                     "43", "44",
                                     "51" };
-            List<string> list2 = new List<string>();
-            // The fields in list1 are given the sumator helper; list2 is passed empty.
-            AddingSumator(list1, list2);
+            List<string> malzonekFields = new List<string>();
+            // The fields in podatnikFields are given the sumator helper; malzonekFields is passed empty.
+            AddingSumator(podatnikFields, malzonekFields);
             // Adds a tax office picker for field 5.
             AddUrzedySkarboweButton("5");
         }

@@ -223,9 +223,9 @@ namespace Pity.Base.Documents
 
             // These lists split the fields between the two summing lists given to AddingSumator.
             // Field numbers in them must match the numbering produced by the layout above.
-            List<string> lAppendedFields = new List<string>() { "37", "38", "41", "42", "43", "44", "46", "47", "48", "51", "52", "53", "56", "57", "58", "59", "60", "63", "99", "101", "115", "116", "118", "130" };
-			List<string> lSubstractedFields = new List<string>() { "100", "102", "68", "69", "72", "73", "74", "75", "77", "78", "79", "82", "83", "84", "87", "88", "89", "90", "91", "94", "117", "119", "131" };
-            AddingSumator(lAppendedFields, lSubstractedFields);
+            List<string> podatnikFields = new List<string>() { "37", "38", "41", "42", "43", "44", "46", "47", "48", "51", "52", "53", "56", "57", "58", "59", "60", "63", "99", "101", "115", "116", "118", "130" };
+			List<string> malzonekFields = new List<string>() { "100", "102", "68", "69", "72", "73", "74", "75", "77", "78", "79", "82", "83", "84", "87", "88", "89", "90", "91", "94", "117", "119", "131" };
+            AddingSumator(podatnikFields, malzonekFields);
 
 			AddUrzedySkarboweButton("9");
 		}

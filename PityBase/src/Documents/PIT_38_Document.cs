@@ -211,11 +211,11 @@ namespace Pity.Base.Documents
                 "29", "31", "33", "37", "38", "57" };
             SetReadOnlyFieldAttribute(FieldsRO);
 
-            List<string> lstIds = new List<string>() {
+            List<string> podatnikFields = new List<string>() {
                 "20", "21", "22", "23", "28", "32" };
-            List<string> lstDescs = new List<string>();
+            List<string> malzonekFields = new List<string>();
 
-            AddingSumator(lstIds, lstDescs);
+            AddingSumator(podatnikFields, malzonekFields);
             AddUrzedySkarboweButton("5");
         }
 

@@ -192,10 +192,10 @@ namespace Pity.Base.Documents
             SetReadOnlyFieldAttribute(FieldsRO);
 
             
-            List<string> lstIds = new List<string>() { "20", "21", "22" };
-            List<string> lstDescs = new List<string>();
+            List<string> podatnikFields = new List<string>() { "20", "21", "22" };
+            List<string> malzonekFields = new List<string>();
             
-            AddingSumator(lstIds, lstDescs);
+            AddingSumator(podatnikFields, malzonekFields);
             AddUrzedySkarboweButton("5");
         }
 
