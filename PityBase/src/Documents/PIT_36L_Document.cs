@@ -31,7 +31,7 @@ namespace Pity.Base.Documents
         {
             base.DisplayWarningMessages();
 
-            PageField pf3 = null;
+            PageField pf = null;
 
             // Clears the message on 12 first, so unticking box 11 removes an earlier warning.
             UpdateErrorMessage(WarningType.None, "12", "");
@@ -39,19 +39,19 @@ namespace Pity.Base.Documents
             // here.
             if ((bool)GetField("11").Value)
             {
-                pf3 = GetField("12");
-                if (pf3.IsEmpty())
-                    UpdateErrorMessage(WarningType.Warning, pf3.Name, "Podaj rok lub nie zaznaczaj kwadratu w pozycji 11");
+                pf = GetField("12");
+                if (pf.IsEmpty())
+                    UpdateErrorMessage(WarningType.Warning, pf.Name, "Podaj rok lub nie zaznaczaj kwadratu w pozycji 11");
             }
 
             // A loss entered in 23 requires the "Straty z lat ubiegłych" text naming its sources.
-            pf3 = GetField("23");
+            pf = GetField("23");
             UpdateErrorMessage(WarningType.None, "Straty z lat ubiegłych", "");
-            if (!pf3.IsEmpty())
+            if (!pf.IsEmpty())
             {
-                pf3 = GetField("Straty z lat ubiegłych");
-                if (pf3.IsEmpty())
-                    UpdateErrorMessage(WarningType.Warning, pf3.Name, "Należy wymienić źródla strat z lat ubiegłych");
+                pf = GetField("Straty z lat ubiegłych");
+                if (pf.IsEmpty())
+                    UpdateErrorMessage(WarningType.Warning, pf.Name, "Należy wymienić źródla strat z lat ubiegłych");
             }
 
             // The NIP is checked only when something was typed; an empty field 1 gets no message
