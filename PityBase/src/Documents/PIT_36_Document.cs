@@ -297,23 +297,23 @@ namespace Pity.Base.Documents
                 // value just edited is put back, so the last click wins.
                 if (pf.Name == "39" || pf.Name == "40")
                 {
-                    object obj = pf.Value;
-                    if ((bool)obj == true)
+                    object editedValue = pf.Value;
+                    if ((bool)editedValue == true)
                     {
                         GetField("39").SetValue(false);
                         GetField("40").SetValue(false);
                     }
-                    pf.SetValue(obj);
+                    pf.SetValue(editedValue);
                 }
                 if (pf.Name == "39a" || pf.Name == "40a")
                 {
-                    object obj = pf.Value;
-                    if ((bool)obj == true)
+                    object editedValue = pf.Value;
+                    if ((bool)editedValue == true)
                     {
                         GetField("39a").SetValue(false);
                         GetField("40a").SetValue(false);
                     }
-                    pf.SetValue(obj);
+                    pf.SetValue(editedValue);
                 }
             }
             if ((bool)GetField("39").Value == false)
