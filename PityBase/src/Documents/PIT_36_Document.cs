@@ -280,10 +280,6 @@ namespace Pity.Base.Documents
         public override void Validate(PageField pf, bool validate_main = true)
         {
             Document doc = this;
-            // These values are read before the one-of-four rule is applied and are not used
-            // afterwards.
-            bool r6_1 = (bool)GetField("6.1").Value;
-            bool r6_2 = (bool)GetField("6.2").Value;
             CheckBoxesOnlyOne(pf, "6.1", "6.2", "6.3", "6.4");
             CheckBoxesOnlyOne(pf, "10.1", "10.2");
             // Box 8 may stay ticked only when 6.2 or 6.3 is chosen; otherwise it is cleared.
