@@ -737,17 +737,16 @@ namespace Pity.Base.Documents
 		public override void SetEnableMalzonek()
 		{
 			base.SetEnableMalzonek();
-			EnableMalzonek(!IsRazem);
+			SetMalzonekReadOnly(!IsRazem);
 		}
 		/// <summary>
-		/// enable = true makes the spouse's fields read-only, which is the opposite of what the
-		/// parameter name suggests. SetEnableMalzonek passes !IsRazem, so the spouse's fields are
-		/// editable only for joint filing.
+		/// readOnly = true makes the spouse's fields read-only. SetEnableMalzonek passes !IsRazem, so
+		/// the spouse's fields are editable only for joint filing.
 		/// </summary>
-		void EnableMalzonek(bool enable)
+		void SetMalzonekReadOnly(bool readOnly)
 		{
 			PageField.FieldAttribute enAttribute;
-			if (enable == true)
+			if (readOnly == true)
 				enAttribute = PageField.FieldAttribute.ReadOnly;
 			else
 				enAttribute = PageField.FieldAttribute.Normal;

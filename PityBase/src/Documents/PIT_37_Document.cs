@@ -315,7 +315,7 @@ namespace Pity.Base.Documents
 
 			// This runs on every Validate, so the spouse-field attributes follow the current
 			// filing-method box rather than only the value set in SetEnableMalzonek.
-			EnableMalzonek(!(bool)GetField("6.2").Value && !(bool)GetField("6.3").Value);
+			SetMalzonekReadOnly(!(bool)GetField("6.2").Value && !(bool)GetField("6.3").Value);
 
 			// Each income/cost pair fills two mirror fields: income minus costs goes to the first
 			// and costs minus income to the second. Only one of the two is meant to be positive.
@@ -645,10 +645,10 @@ namespace Pity.Base.Documents
 			// other method with true.
 			if (m_sposobRozliczenia == SposobRozliczenia.MALZONEK || m_sposobRozliczenia == SposobRozliczenia.ZMARLY_MALZONEK)
 			{
-				EnableMalzonek(false);
+				SetMalzonekReadOnly(false);
 			}
 			else
-				EnableMalzonek(true);
+				SetMalzonekReadOnly(true);
 		}
 
 		/// <summary>
@@ -656,11 +656,11 @@ namespace Pity.Base.Documents
 		/// and 68 to 98 covers the spouse income table. The calculated spouse totals are set back
 		/// to ReadOnly at the end regardless of the argument.
 		/// </summary>
-		private void EnableMalzonek(bool enable)
+		private void SetMalzonekReadOnly(bool readOnly)
 		{
 			PageField.FieldAttribute fa;
 
-			if (enable)
+			if (readOnly)
 				fa = PageField.FieldAttribute.ReadOnly;
 			else
 				fa = PageField.FieldAttribute.Normal;
