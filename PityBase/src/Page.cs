@@ -98,8 +98,7 @@ namespace Pity.Base
 
         public PageField AddRegonField(string name, RectangleF r)
         {
-            PageField f = Add(name, new PageGridField(m_document, r, this, "^([0-9]{9}|[0-9]{14})$"));
-            return f;
+            return Add(name, new PageGridField(m_document, r, this, "^([0-9]{9}|[0-9]{14})$"));
         }
 
         public PageField AddCountryField(string name, RectangleF r)
