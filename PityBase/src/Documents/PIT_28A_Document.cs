@@ -4,7 +4,7 @@ using Pit.Types;
 namespace Pity.Base.Documents
 {
     /// <summary>
-    /// PIT-28/A (the PIT_28_CZ schedule), revenue of an activity run in person or from rent:
+    /// PIT-28/A, revenue of an activity run in person or from rent:
     /// 1-5 identification, 6 and 7 the activity and where it is run, 8-22 the revenue by rate,
     /// which PIT-28 takes in: 8-13 into 20-25, 14 into 34, 15 into 36, 16-22 into 46-52.
     /// </summary>

@@ -3,7 +3,7 @@ using Pit.Types;
 namespace Pity.Base.Documents
 {
     /// <summary>
-    /// PIT-28/B (the PIT_28_CZ_UPO schedule), revenue from partnerships: 1-5 identification and
+    /// PIT-28/B, revenue from partnerships: 1-5 identification and
     /// the totals by rate that PIT-28 takes in, 65-70 into 27-32 and 71-76 onto 47-52.
     /// </summary>
     public class PIT_28B_Document : Document
