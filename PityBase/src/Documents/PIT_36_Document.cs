@@ -137,7 +137,7 @@ namespace Pity.Base.Documents
             // Each ZG schedule is routed by its Podatnik flag: the taxpayer's feeds 43–85 and
             // 53/188, the spouse's feeds 94–136 and 104/189. SetCalcValue keys each value by the
             // schedule's GUID and source field, which lets RemoveAttachmentValues undo it.
-            foreach (Document doc in GetChildDocuments(DocType.ZG_Dzialalnosc))
+            foreach (Document doc in GetChildDocuments(DocType.PIT_ZG))
             {
                 if (doc.Podatnik == true)
                 {
@@ -221,7 +221,7 @@ namespace Pity.Base.Documents
 		/// </summary>
 		public override void AddAttachmentValues()
 		{
-			foreach (Document doc in m_documents.GetDocuments(DocType.ZG_Dzialalnosc))
+			foreach (Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
 			{
 				if (doc.Podatnik == true)
 				{
@@ -250,7 +250,7 @@ namespace Pity.Base.Documents
 		/// </summary>
 		public override void RemoveAttachmentValues()
 		{
-			foreach (Document doc in m_documents.GetDocuments(DocType.ZG_Dzialalnosc))
+			foreach (Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
 			{
 				if (doc.Podatnik == true)
 				{
@@ -280,10 +280,6 @@ namespace Pity.Base.Documents
         public override void Validate(PageField pf, bool validate_main = true)
         {
             Document doc = this;
-            // These values are read before the one-of-four rule is applied and are not used
-            // afterwards.
-            bool r6_1 = (bool)GetField("6.1").Value;
-            bool r6_2 = (bool)GetField("6.2").Value;
             CheckBoxesOnlyOne(pf, "6.1", "6.2", "6.3", "6.4");
             CheckBoxesOnlyOne(pf, "10.1", "10.2");
             // Box 8 may stay ticked only when 6.2 or 6.3 is chosen; otherwise it is cleared.
@@ -297,23 +293,23 @@ namespace Pity.Base.Documents
                 // value just edited is put back, so the last click wins.
                 if (pf.Name == "39" || pf.Name == "40")
                 {
-                    object obj = pf.Value;
-                    if ((bool)obj == true)
+                    object editedValue = pf.Value;
+                    if ((bool)editedValue == true)
                     {
                         GetField("39").SetValue(false);
                         GetField("40").SetValue(false);
                     }
-                    pf.SetValue(obj);
+                    pf.SetValue(editedValue);
                 }
                 if (pf.Name == "39a" || pf.Name == "40a")
                 {
-                    object obj = pf.Value;
-                    if ((bool)obj == true)
+                    object editedValue = pf.Value;
+                    if ((bool)editedValue == true)
                     {
                         GetField("39a").SetValue(false);
                         GetField("40a").SetValue(false);
                     }
-                    pf.SetValue(obj);
+                    pf.SetValue(editedValue);
                 }
             }
             if ((bool)GetField("39").Value == false)
@@ -712,7 +708,7 @@ namespace Pity.Base.Documents
             SetFieldChildCount(DocType.ZG_Przychody, "332");
             SetFieldChildCount(DocType.PIT_P, "333");
             SetFieldChildCount(DocType.PIT_O, "334");
-            SetFieldChildCount(DocType.ZG_Dzialalnosc, "335");
+            SetFieldChildCount(DocType.PIT_ZG, "335");
             SetFieldChildCount(DocType.ZG_Odsetki, "336");
             SetFieldChildCount(DocType.SZCZESLIWA_EMERYTURA, "337");
             SetFieldChildCount(DocType.PROPORCJA_PRZYCHODU_INNE_NIZ_Z_KAPITALOW, "338");
@@ -741,17 +737,16 @@ namespace Pity.Base.Documents
 		public override void SetEnableMalzonek()
 		{
 			base.SetEnableMalzonek();
-			EnableMalzonek(!IsRazem);
+			SetMalzonekReadOnly(!IsRazem);
 		}
 		/// <summary>
-		/// enable = true makes the spouse's fields read-only, which is the opposite of what the
-		/// parameter name suggests. SetEnableMalzonek passes !IsRazem, so the spouse's fields are
-		/// editable only for joint filing.
+		/// readOnly = true makes the spouse's fields read-only. SetEnableMalzonek passes !IsRazem, so
+		/// the spouse's fields are editable only for joint filing.
 		/// </summary>
-		void EnableMalzonek(bool enable)
+		void SetMalzonekReadOnly(bool readOnly)
 		{
 			PageField.FieldAttribute enAttribute;
-			if (enable == true)
+			if (readOnly == true)
 				enAttribute = PageField.FieldAttribute.ReadOnly;
 			else
 				enAttribute = PageField.FieldAttribute.Normal;

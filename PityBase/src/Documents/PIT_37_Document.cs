@@ -223,9 +223,9 @@ namespace Pity.Base.Documents
 
             // These lists split the fields between the two summing lists given to AddingSumator.
             // Field numbers in them must match the numbering produced by the layout above.
-            List<string> lAppendedFields = new List<string>() { "37", "38", "41", "42", "43", "44", "46", "47", "48", "51", "52", "53", "56", "57", "58", "59", "60", "63", "99", "101", "115", "116", "118", "130" };
-			List<string> lSubstractedFields = new List<string>() { "100", "102", "68", "69", "72", "73", "74", "75", "77", "78", "79", "82", "83", "84", "87", "88", "89", "90", "91", "94", "117", "119", "131" };
-            AddingSumator(lAppendedFields, lSubstractedFields);
+            List<string> podatnikFields = new List<string>() { "37", "38", "41", "42", "43", "44", "46", "47", "48", "51", "52", "53", "56", "57", "58", "59", "60", "63", "99", "101", "115", "116", "118", "130" };
+			List<string> malzonekFields = new List<string>() { "100", "102", "68", "69", "72", "73", "74", "75", "77", "78", "79", "82", "83", "84", "87", "88", "89", "90", "91", "94", "117", "119", "131" };
+            AddingSumator(podatnikFields, malzonekFields);
 
 			AddUrzedySkarboweButton("9");
 		}
@@ -315,7 +315,7 @@ namespace Pity.Base.Documents
 
 			// This runs on every Validate, so the spouse-field attributes follow the current
 			// filing-method box rather than only the value set in SetEnableMalzonek.
-			EnableMalzonek(!(bool)GetField("6.2").Value && !(bool)GetField("6.3").Value);
+			SetMalzonekReadOnly(!(bool)GetField("6.2").Value && !(bool)GetField("6.3").Value);
 
 			// Each income/cost pair fills two mirror fields: income minus costs goes to the first
 			// and costs minus income to the second. Only one of the two is meant to be positive.
@@ -643,12 +643,12 @@ namespace Pity.Base.Documents
 
 			// For these two filing methods the spouse block is switched with false, and for every
 			// other method with true.
-			if (m_sposobRozliczenia == SposobRozliczenia.IndywidualneMalzonek || m_sposobRozliczenia == SposobRozliczenia.InnyNikt)
+			if (m_sposobRozliczenia == SposobRozliczenia.MALZONEK || m_sposobRozliczenia == SposobRozliczenia.ZMARLY_MALZONEK)
 			{
-				EnableMalzonek(false);
+				SetMalzonekReadOnly(false);
 			}
 			else
-				EnableMalzonek(true);
+				SetMalzonekReadOnly(true);
 		}
 
 		/// <summary>
@@ -656,11 +656,11 @@ namespace Pity.Base.Documents
 		/// and 68 to 98 covers the spouse income table. The calculated spouse totals are set back
 		/// to ReadOnly at the end regardless of the argument.
 		/// </summary>
-		private void EnableMalzonek(bool enable)
+		private void SetMalzonekReadOnly(bool readOnly)
 		{
 			PageField.FieldAttribute fa;
 
-			if (enable)
+			if (readOnly)
 				fa = PageField.FieldAttribute.ReadOnly;
 			else
 				fa = PageField.FieldAttribute.Normal;

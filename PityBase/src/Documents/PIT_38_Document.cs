@@ -19,7 +19,7 @@ namespace Pity.Base.Documents
             : base(docs, bPodatnik, parameters)
         {
             m_pdfName = "Pdf\\pit-38.pdf";
-            m_docType = DocType.Pit38;
+            m_docType = DocType.PIT_38;
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace Pity.Base.Documents
 
             decimal dFieldTax = 0;
 
-            foreach(Document f in GetChildDocuments(DocType.PitZG))
+            foreach(Document f in GetChildDocuments(DocType.PIT_ZG))
             {
                 GetField("22").SetCalcValue(Convert.ToDecimal(f.GetField("31").Value),
                     f.GuidDocument, "31");
@@ -211,11 +211,11 @@ namespace Pity.Base.Documents
                 "29", "31", "33", "37", "38", "57" };
             SetReadOnlyFieldAttribute(FieldsRO);
 
-            List<string> lstIds = new List<string>() {
+            List<string> podatnikFields = new List<string>() {
                 "20", "21", "22", "23", "28", "32" };
-            List<string> lstDescs = new List<string>();
+            List<string> malzonekFields = new List<string>();
 
-            AddingSumator(lstIds, lstDescs);
+            AddingSumator(podatnikFields, malzonekFields);
             AddUrzedySkarboweButton("5");
         }
 
@@ -225,7 +225,7 @@ namespace Pity.Base.Documents
         /// </summary>
         public override void AddAttachmentValues()
         {
-            foreach(Document doc in m_documents.GetDocuments(DocType.PitZG))
+            foreach(Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
             {
                 GetField("22").AddCalcValue(doc.GuidDocument, "31", "PIT ZG", false);
             }
@@ -233,7 +233,7 @@ namespace Pity.Base.Documents
 
         public override void RemoveAttachmentValues()
         {
-            foreach(Document doc in m_documents.GetDocuments(DocType.PitZG))
+            foreach(Document doc in m_documents.GetDocuments(DocType.PIT_ZG))
             {
                 GetField("22").RemoveCalcValue(doc.GuidDocument, "31");
             }
@@ -289,7 +289,7 @@ namespace Pity.Base.Documents
             ValidateOpp();
 
             // Field 57 shows how many PIT ZG attachments exist.
-            SetFieldChildCount(DocType.PitZG, "57");
+            SetFieldChildCount(DocType.PIT_ZG, "57");
             base.Validate(pf, true);
         }
     }
