@@ -22,7 +22,7 @@ namespace PitScan2017
             if (!OcrWrapper.OCRInstall())
             {
                 if (CommonDialogs.MessageBoxYesNo(this, "Brak modułu rozpoznawania tekstu (OCR).\nCzy pobrać i zainstalować go teraz?") == DialogResult.Yes)
-                    new OcrWrapper().DowloadOCRInstall(this);
+                    new OcrWrapper().DownloadOCRInstall(this);
                 return;
             }
             try

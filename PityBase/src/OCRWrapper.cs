@@ -18,7 +18,7 @@ namespace Pity.Base
                 return false;
         }
 
-        public void DowloadOCRInstall(Form owner)
+        public void DownloadOCRInstall(Form owner)
         {
             string file_name=string.Empty;
             file_name="OcrProSetup.exe";
