@@ -26,7 +26,7 @@ namespace Pity.Base.Controls
 
 		private PanelControl m_panel;
 
-		private Pit.Controls.Label label5;
+		private Pit.Controls.Label zalacznikiLabel;
 
 		private LineSeparator lineSeparator4;
 
@@ -62,21 +62,21 @@ namespace Pity.Base.Controls
 
 		private LayoutControlItem pit36LLayoutControl;
 
-		private Pit.Controls.Label label4;
+		private Pit.Controls.Label formularzLabel;
 
 		private LineSeparator lineSeparator3;
 
-		private Pit.Controls.Label label3;
+		private Pit.Controls.Label opcjeLabel;
 
 		private CheckEdit celKorektaEdit;
 
 		private CheckEdit celZlezenieEdit;
 
-		private Pit.Controls.Label label2;
+		private Pit.Controls.Label celLabel;
 
 		private LineSeparator lineSeparator2;
 
-		private Pit.Controls.Label label1;
+		private Pit.Controls.Label sposobLabel;
 
 		private LayoutControlGroup layoutControlGroup1;
 
@@ -108,7 +108,7 @@ namespace Pity.Base.Controls
 
 		private Pit.Controls.Button asystentButton;
 
-		private Pit.Controls.Label label6;
+		private Pit.Controls.Label asystentLabel;
 
 		private HelpItem helpItem5;
 
@@ -948,7 +948,7 @@ namespace Pity.Base.Controls
 			DevExpress.XtraLayout.RowDefinition rowDefinition = new DevExpress.XtraLayout.RowDefinition();
 			this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
 			this.asystentButton = new Pit.Controls.Button();
-			this.label6 = new Pit.Controls.Label();
+			this.asystentLabel = new Pit.Controls.Label();
 			this.helpItem5 = new Pit.Controls.HelpItem();
 			this.helpItem4 = new Pit.Controls.HelpItem();
 			this.helpItem3 = new Pit.Controls.HelpItem();
@@ -961,7 +961,7 @@ namespace Pity.Base.Controls
 			this.srZMalzonkiemEdit = new DevExpress.XtraEditors.CheckEdit();
 			this.srIndywidualnieEdit = new DevExpress.XtraEditors.CheckEdit();
 			this.m_panel = new DevExpress.XtraEditors.PanelControl();
-			this.label5 = new Pit.Controls.Label();
+			this.zalacznikiLabel = new Pit.Controls.Label();
 			this.lineSeparator4 = new Pit.Controls.LineSeparator();
 			this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
 			this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
@@ -982,14 +982,14 @@ namespace Pity.Base.Controls
 			this.pit36LLayoutControl = new DevExpress.XtraLayout.LayoutControlItem();
 			this.zap3LayoutControl = new DevExpress.XtraLayout.LayoutControlItem();
 			this.pitOpControl = new DevExpress.XtraLayout.LayoutControlItem();
-			this.label4 = new Pit.Controls.Label();
+			this.formularzLabel = new Pit.Controls.Label();
 			this.lineSeparator3 = new Pit.Controls.LineSeparator();
-			this.label3 = new Pit.Controls.Label();
+			this.opcjeLabel = new Pit.Controls.Label();
 			this.celKorektaEdit = new DevExpress.XtraEditors.CheckEdit();
 			this.celZlezenieEdit = new DevExpress.XtraEditors.CheckEdit();
-			this.label2 = new Pit.Controls.Label();
+			this.celLabel = new Pit.Controls.Label();
 			this.lineSeparator2 = new Pit.Controls.LineSeparator();
-			this.label1 = new Pit.Controls.Label();
+			this.sposobLabel = new Pit.Controls.Label();
 			this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
 			this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -1089,7 +1089,7 @@ namespace Pity.Base.Controls
 			((System.ComponentModel.ISupportInitialize)this.layoutControlItem33).BeginInit();
 			base.SuspendLayout();
 			this.layoutControl1.Controls.Add(this.asystentButton);
-			this.layoutControl1.Controls.Add(this.label6);
+			this.layoutControl1.Controls.Add(this.asystentLabel);
 			this.layoutControl1.Controls.Add(this.helpItem5);
 			this.layoutControl1.Controls.Add(this.helpItem4);
 			this.layoutControl1.Controls.Add(this.helpItem3);
@@ -1102,17 +1102,17 @@ namespace Pity.Base.Controls
 			this.layoutControl1.Controls.Add(this.srZMalzonkiemEdit);
 			this.layoutControl1.Controls.Add(this.srIndywidualnieEdit);
 			this.layoutControl1.Controls.Add(this.m_panel);
-			this.layoutControl1.Controls.Add(this.label5);
+			this.layoutControl1.Controls.Add(this.zalacznikiLabel);
 			this.layoutControl1.Controls.Add(this.lineSeparator4);
 			this.layoutControl1.Controls.Add(this.panelControl2);
-			this.layoutControl1.Controls.Add(this.label4);
+			this.layoutControl1.Controls.Add(this.formularzLabel);
 			this.layoutControl1.Controls.Add(this.lineSeparator3);
-			this.layoutControl1.Controls.Add(this.label3);
+			this.layoutControl1.Controls.Add(this.opcjeLabel);
 			this.layoutControl1.Controls.Add(this.celKorektaEdit);
 			this.layoutControl1.Controls.Add(this.celZlezenieEdit);
-			this.layoutControl1.Controls.Add(this.label2);
+			this.layoutControl1.Controls.Add(this.celLabel);
 			this.layoutControl1.Controls.Add(this.lineSeparator2);
-			this.layoutControl1.Controls.Add(this.label1);
+			this.layoutControl1.Controls.Add(this.sposobLabel);
 			this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.layoutControl1.Location = new System.Drawing.Point(0, 0);
 			this.layoutControl1.Name = "layoutControl1";
@@ -1133,16 +1133,16 @@ namespace Pity.Base.Controls
 			this.asystentButton.TabIndex = 38;
 			this.asystentButton.Text = "URUCHOM POMOCNIKA FORMULARZY";
 			this.asystentButton.Click += new System.EventHandler(this.asystentButton_Click);
-			this.label6.Appearance.Font = new System.Drawing.Font("Open Sans", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 238);
-			this.label6.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label6.Appearance.Options.UseFont = true;
-			this.label6.Appearance.Options.UseForeColor = true;
-			this.label6.Location = new System.Drawing.Point(798, 27);
-			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(196, 17);
-			this.label6.StyleController = this.layoutControl1;
-			this.label6.TabIndex = 37;
-			this.label6.Text = "Nie wiesz jaki formularz wybrać?";
+			this.asystentLabel.Appearance.Font = new System.Drawing.Font("Open Sans", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 238);
+			this.asystentLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.asystentLabel.Appearance.Options.UseFont = true;
+			this.asystentLabel.Appearance.Options.UseForeColor = true;
+			this.asystentLabel.Location = new System.Drawing.Point(798, 27);
+			this.asystentLabel.Name = "asystentLabel";
+			this.asystentLabel.Size = new System.Drawing.Size(196, 17);
+			this.asystentLabel.StyleController = this.layoutControl1;
+			this.asystentLabel.TabIndex = 37;
+			this.asystentLabel.Text = "Nie wiesz jaki formularz wybrać?";
 			this.helpItem5.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem5.Appearance.Options.UseBackColor = true;
 			this.helpItem5.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem5.BackgroundImage")));
@@ -1298,17 +1298,17 @@ namespace Pity.Base.Controls
 			this.m_panel.Name = "m_panel";
 			this.m_panel.Size = new System.Drawing.Size(929, 94);
 			this.m_panel.TabIndex = 25;
-			this.label5.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label5.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label5.Appearance.Options.UseFont = true;
-			this.label5.Appearance.Options.UseForeColor = true;
-			this.label5.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-			this.label5.Location = new System.Drawing.Point(7, 302);
-			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(987, 16);
-			this.label5.StyleController = this.layoutControl1;
-			this.label5.TabIndex = 24;
-			this.label5.Text = "ZAŁĄCZNIKI";
+			this.zalacznikiLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.zalacznikiLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.zalacznikiLabel.Appearance.Options.UseFont = true;
+			this.zalacznikiLabel.Appearance.Options.UseForeColor = true;
+			this.zalacznikiLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+			this.zalacznikiLabel.Location = new System.Drawing.Point(7, 302);
+			this.zalacznikiLabel.Name = "zalacznikiLabel";
+			this.zalacznikiLabel.Size = new System.Drawing.Size(987, 16);
+			this.zalacznikiLabel.StyleController = this.layoutControl1;
+			this.zalacznikiLabel.TabIndex = 24;
+			this.zalacznikiLabel.Text = "ZAŁĄCZNIKI";
 			this.lineSeparator4.LineAlignment = DevExpress.XtraEditors.Alignment.Far;
 			this.lineSeparator4.LineColor = System.Drawing.Color.LightGray;
 			this.lineSeparator4.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
@@ -1541,17 +1541,17 @@ namespace Pity.Base.Controls
 			this.pitOpControl.Size = new System.Drawing.Size(123, 58);
 			this.pitOpControl.TextSize = new System.Drawing.Size(0, 0);
 			this.pitOpControl.TextVisible = false;
-			this.label4.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label4.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label4.Appearance.Options.UseFont = true;
-			this.label4.Appearance.Options.UseForeColor = true;
-			this.label4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-			this.label4.Location = new System.Drawing.Point(7, 198);
-			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(987, 16);
-			this.label4.StyleController = this.layoutControl1;
-			this.label4.TabIndex = 21;
-			this.label4.Text = "WYBIERZ FORMULARZ";
+			this.formularzLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.formularzLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.formularzLabel.Appearance.Options.UseFont = true;
+			this.formularzLabel.Appearance.Options.UseForeColor = true;
+			this.formularzLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+			this.formularzLabel.Location = new System.Drawing.Point(7, 198);
+			this.formularzLabel.Name = "formularzLabel";
+			this.formularzLabel.Size = new System.Drawing.Size(987, 16);
+			this.formularzLabel.StyleController = this.layoutControl1;
+			this.formularzLabel.TabIndex = 21;
+			this.formularzLabel.Text = "WYBIERZ FORMULARZ";
 			this.lineSeparator3.LineAlignment = DevExpress.XtraEditors.Alignment.Far;
 			this.lineSeparator3.LineColor = System.Drawing.Color.LightGray;
 			this.lineSeparator3.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
@@ -1563,16 +1563,16 @@ namespace Pity.Base.Controls
 			this.lineSeparator3.Size = new System.Drawing.Size(987, 13);
 			this.lineSeparator3.TabIndex = 20;
 			this.lineSeparator3.TabStop = false;
-			this.label3.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label3.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label3.Appearance.Options.UseFont = true;
-			this.label3.Appearance.Options.UseForeColor = true;
-			this.label3.Location = new System.Drawing.Point(231, 103);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(116, 16);
-			this.label3.StyleController = this.layoutControl1;
-			this.label3.TabIndex = 19;
-			this.label3.Text = "OPCJE DODATKOWE";
+			this.opcjeLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.opcjeLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.opcjeLabel.Appearance.Options.UseFont = true;
+			this.opcjeLabel.Appearance.Options.UseForeColor = true;
+			this.opcjeLabel.Location = new System.Drawing.Point(231, 103);
+			this.opcjeLabel.Name = "opcjeLabel";
+			this.opcjeLabel.Size = new System.Drawing.Size(116, 16);
+			this.opcjeLabel.StyleController = this.layoutControl1;
+			this.opcjeLabel.TabIndex = 19;
+			this.opcjeLabel.Text = "OPCJE DODATKOWE";
 			this.celKorektaEdit.Location = new System.Drawing.Point(7, 151);
 			this.celKorektaEdit.MinimumSize = new System.Drawing.Size(0, 24);
 			this.celKorektaEdit.Name = "celKorektaEdit";
@@ -1605,16 +1605,16 @@ namespace Pity.Base.Controls
 			this.celZlezenieEdit.StyleController = this.layoutControl1;
 			this.celZlezenieEdit.TabIndex = 11;
 			this.celZlezenieEdit.TabStop = false;
-			this.label2.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label2.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label2.Appearance.Options.UseFont = true;
-			this.label2.Appearance.Options.UseForeColor = true;
-			this.label2.Location = new System.Drawing.Point(7, 103);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(165, 16);
-			this.label2.StyleController = this.layoutControl1;
-			this.label2.TabIndex = 10;
-			this.label2.Text = "CEL ZŁOŻENIA FORMULARZA";
+			this.celLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.celLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.celLabel.Appearance.Options.UseFont = true;
+			this.celLabel.Appearance.Options.UseForeColor = true;
+			this.celLabel.Location = new System.Drawing.Point(7, 103);
+			this.celLabel.Name = "celLabel";
+			this.celLabel.Size = new System.Drawing.Size(165, 16);
+			this.celLabel.StyleController = this.layoutControl1;
+			this.celLabel.TabIndex = 10;
+			this.celLabel.Text = "CEL ZŁOŻENIA FORMULARZA";
 			this.lineSeparator2.LineAlignment = DevExpress.XtraEditors.Alignment.Far;
 			this.lineSeparator2.LineColor = System.Drawing.Color.LightGray;
 			this.lineSeparator2.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
@@ -1626,16 +1626,16 @@ namespace Pity.Base.Controls
 			this.lineSeparator2.Size = new System.Drawing.Size(987, 14);
 			this.lineSeparator2.TabIndex = 9;
 			this.lineSeparator2.TabStop = false;
-			this.label1.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label1.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label1.Appearance.Options.UseFont = true;
-			this.label1.Appearance.Options.UseForeColor = true;
-			this.label1.Location = new System.Drawing.Point(7, 7);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(128, 16);
-			this.label1.StyleController = this.layoutControl1;
-			this.label1.TabIndex = 4;
-			this.label1.Text = "SPOSÓB ROZLICZENIA";
+			this.sposobLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.sposobLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.sposobLabel.Appearance.Options.UseFont = true;
+			this.sposobLabel.Appearance.Options.UseForeColor = true;
+			this.sposobLabel.Location = new System.Drawing.Point(7, 7);
+			this.sposobLabel.Name = "sposobLabel";
+			this.sposobLabel.Size = new System.Drawing.Size(128, 16);
+			this.sposobLabel.StyleController = this.layoutControl1;
+			this.sposobLabel.TabIndex = 4;
+			this.sposobLabel.Text = "SPOSÓB ROZLICZENIA";
 			this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
 			this.layoutControlGroup1.GroupBordersVisible = false;
 			this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem1, this.layoutControlItem6, this.layoutControlItem8, this.layoutControlItem9, this.layoutControlItem7, this.layoutControlItem10, this.emptySpaceItem3, this.layoutControlItem13, this.layoutControlItem14, this.layoutControlItem15, this.layoutControlItem24, this.layoutControlItem25, this.layoutControlItem26, this.layoutControlItem2, this.layoutControlItem3, this.layoutControlItem4, this.layoutControlItem5, this.layoutControlItem11, this.emptySpaceItem2, this.layoutControlItem12, this.emptySpaceItem1, this.layoutControlItem27, this.emptySpaceItem4, this.layoutControlItem28, this.emptySpaceItem5, this.layoutControlItem29, this.emptySpaceItem6, this.layoutControlItem30, this.emptySpaceItem7, this.layoutControlItem31, this.emptySpaceItem8, this.layoutControlItem32, this.layoutControlItem33 });
@@ -1644,7 +1644,7 @@ namespace Pity.Base.Controls
 			this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
 			this.layoutControlGroup1.Size = new System.Drawing.Size(1001, 423);
 			this.layoutControlGroup1.TextVisible = false;
-			this.layoutControlItem1.Control = this.label1;
+			this.layoutControlItem1.Control = this.sposobLabel;
 			this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
 			this.layoutControlItem1.Name = "layoutControlItem1";
 			this.layoutControlItem1.Size = new System.Drawing.Size(991, 20);
@@ -1676,13 +1676,13 @@ namespace Pity.Base.Controls
 			this.layoutControlItem9.Size = new System.Drawing.Size(169, 30);
 			this.layoutControlItem9.TextSize = new System.Drawing.Size(0, 0);
 			this.layoutControlItem9.TextVisible = false;
-			this.layoutControlItem7.Control = this.label2;
+			this.layoutControlItem7.Control = this.celLabel;
 			this.layoutControlItem7.Location = new System.Drawing.Point(0, 96);
 			this.layoutControlItem7.Name = "layoutControlItem7";
 			this.layoutControlItem7.Size = new System.Drawing.Size(169, 20);
 			this.layoutControlItem7.TextSize = new System.Drawing.Size(0, 0);
 			this.layoutControlItem7.TextVisible = false;
-			this.layoutControlItem10.Control = this.label3;
+			this.layoutControlItem10.Control = this.opcjeLabel;
 			this.layoutControlItem10.Location = new System.Drawing.Point(224, 96);
 			this.layoutControlItem10.Name = "layoutControlItem10";
 			this.layoutControlItem10.Size = new System.Drawing.Size(120, 20);
@@ -1704,7 +1704,7 @@ namespace Pity.Base.Controls
 			this.layoutControlItem13.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
 			this.layoutControlItem13.TextSize = new System.Drawing.Size(0, 0);
 			this.layoutControlItem13.TextVisible = false;
-			this.layoutControlItem14.Control = this.label4;
+			this.layoutControlItem14.Control = this.formularzLabel;
 			this.layoutControlItem14.Location = new System.Drawing.Point(0, 191);
 			this.layoutControlItem14.Name = "layoutControlItem14";
 			this.layoutControlItem14.Size = new System.Drawing.Size(991, 20);
@@ -1731,7 +1731,7 @@ namespace Pity.Base.Controls
 			this.layoutControlItem24.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
 			this.layoutControlItem24.TextSize = new System.Drawing.Size(0, 0);
 			this.layoutControlItem24.TextVisible = false;
-			this.layoutControlItem25.Control = this.label5;
+			this.layoutControlItem25.Control = this.zalacznikiLabel;
 			this.layoutControlItem25.ControlAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.layoutControlItem25.Location = new System.Drawing.Point(0, 295);
 			this.layoutControlItem25.Name = "layoutControlItem25";
@@ -1847,7 +1847,7 @@ namespace Pity.Base.Controls
 			this.emptySpaceItem8.Name = "emptySpaceItem8";
 			this.emptySpaceItem8.Size = new System.Drawing.Size(11, 58);
 			this.emptySpaceItem8.TextSize = new System.Drawing.Size(0, 0);
-			this.layoutControlItem32.Control = this.label6;
+			this.layoutControlItem32.Control = this.asystentLabel;
 			this.layoutControlItem32.Location = new System.Drawing.Point(791, 20);
 			this.layoutControlItem32.Name = "layoutControlItem32";
 			this.layoutControlItem32.Size = new System.Drawing.Size(200, 29);
