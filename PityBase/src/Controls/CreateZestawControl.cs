@@ -286,20 +286,20 @@ namespace Pity.Base.Controls
 			get
 			{
 				// Returns BRAK when neither option is checked.
-				OpcjaRozliczenia opcjaRozliczenium = OpcjaRozliczenia.BRAK;
+				OpcjaRozliczenia opcjaRozliczenia = OpcjaRozliczenia.BRAK;
 				if (this.opcjePodatnikEdit.Checked && this.opcjeMalzonekEdit.Checked)
 				{
-					opcjaRozliczenium = OpcjaRozliczenia.OBOJE;
+					opcjaRozliczenia = OpcjaRozliczenia.OBOJE;
 				}
 				else if (this.opcjePodatnikEdit.Checked && !this.opcjeMalzonekEdit.Checked)
 				{
-					opcjaRozliczenium = OpcjaRozliczenia.TYLKO_PODATNIK;
+					opcjaRozliczenia = OpcjaRozliczenia.TYLKO_PODATNIK;
 				}
 				else if (this.opcjeMalzonekEdit.Checked && !this.opcjePodatnikEdit.Checked)
 				{
-					opcjaRozliczenium = OpcjaRozliczenia.TYLKO_MALZONEK;
+					opcjaRozliczenia = OpcjaRozliczenia.TYLKO_MALZONEK;
 				}
-				return opcjaRozliczenium;
+				return opcjaRozliczenia;
 			}
 		}
 
@@ -365,9 +365,9 @@ namespace Pity.Base.Controls
 				this.zap3Item,
 				this.pitOpItem
 			};
-			foreach (FormItem formularze in this.formularze)
+			foreach (FormItem formularz in this.formularze)
 			{
-				formularze.ValueChangeEvent += new FormItem.ValueChange(this.Fi_ValueChangeEvent);
+				formularz.ValueChangeEvent += new FormItem.ValueChange(this.Fi_ValueChangeEvent);
 			}
 			this.srIndywidualnieEdit.Checked = true;
 		}
@@ -882,13 +882,13 @@ namespace Pity.Base.Controls
 			this.celKorektaEdit.Checked = true;
 			this.celZlezenieEdit.Enabled = false;
 			this.DisablePitItems();
-			foreach (PitDB.Model.Pit pity in zestaw.Pity)
+			foreach (PitDB.Model.Pit pit in zestaw.Pity)
 			{
-				if (!pity.Czymaster)
+				if (!pit.Czymaster)
 				{
 					continue;
 				}
-				this.ChangeItem((DocType)pity.Rodzaj.GetValueOrDefault(), true);
+				this.ChangeItem((DocType)pit.Rodzaj.GetValueOrDefault(), true);
 				this.SetKorektaZalaczniki(zestaw);
 			}
 		}
@@ -922,9 +922,9 @@ namespace Pity.Base.Controls
 
 		private void DisablePitItems()
 		{
-			foreach (FormItem formularze in this.formularze)
+			foreach (FormItem formularz in this.formularze)
 			{
-				formularze.Enabled = false;
+				formularz.Enabled = false;
 			}
 		}
 
@@ -1941,14 +1941,14 @@ namespace Pity.Base.Controls
 				{
 					continue;
 				}
-				int num = Convert.ToInt32(((SpinUpDown)control).Value);
-				if (num <= 0)
+				int count = Convert.ToInt32(((SpinUpDown)control).Value);
+				if (count <= 0)
 				{
 					continue;
 				}
 				newDocumentClasses.Add(new NewDocumentClass()
 				{
-					IloscDok = num,
+					IloscDok = count,
 					TypDokumentu = (DocType)Enum.Parse(typeof(DocType), control.Name),
 					Podatnik = (bool)control.Tag
 				});
@@ -1995,18 +1995,18 @@ namespace Pity.Base.Controls
 			this.zalaczniki_malzonek.Clear();
 			foreach (SpinUpDown attachmentControl in this.attachment_controls)
 			{
-				int num = Convert.ToInt32(attachmentControl.Value);
-				if (num == 0)
+				int count = Convert.ToInt32(attachmentControl.Value);
+				if (count == 0)
 				{
 					continue;
 				}
 				if (attachmentControl.Podatnik)
 				{
-					this.AddAttachment(attachmentControl.TypFormularza, num, this.zalaczniki_podatnik);
+					this.AddAttachment(attachmentControl.TypFormularza, count, this.zalaczniki_podatnik);
 				}
 				else
 				{
-					this.AddAttachment(attachmentControl.TypFormularza, num, this.zalaczniki_malzonek);
+					this.AddAttachment(attachmentControl.TypFormularza, count, this.zalaczniki_malzonek);
 				}
 			}
 			return true;
@@ -2016,14 +2016,14 @@ namespace Pity.Base.Controls
 		/// Overwrites the count for a type rather than adding to it, so calling ValidateItems twice
 		/// does not double the counts.
 		/// </summary>
-		private void AddAttachment(DocType type, int count, Dictionary<DocType, int> tmp)
+		private void AddAttachment(DocType type, int count, Dictionary<DocType, int> zalaczniki)
 		{
-			if (tmp.ContainsKey(type))
+			if (zalaczniki.ContainsKey(type))
 			{
-				tmp[type] = count;
+				zalaczniki[type] = count;
 				return;
 			}
-			tmp.Add(type, count);
+			zalaczniki.Add(type, count);
 		}
 
 		public bool ValidateData()
@@ -2041,9 +2041,9 @@ namespace Pity.Base.Controls
 			}
 			// Counts spinners, not documents. A PIT-BR in either column passes if any PIT-B
 			// spinner is above zero.
-			int num = this.attachment_controls.Where<SpinUpDown>((SpinUpDown x) => x.Value > new decimal(0)).Count<SpinUpDown>((SpinUpDown a) => a.TypFormularza == DocType.PIT_BR);
-			int num1 = this.attachment_controls.Where<SpinUpDown>((SpinUpDown x) => x.Value > new decimal(0)).Count<SpinUpDown>((SpinUpDown a) => a.TypFormularza == DocType.PIT_B);
-			if (num <= 0 || num1 > 0 || this.is_added)
+			int brCount = this.attachment_controls.Where<SpinUpDown>((SpinUpDown x) => x.Value > new decimal(0)).Count<SpinUpDown>((SpinUpDown a) => a.TypFormularza == DocType.PIT_BR);
+			int bCount = this.attachment_controls.Where<SpinUpDown>((SpinUpDown x) => x.Value > new decimal(0)).Count<SpinUpDown>((SpinUpDown a) => a.TypFormularza == DocType.PIT_B);
+			if (brCount <= 0 || bCount > 0 || this.is_added)
 			{
 				return true;
 			}
@@ -2053,16 +2053,16 @@ namespace Pity.Base.Controls
 
 		private void ResizeWindow()
 		{
-			int height = 0;
+			int maxY = 0;
 			if (this.attachment_controls.Count > 0)
 			{
-				height = this.attachment_controls.Max<SpinUpDown>((SpinUpDown z) => z.Location.Y);
+				maxY = this.attachment_controls.Max<SpinUpDown>((SpinUpDown z) => z.Location.Y);
 			}
 			// Example: panel 94 high, lowest spinner at y 65, so the difference is 29 and the form
 			// becomes old − 29 + 30, one pixel taller. With no spinners the difference is 94 and
 			// the form shrinks by 64. ParentForm must be set when this runs.
-			int height1 = this.m_panel.Height - height;
-			base.ParentForm.Size = new System.Drawing.Size(base.ParentForm.Size.Width, base.ParentForm.Size.Height - height1 + 30);
+			int difference = this.m_panel.Height - maxY;
+			base.ParentForm.Size = new System.Drawing.Size(base.ParentForm.Size.Width, base.ParentForm.Size.Height - difference + 30);
 		}
 
 		/// <summary>
@@ -2090,15 +2090,15 @@ namespace Pity.Base.Controls
 		/// </summary>
 		private void SetKorektaZalaczniki(Zestawy zestaw)
 		{
-			foreach (PitDB.Model.Pit pity in zestaw.Pity)
+			foreach (PitDB.Model.Pit pit in zestaw.Pity)
 			{
-				if (pity.Czymaster)
+				if (pit.Czymaster)
 				{
 					continue;
 				}
 				foreach (Control control in this.m_panel.Controls)
 				{
-					if (control.GetType() != typeof(SpinUpDown) || !(control.Name == ((DocType)pity.Rodzaj.GetValueOrDefault()).ToString()) || Convert.ToBoolean(control.Tag) != pity.Podatnik)
+					if (control.GetType() != typeof(SpinUpDown) || !(control.Name == ((DocType)pit.Rodzaj.GetValueOrDefault()).ToString()) || Convert.ToBoolean(control.Tag) != pit.Podatnik)
 					{
 						continue;
 					}
@@ -2113,16 +2113,16 @@ namespace Pity.Base.Controls
 		private void upDown_ValueChanged(object sender, EventArgs e)
 		{
 			SpinUpDown spinUpDown = (SpinUpDown)sender;
-			string empty = "";
+			string otherName = "";
 			if (spinUpDown.Name == "NIP_3")
 			{
-				empty = "NIP_1";
+				otherName = "NIP_1";
 			}
 			if (spinUpDown.Name == "NIP_1")
 			{
-				empty = "NIP_3";
+				otherName = "NIP_3";
 			}
-			SpinUpDown item = (SpinUpDown)this.m_panel.Controls[empty];
+			SpinUpDown item = (SpinUpDown)this.m_panel.Controls[otherName];
 			if (item != null && spinUpDown.Value > new decimal())
 			{
 				item.Value = new decimal();
@@ -2132,12 +2132,12 @@ namespace Pity.Base.Controls
 		private void upDown_2K_ValueChanged(object sender, EventArgs e)
 		{
 			SpinUpDown spinUpDown = (SpinUpDown)sender;
-			SpinUpDown spinUpDown1 = this.attachment_controls.FirstOrDefault<SpinUpDown>((SpinUpDown x) => x.TypFormularza == DocType.PIT_D);
+			SpinUpDown pitDSpinner = this.attachment_controls.FirstOrDefault<SpinUpDown>((SpinUpDown x) => x.TypFormularza == DocType.PIT_D);
 			// Raising PIT-2K also sets PIT-D to 1 unless the set already holds a PIT-D. It uses
 			// the first PIT-D spinner found.
-			if (spinUpDown1 != null && this.m_docs.GetDocuments(DocType.PIT_D).Count == 0 && spinUpDown.Value > new decimal())
+			if (pitDSpinner != null && this.m_docs.GetDocuments(DocType.PIT_D).Count == 0 && spinUpDown.Value > new decimal())
 			{
-				spinUpDown1.Value = new decimal(1);
+				pitDSpinner.Value = new decimal(1);
 			}
 		}
 
@@ -2146,14 +2146,14 @@ namespace Pity.Base.Controls
 			SpinUpDown spinUpDown = (SpinUpDown)sender;
 			// When PIT-BR rises above zero, this sets PIT-B on the same side to 1 so the
 			// ValidateData rule holds. Lowering PIT-BR leaves PIT-B as it is.
-			SpinUpDown spinUpDown1 = this.attachment_controls.FirstOrDefault<SpinUpDown>((SpinUpDown z) => (z.Name != DocType.PIT_B.ToString() ? false : z.Podatnik == spinUpDown.Podatnik));
-			if (spinUpDown1 == null)
+			SpinUpDown pitBSpinner = this.attachment_controls.FirstOrDefault<SpinUpDown>((SpinUpDown z) => (z.Name != DocType.PIT_B.ToString() ? false : z.Podatnik == spinUpDown.Podatnik));
+			if (pitBSpinner == null)
 			{
 				return;
 			}
 			if (spinUpDown.Value > new decimal(0))
 			{
-				spinUpDown1.Value = new decimal(1);
+				pitBSpinner.Value = new decimal(1);
 			}
 		}
 
