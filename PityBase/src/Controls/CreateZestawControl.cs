@@ -437,7 +437,7 @@ namespace Pity.Base.Controls
 			{
 				case DocType.INNY:
 				{
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -456,7 +456,7 @@ namespace Pity.Base.Controls
 					// Forcing individual settlement can fire CheckEdit_CheckedChanged, which runs
 					// ChangeItem again for the checked tile before this call ends. That nested
 					// pass finds individual already checked, so it triggers no further event.
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -467,7 +467,7 @@ namespace Pity.Base.Controls
 					{
 						this.pit36Item.ItemChecked = true;
 					}
-					this.SposobOdliczeniaReadOnly(false);
+					this.SposobRozliczeniaReadOnly(false);
 					this.AddChildForPit36and37(DocType.PIT_36);
 					// The spouse option is offered only for joint or deceased-spouse settlement.
 					if (this.Sposob == SposobRozliczenia.MALZONEK || this.Sposob == SposobRozliczenia.ZMARLY_MALZONEK)
@@ -491,7 +491,7 @@ namespace Pity.Base.Controls
 					this.AddChild(ref num, 0, true, DocType.PIT_BR, 0, 0);
 					this.AddChild(ref num, 0, true, DocType.PIT_DOK, 0, 0);
 					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -503,7 +503,7 @@ namespace Pity.Base.Controls
 						this.pit37Item.ItemChecked = true;
 					}
 					this.AddChildForPit36and37(DocType.PIT_37);
-					this.SposobOdliczeniaReadOnly(false);
+					this.SposobRozliczeniaReadOnly(false);
 					if (this.Sposob == SposobRozliczenia.MALZONEK || this.Sposob == SposobRozliczenia.ZMARLY_MALZONEK)
 					{
 						this.opcjeMalzonekEdit.Enabled = true;
@@ -522,7 +522,7 @@ namespace Pity.Base.Controls
 					}
 					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
 					this.AddChild(ref num, 0, true, DocType.PIT_P, 0, 0);
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -535,7 +535,7 @@ namespace Pity.Base.Controls
 					}
 					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
 					this.AddChild(ref num, 0, true, DocType.PIT_P, 0, 0);
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -546,7 +546,7 @@ namespace Pity.Base.Controls
 					{
 						this.zap3Item.ItemChecked = true;
 					}
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -557,7 +557,7 @@ namespace Pity.Base.Controls
 					{
 						this.pitOpItem.ItemChecked = true;
 					}
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -838,7 +838,7 @@ namespace Pity.Base.Controls
 		/// <summary>
 		/// Shared by all five help icons.
 		/// </summary>
-		private void helpItem1_ItemClickEvent(object sender, EventArgs e)
+		private void helpItem_ItemClickEvent(object sender, EventArgs e)
 		{
 			HelpItem helpItem = (HelpItem)sender;
 			if (helpItem == null)
@@ -1154,7 +1154,7 @@ namespace Pity.Base.Controls
 			this.helpItem5.Name = "helpItem5";
 			this.helpItem5.Size = new System.Drawing.Size(20, 20);
 			this.helpItem5.TabIndex = 36;
-			this.helpItem5.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem5.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.helpItem4.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem4.Appearance.Options.UseBackColor = true;
 			this.helpItem4.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem4.BackgroundImage")));
@@ -1166,7 +1166,7 @@ namespace Pity.Base.Controls
 			this.helpItem4.Name = "helpItem4";
 			this.helpItem4.Size = new System.Drawing.Size(20, 20);
 			this.helpItem4.TabIndex = 35;
-			this.helpItem4.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem4.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.helpItem3.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem3.Appearance.Options.UseBackColor = true;
 			this.helpItem3.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem3.BackgroundImage")));
@@ -1178,7 +1178,7 @@ namespace Pity.Base.Controls
 			this.helpItem3.Name = "helpItem3";
 			this.helpItem3.Size = new System.Drawing.Size(20, 20);
 			this.helpItem3.TabIndex = 34;
-			this.helpItem3.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem3.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.helpItem2.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem2.Appearance.Options.UseBackColor = true;
 			this.helpItem2.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem2.BackgroundImage")));
@@ -1190,7 +1190,7 @@ namespace Pity.Base.Controls
 			this.helpItem2.Name = "helpItem2";
 			this.helpItem2.Size = new System.Drawing.Size(20, 20);
 			this.helpItem2.TabIndex = 33;
-			this.helpItem2.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem2.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.helpItem1.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem1.Appearance.Options.UseBackColor = true;
 			this.helpItem1.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem1.BackgroundImage")));
@@ -1202,7 +1202,7 @@ namespace Pity.Base.Controls
 			this.helpItem1.Name = "helpItem1";
 			this.helpItem1.Size = new System.Drawing.Size(20, 20);
 			this.helpItem1.TabIndex = 32;
-			this.helpItem1.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem1.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.opcjeMalzonekEdit.Location = new System.Drawing.Point(231, 152);
 			this.opcjeMalzonekEdit.MinimumSize = new System.Drawing.Size(0, 24);
 			this.opcjeMalzonekEdit.Name = "opcjeMalzonekEdit";
@@ -2068,7 +2068,7 @@ namespace Pity.Base.Controls
 		/// <summary>
 		/// Individual settlement always stays enabled. read_only also forces it checked.
 		/// </summary>
-		private void SposobOdliczeniaReadOnly(bool read_only)
+		private void SposobRozliczeniaReadOnly(bool read_only)
 		{
 			foreach (CheckEdit srItem in this.sr_Items)
 			{
