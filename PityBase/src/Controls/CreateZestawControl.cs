@@ -714,14 +714,13 @@ namespace Pity.Base.Controls
 				int count = this.m_docs.GetDocumentTypeCount(DocType.PIT_M);
 				// A set allows at most two PIT-M in total. With one already present the spinner
 				// allows one more.
-				spinUpDown.MaxValue = (decimal)(2 - count);
+				spinUpDown.MaxValue = 2 - count;
 			}
 			// The same two-in-total cap applies to PIT-DZ, but only while the PIT-36 tile is
 			// checked. ChangeItem checks the tile before adding spinners, so that order matters.
 			if (t == DocType.PIT_DZ && this.pit36Item.ItemChecked)
 			{
-				int count1 = this.m_docs.GetDocumentTypeCount(DocType.PIT_DZ);
-				spinUpDown.MaxValue = (decimal)(2 - count1);
+				spinUpDown.MaxValue = 2 - this.m_docs.GetDocumentTypeCount(DocType.PIT_DZ);
 			}
 			if (t == DocType.PIT_DZ && this.pit36lItem.ItemChecked)
 			{
@@ -916,8 +915,7 @@ namespace Pity.Base.Controls
 				srItem.ReadOnly = true;
 			}
 			this.is_added = true;
-			DocType typDok = this.m_docs.MainDocument.DocType;
-			this.ChangeItem(typDok, true);
+			this.ChangeItem(this.m_docs.MainDocument.DocType, true);
 		}
 
 		private void DisablePitItems()
@@ -1966,15 +1964,14 @@ namespace Pity.Base.Controls
 		}
 
 		/// <summary>
-		/// Leaves only the PIT-36 and PIT-37 tiles visible. The loop bound 6 equals the array
-		/// length.
+		/// Leaves only the PIT-36 and PIT-37 tiles visible.
 		/// </summary>
 		public void SkanujNewZestaw()
 		{
 			this.m_docs = new Documents.Documents();
 			this.ChangeItem(DocType.PIT_37, true);
 			LayoutControlItem[] layoutControlItemArray = new LayoutControlItem[] { this.pit28LayoutControl, this.pit36LLayoutControl, this.pit38LayoutControl, this.pit39LayoutControl, this.zap3LayoutControl, this.pitOpControl };
-			for (int i = 0; i < 6; i++)
+			for (int i = 0; i < layoutControlItemArray.Length; i++)
 			{
 				layoutControlItemArray[i].HideToCustomization();
 			}
