@@ -421,7 +421,7 @@ namespace Pity.Base.Controls
 			{
 				return;
 			}
-			int num = 0;
+			int row = 0;
 			// The panel and attachment_controls are emptied together. ResizeWindow and the
 			// validators read attachment_controls, so it must match what is on the panel. The
 			// removed controls are let go by the tooltip and disposed.
@@ -448,11 +448,11 @@ namespace Pity.Base.Controls
 					{
 						this.pit28Item.ItemChecked = true;
 					}
-					this.AddChild(ref num, 0, true, DocType.PIT_28A, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_28B, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_O, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_D, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_2K, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_28A, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_28B, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_O, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_D, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_2K, 0, 0);
 					// Forcing individual settlement can fire CheckEdit_CheckedChanged, which runs
 					// ChangeItem again for the checked tile before this call ends. That nested
 					// pass finds individual already checked, so it triggers no further event.
@@ -486,11 +486,11 @@ namespace Pity.Base.Controls
 					{
 						this.pit36lItem.ItemChecked = true;
 					}
-					this.AddChild(ref num, 0, true, DocType.PIT_B, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_DZ, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_BR, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_DOK, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_B, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_DZ, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_BR, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_DOK, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, 0);
 					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
@@ -520,8 +520,8 @@ namespace Pity.Base.Controls
 					{
 						this.pit38Item.ItemChecked = true;
 					}
-					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_P, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_P, 0, 0);
 					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
@@ -533,8 +533,8 @@ namespace Pity.Base.Controls
 					{
 						this.pit39Item.ItemChecked = true;
 					}
-					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_P, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_P, 0, 0);
 					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
@@ -569,14 +569,14 @@ namespace Pity.Base.Controls
 		}
 
 		/// <summary>
-		/// Individual and single-parent modes use two columns, each with its own row counter: num
-		/// for column 0 and num1 for column 1. Joint modes use three columns: taxpayer, spouse and
+		/// Individual and single-parent modes use two columns, each with its own row counter: row
+		/// for column 0 and row1 for column 1. Joint modes use three columns: taxpayer, spouse and
 		/// shared. Each column restarts at row 0 for its heading, and yDelta −20 pulls its spinners
 		/// up, so the first one sits at y = 5 + 30 − 20 = 15.
 		/// </summary>
 		private void AddChildForPit36and37(DocType typ)
 		{
-			int num = 0;
+			int row = 0;
 			switch (typ)
 			{
 				case DocType.PIT_36:
@@ -584,57 +584,57 @@ namespace Pity.Base.Controls
 					this.m_panel.Controls.Clear();
 					if (this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI)
 					{
-						int num1 = 0;
-						this.AddChild(ref num, 0, true, DocType.PIT_B, 0, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_Z, 30, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_O, 0, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_D, 0, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_2K, 30, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_BR, 30, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_M, 0, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_DOK, 30, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_DZ, 0, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_P, 30, 0);
+						int row1 = 0;
+						this.AddChild(ref row, 0, true, DocType.PIT_B, 0, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_Z, 30, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_O, 0, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_D, 0, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_2K, 30, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_BR, 30, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_M, 0, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_DOK, 30, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_DZ, 0, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_P, 30, 0);
 						break;
 					}
-					num = 0;
+					row = 0;
 					int yDelta = -20;
 					Pit.Controls.Label label = new Pit.Controls.Label();
-					label.Location = new System.Drawing.Point(30, num++ * 30);
+					label.Location = new System.Drawing.Point(30, row++ * 30);
 					label.Text = "PODATNIKA:";
 					this.m_panel.Controls.Add(label);
-					this.AddChild(ref num, 0, true, DocType.PIT_B, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_M, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_DZ, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_BR, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_DOK, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_Z, 0, yDelta);
-					num = 0;
+					this.AddChild(ref row, 0, true, DocType.PIT_B, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_M, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_DZ, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_BR, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_DOK, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_Z, 0, yDelta);
+					row = 0;
 					label = new Pit.Controls.Label();
-					label.Location = new System.Drawing.Point(230, num++ * 30);
+					label.Location = new System.Drawing.Point(230, row++ * 30);
 					label.Text = "MAŁŻONKA:";
 					this.m_panel.Controls.Add(label);
-					this.AddChild(ref num, 1, false, DocType.PIT_B, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_M, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_ZG, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_DZ, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_BR, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_DOK, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_Z, 0, yDelta);
-					num = 0;
+					this.AddChild(ref row, 1, false, DocType.PIT_B, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_M, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_ZG, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_DZ, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_BR, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_DOK, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_Z, 0, yDelta);
+					row = 0;
 					label = new Pit.Controls.Label();
-					label.Location = new System.Drawing.Point(430, num++ * 30);
+					label.Location = new System.Drawing.Point(430, row++ * 30);
 					label.Text = "WSPÓLNE:";
 					this.m_panel.Controls.Add(label);
 					// Shared attachments are created with bPodatnik false, so ValidateItems files
 					// them under the spouse. The exception is PIT-P, which goes under the
 					// taxpayer.
-					this.AddChild(ref num, 2, false, DocType.PIT_O, 0, yDelta);
-					this.AddChild(ref num, 2, false, DocType.PIT_D, 0, yDelta);
-					this.AddChild(ref num, 2, false, DocType.PIT_2K, 0, yDelta);
-					this.AddChild(ref num, 2, true, DocType.PIT_P, 0, yDelta);
+					this.AddChild(ref row, 2, false, DocType.PIT_O, 0, yDelta);
+					this.AddChild(ref row, 2, false, DocType.PIT_D, 0, yDelta);
+					this.AddChild(ref row, 2, false, DocType.PIT_2K, 0, yDelta);
+					this.AddChild(ref row, 2, true, DocType.PIT_P, 0, yDelta);
 					break;
 				}
 				case DocType.PIT_37:
@@ -643,10 +643,10 @@ namespace Pity.Base.Controls
 					// In joint modes PIT-O, PIT-D and PIT-2K get bPodatnik false and are filed
 					// under the spouse.
 					bool podatnik = this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI;
-					this.AddChild(ref num, 0, podatnik, DocType.PIT_O, 0, 0);
-					this.AddChild(ref num, 0, this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI, DocType.PIT_D, 0, 0);
-					this.AddChild(ref num, 0, this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI, DocType.PIT_2K, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_P, 0, 0);
+					this.AddChild(ref row, 0, podatnik, DocType.PIT_O, 0, 0);
+					this.AddChild(ref row, 0, this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI, DocType.PIT_D, 0, 0);
+					this.AddChild(ref row, 0, this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI, DocType.PIT_2K, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_P, 0, 0);
 					break;
 				}
 			}
