@@ -673,7 +673,7 @@ namespace Pity.Base.Controls
 				{
 					spinUpDown.MinValue = decimal.Zero;
 				}
-				spinUpDown.ValueChangeEvent += new SpinUpDown.ValueChange(this.upDown_ValueChanged);
+				spinUpDown.ValueChangeEvent += new SpinUpDown.ValueChange(this.upDown_NIP_ValueChanged);
 			}
 			if (t == DocType.PIT_D)
 			{
@@ -2107,7 +2107,7 @@ namespace Pity.Base.Controls
 		/// <summary>
 		/// Zeroes the other spinner of the NIP-1/NIP-3 pair when this one changes.
 		/// </summary>
-		private void upDown_ValueChanged(object sender, EventArgs e)
+		private void upDown_NIP_ValueChanged(object sender, EventArgs e)
 		{
 			SpinUpDown spinUpDown = (SpinUpDown)sender;
 			string otherName = "";
@@ -2156,17 +2156,17 @@ namespace Pity.Base.Controls
 
 		private void upDown_PIT28AB_ValueChanged(object sender, EventArgs e)
 		{
-			Control[] controlArray = this.m_panel.Controls.Find(DocType.PIT_28A.ToString(), false);
-			Control[] controlArray1 = this.m_panel.Controls.Find(DocType.PIT_28B.ToString(), false);
-			decimal value = 0M;
-			decimal num = 0M;
-			if (controlArray.Length > 0)
+			Control[] found28A = this.m_panel.Controls.Find(DocType.PIT_28A.ToString(), false);
+			Control[] found28B = this.m_panel.Controls.Find(DocType.PIT_28B.ToString(), false);
+			decimal value28A = 0M;
+			decimal value28B = 0M;
+			if (found28A.Length > 0)
 			{
-				value = ((SpinUpDown)controlArray[0]).Value;
+				value28A = ((SpinUpDown)found28A[0]).Value;
 			}
-			if (controlArray1.Length > 0)
+			if (found28B.Length > 0)
 			{
-				num = ((SpinUpDown)controlArray1[0]).Value;
+				value28B = ((SpinUpDown)found28B[0]).Value;
 			}
 		}
 	}
