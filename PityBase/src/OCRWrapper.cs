@@ -20,9 +20,8 @@ namespace Pity.Base
 
         public void DownloadOCRInstall(Form owner)
         {
-            string file_name=string.Empty;
-            file_name="OcrProSetup.exe";
-            string update_url = Variables.Updates_URL_PRO + "OcrProSetup.exe";
+            string file_name="OcrProSetup.exe";
+            string update_url = Variables.Updates_URL_PRO + file_name;
             string dest_file = Path.Combine(Variables.AppDataFolder, file_name);
             Form upDateForm = new UpdateProgressDialog(update_url, dest_file);
             upDateForm.Owner = owner;

@@ -55,8 +55,7 @@ namespace Pity.Base
             try { 
              MemoryStream ms = new MemoryStream(Pity.Base.Properties.Resources.opp_list);
              XmlSerializer serializer = new XmlSerializer(typeof(OppItemPro));
-             OppItemPro _opps = (OppItemPro)serializer.Deserialize(ms);
-             return _opps;
+             return (OppItemPro)serializer.Deserialize(ms);
             }
             catch {
                 return new OppItemPro();
