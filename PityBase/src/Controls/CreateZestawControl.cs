@@ -26,7 +26,7 @@ namespace Pity.Base.Controls
 
 		private PanelControl m_panel;
 
-		private Pit.Controls.Label label5;
+		private Pit.Controls.Label zalacznikiLabel;
 
 		private LineSeparator lineSeparator4;
 
@@ -62,21 +62,21 @@ namespace Pity.Base.Controls
 
 		private LayoutControlItem pit36LLayoutControl;
 
-		private Pit.Controls.Label label4;
+		private Pit.Controls.Label formularzLabel;
 
 		private LineSeparator lineSeparator3;
 
-		private Pit.Controls.Label label3;
+		private Pit.Controls.Label opcjeLabel;
 
 		private CheckEdit celKorektaEdit;
 
 		private CheckEdit celZlezenieEdit;
 
-		private Pit.Controls.Label label2;
+		private Pit.Controls.Label celLabel;
 
 		private LineSeparator lineSeparator2;
 
-		private Pit.Controls.Label label1;
+		private Pit.Controls.Label sposobLabel;
 
 		private LayoutControlGroup layoutControlGroup1;
 
@@ -108,7 +108,7 @@ namespace Pity.Base.Controls
 
 		private Pit.Controls.Button asystentButton;
 
-		private Pit.Controls.Label label6;
+		private Pit.Controls.Label asystentLabel;
 
 		private HelpItem helpItem5;
 
@@ -286,20 +286,20 @@ namespace Pity.Base.Controls
 			get
 			{
 				// Returns BRAK when neither option is checked.
-				OpcjaRozliczenia opcjaRozliczenium = OpcjaRozliczenia.BRAK;
+				OpcjaRozliczenia opcjaRozliczenia = OpcjaRozliczenia.BRAK;
 				if (this.opcjePodatnikEdit.Checked && this.opcjeMalzonekEdit.Checked)
 				{
-					opcjaRozliczenium = OpcjaRozliczenia.OBOJE;
+					opcjaRozliczenia = OpcjaRozliczenia.OBOJE;
 				}
 				else if (this.opcjePodatnikEdit.Checked && !this.opcjeMalzonekEdit.Checked)
 				{
-					opcjaRozliczenium = OpcjaRozliczenia.TYLKO_PODATNIK;
+					opcjaRozliczenia = OpcjaRozliczenia.TYLKO_PODATNIK;
 				}
 				else if (this.opcjeMalzonekEdit.Checked && !this.opcjePodatnikEdit.Checked)
 				{
-					opcjaRozliczenium = OpcjaRozliczenia.TYLKO_MALZONEK;
+					opcjaRozliczenia = OpcjaRozliczenia.TYLKO_MALZONEK;
 				}
-				return opcjaRozliczenium;
+				return opcjaRozliczenia;
 			}
 		}
 
@@ -365,9 +365,9 @@ namespace Pity.Base.Controls
 				this.zap3Item,
 				this.pitOpItem
 			};
-			foreach (FormItem formularze in this.formularze)
+			foreach (FormItem formularz in this.formularze)
 			{
-				formularze.ValueChangeEvent += new FormItem.ValueChange(this.Fi_ValueChangeEvent);
+				formularz.ValueChangeEvent += new FormItem.ValueChange(this.Fi_ValueChangeEvent);
 			}
 			this.srIndywidualnieEdit.Checked = true;
 		}
@@ -421,7 +421,7 @@ namespace Pity.Base.Controls
 			{
 				return;
 			}
-			int num = 0;
+			int row = 0;
 			// The panel and attachment_controls are emptied together. ResizeWindow and the
 			// validators read attachment_controls, so it must match what is on the panel. The
 			// removed controls are let go by the tooltip and disposed.
@@ -437,7 +437,7 @@ namespace Pity.Base.Controls
 			{
 				case DocType.INNY:
 				{
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -448,15 +448,15 @@ namespace Pity.Base.Controls
 					{
 						this.pit28Item.ItemChecked = true;
 					}
-					this.AddChild(ref num, 0, true, DocType.PIT_28A, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_28B, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_O, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_D, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_2K, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_28A, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_28B, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_O, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_D, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_2K, 0, 0);
 					// Forcing individual settlement can fire CheckEdit_CheckedChanged, which runs
 					// ChangeItem again for the checked tile before this call ends. That nested
 					// pass finds individual already checked, so it triggers no further event.
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -467,7 +467,7 @@ namespace Pity.Base.Controls
 					{
 						this.pit36Item.ItemChecked = true;
 					}
-					this.SposobOdliczeniaReadOnly(false);
+					this.SposobRozliczeniaReadOnly(false);
 					this.AddChildForPit36and37(DocType.PIT_36);
 					// The spouse option is offered only for joint or deceased-spouse settlement.
 					if (this.Sposob == SposobRozliczenia.MALZONEK || this.Sposob == SposobRozliczenia.ZMARLY_MALZONEK)
@@ -486,12 +486,12 @@ namespace Pity.Base.Controls
 					{
 						this.pit36lItem.ItemChecked = true;
 					}
-					this.AddChild(ref num, 0, true, DocType.PIT_B, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_DZ, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_BR, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_DOK, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
-					this.SposobOdliczeniaReadOnly(true);
+					this.AddChild(ref row, 0, true, DocType.PIT_B, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_DZ, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_BR, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_DOK, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, 0);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -503,7 +503,7 @@ namespace Pity.Base.Controls
 						this.pit37Item.ItemChecked = true;
 					}
 					this.AddChildForPit36and37(DocType.PIT_37);
-					this.SposobOdliczeniaReadOnly(false);
+					this.SposobRozliczeniaReadOnly(false);
 					if (this.Sposob == SposobRozliczenia.MALZONEK || this.Sposob == SposobRozliczenia.ZMARLY_MALZONEK)
 					{
 						this.opcjeMalzonekEdit.Enabled = true;
@@ -520,9 +520,9 @@ namespace Pity.Base.Controls
 					{
 						this.pit38Item.ItemChecked = true;
 					}
-					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_P, 0, 0);
-					this.SposobOdliczeniaReadOnly(true);
+					this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_P, 0, 0);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -533,9 +533,9 @@ namespace Pity.Base.Controls
 					{
 						this.pit39Item.ItemChecked = true;
 					}
-					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_P, 0, 0);
-					this.SposobOdliczeniaReadOnly(true);
+					this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_P, 0, 0);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -546,7 +546,7 @@ namespace Pity.Base.Controls
 					{
 						this.zap3Item.ItemChecked = true;
 					}
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -557,7 +557,7 @@ namespace Pity.Base.Controls
 					{
 						this.pitOpItem.ItemChecked = true;
 					}
-					this.SposobOdliczeniaReadOnly(true);
+					this.SposobRozliczeniaReadOnly(true);
 					this.opcjeMalzonekEdit.Enabled = false;
 					this.opcjeMalzonekEdit.Checked = false;
 					break;
@@ -569,14 +569,14 @@ namespace Pity.Base.Controls
 		}
 
 		/// <summary>
-		/// Individual and single-parent modes use two columns, each with its own row counter: num
-		/// for column 0 and num1 for column 1. Joint modes use three columns: taxpayer, spouse and
+		/// Individual and single-parent modes use two columns, each with its own row counter: row
+		/// for column 0 and row1 for column 1. Joint modes use three columns: taxpayer, spouse and
 		/// shared. Each column restarts at row 0 for its heading, and yDelta −20 pulls its spinners
 		/// up, so the first one sits at y = 5 + 30 − 20 = 15.
 		/// </summary>
 		private void AddChildForPit36and37(DocType typ)
 		{
-			int num = 0;
+			int row = 0;
 			switch (typ)
 			{
 				case DocType.PIT_36:
@@ -584,57 +584,57 @@ namespace Pity.Base.Controls
 					this.m_panel.Controls.Clear();
 					if (this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI)
 					{
-						int num1 = 0;
-						this.AddChild(ref num, 0, true, DocType.PIT_B, 0, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_Z, 30, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_O, 0, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_D, 0, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_2K, 30, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_BR, 30, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_M, 0, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_DOK, 30, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, 0);
-						this.AddChild(ref num, 0, true, DocType.PIT_DZ, 0, 0);
-						this.AddChild(ref num1, 1, true, DocType.PIT_P, 30, 0);
+						int row1 = 0;
+						this.AddChild(ref row, 0, true, DocType.PIT_B, 0, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_Z, 30, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_O, 0, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_D, 0, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_2K, 30, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_BR, 30, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_M, 0, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_DOK, 30, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, 0);
+						this.AddChild(ref row, 0, true, DocType.PIT_DZ, 0, 0);
+						this.AddChild(ref row1, 1, true, DocType.PIT_P, 30, 0);
 						break;
 					}
-					num = 0;
+					row = 0;
 					int yDelta = -20;
 					Pit.Controls.Label label = new Pit.Controls.Label();
-					label.Location = new System.Drawing.Point(30, num++ * 30);
+					label.Location = new System.Drawing.Point(30, row++ * 30);
 					label.Text = "PODATNIKA:";
 					this.m_panel.Controls.Add(label);
-					this.AddChild(ref num, 0, true, DocType.PIT_B, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_M, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_ZG, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_DZ, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_BR, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_DOK, 0, yDelta);
-					this.AddChild(ref num, 0, true, DocType.PIT_Z, 0, yDelta);
-					num = 0;
+					this.AddChild(ref row, 0, true, DocType.PIT_B, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_M, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_ZG, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_DZ, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_BR, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_DOK, 0, yDelta);
+					this.AddChild(ref row, 0, true, DocType.PIT_Z, 0, yDelta);
+					row = 0;
 					label = new Pit.Controls.Label();
-					label.Location = new System.Drawing.Point(230, num++ * 30);
+					label.Location = new System.Drawing.Point(230, row++ * 30);
 					label.Text = "MAŁŻONKA:";
 					this.m_panel.Controls.Add(label);
-					this.AddChild(ref num, 1, false, DocType.PIT_B, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_M, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_ZG, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_DZ, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_BR, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_DOK, 0, yDelta);
-					this.AddChild(ref num, 1, false, DocType.PIT_Z, 0, yDelta);
-					num = 0;
+					this.AddChild(ref row, 1, false, DocType.PIT_B, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_M, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_ZG, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_DZ, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_BR, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_DOK, 0, yDelta);
+					this.AddChild(ref row, 1, false, DocType.PIT_Z, 0, yDelta);
+					row = 0;
 					label = new Pit.Controls.Label();
-					label.Location = new System.Drawing.Point(430, num++ * 30);
+					label.Location = new System.Drawing.Point(430, row++ * 30);
 					label.Text = "WSPÓLNE:";
 					this.m_panel.Controls.Add(label);
 					// Shared attachments are created with bPodatnik false, so ValidateItems files
 					// them under the spouse. The exception is PIT-P, which goes under the
 					// taxpayer.
-					this.AddChild(ref num, 2, false, DocType.PIT_O, 0, yDelta);
-					this.AddChild(ref num, 2, false, DocType.PIT_D, 0, yDelta);
-					this.AddChild(ref num, 2, false, DocType.PIT_2K, 0, yDelta);
-					this.AddChild(ref num, 2, true, DocType.PIT_P, 0, yDelta);
+					this.AddChild(ref row, 2, false, DocType.PIT_O, 0, yDelta);
+					this.AddChild(ref row, 2, false, DocType.PIT_D, 0, yDelta);
+					this.AddChild(ref row, 2, false, DocType.PIT_2K, 0, yDelta);
+					this.AddChild(ref row, 2, true, DocType.PIT_P, 0, yDelta);
 					break;
 				}
 				case DocType.PIT_37:
@@ -643,10 +643,10 @@ namespace Pity.Base.Controls
 					// In joint modes PIT-O, PIT-D and PIT-2K get bPodatnik false and are filed
 					// under the spouse.
 					bool podatnik = this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI;
-					this.AddChild(ref num, 0, podatnik, DocType.PIT_O, 0, 0);
-					this.AddChild(ref num, 0, this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI, DocType.PIT_D, 0, 0);
-					this.AddChild(ref num, 0, this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI, DocType.PIT_2K, 0, 0);
-					this.AddChild(ref num, 0, true, DocType.PIT_P, 0, 0);
+					this.AddChild(ref row, 0, podatnik, DocType.PIT_O, 0, 0);
+					this.AddChild(ref row, 0, this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI, DocType.PIT_D, 0, 0);
+					this.AddChild(ref row, 0, this.Sposob == SposobRozliczenia.INDYWIDUALNIE || this.Sposob == SposobRozliczenia.ZALICZANI, DocType.PIT_2K, 0, 0);
+					this.AddChild(ref row, 0, true, DocType.PIT_P, 0, 0);
 					break;
 				}
 			}
@@ -673,7 +673,7 @@ namespace Pity.Base.Controls
 				{
 					spinUpDown.MinValue = decimal.Zero;
 				}
-				spinUpDown.ValueChangeEvent += new SpinUpDown.ValueChange(this.upDown_ValueChanged);
+				spinUpDown.ValueChangeEvent += new SpinUpDown.ValueChange(this.upDown_NIP_ValueChanged);
 			}
 			if (t == DocType.PIT_D)
 			{
@@ -714,14 +714,13 @@ namespace Pity.Base.Controls
 				int count = this.m_docs.GetDocumentTypeCount(DocType.PIT_M);
 				// A set allows at most two PIT-M in total. With one already present the spinner
 				// allows one more.
-				spinUpDown.MaxValue = (decimal)(2 - count);
+				spinUpDown.MaxValue = 2 - count;
 			}
 			// The same two-in-total cap applies to PIT-DZ, but only while the PIT-36 tile is
 			// checked. ChangeItem checks the tile before adding spinners, so that order matters.
 			if (t == DocType.PIT_DZ && this.pit36Item.ItemChecked)
 			{
-				int count1 = this.m_docs.GetDocumentTypeCount(DocType.PIT_DZ);
-				spinUpDown.MaxValue = (decimal)(2 - count1);
+				spinUpDown.MaxValue = 2 - this.m_docs.GetDocumentTypeCount(DocType.PIT_DZ);
 			}
 			if (t == DocType.PIT_DZ && this.pit36lItem.ItemChecked)
 			{
@@ -838,7 +837,7 @@ namespace Pity.Base.Controls
 		/// <summary>
 		/// Shared by all five help icons.
 		/// </summary>
-		private void helpItem1_ItemClickEvent(object sender, EventArgs e)
+		private void helpItem_ItemClickEvent(object sender, EventArgs e)
 		{
 			HelpItem helpItem = (HelpItem)sender;
 			if (helpItem == null)
@@ -882,13 +881,13 @@ namespace Pity.Base.Controls
 			this.celKorektaEdit.Checked = true;
 			this.celZlezenieEdit.Enabled = false;
 			this.DisablePitItems();
-			foreach (PitDB.Model.Pit pity in zestaw.Pity)
+			foreach (PitDB.Model.Pit pit in zestaw.Pity)
 			{
-				if (!pity.Czymaster)
+				if (!pit.Czymaster)
 				{
 					continue;
 				}
-				this.ChangeItem((DocType)pity.Rodzaj.GetValueOrDefault(), true);
+				this.ChangeItem((DocType)pit.Rodzaj.GetValueOrDefault(), true);
 				this.SetKorektaZalaczniki(zestaw);
 			}
 		}
@@ -916,15 +915,14 @@ namespace Pity.Base.Controls
 				srItem.ReadOnly = true;
 			}
 			this.is_added = true;
-			DocType typDok = this.m_docs.MainDocument.DocType;
-			this.ChangeItem(typDok, true);
+			this.ChangeItem(this.m_docs.MainDocument.DocType, true);
 		}
 
 		private void DisablePitItems()
 		{
-			foreach (FormItem formularze in this.formularze)
+			foreach (FormItem formularz in this.formularze)
 			{
-				formularze.Enabled = false;
+				formularz.Enabled = false;
 			}
 		}
 
@@ -948,7 +946,7 @@ namespace Pity.Base.Controls
 			DevExpress.XtraLayout.RowDefinition rowDefinition = new DevExpress.XtraLayout.RowDefinition();
 			this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
 			this.asystentButton = new Pit.Controls.Button();
-			this.label6 = new Pit.Controls.Label();
+			this.asystentLabel = new Pit.Controls.Label();
 			this.helpItem5 = new Pit.Controls.HelpItem();
 			this.helpItem4 = new Pit.Controls.HelpItem();
 			this.helpItem3 = new Pit.Controls.HelpItem();
@@ -961,7 +959,7 @@ namespace Pity.Base.Controls
 			this.srZMalzonkiemEdit = new DevExpress.XtraEditors.CheckEdit();
 			this.srIndywidualnieEdit = new DevExpress.XtraEditors.CheckEdit();
 			this.m_panel = new DevExpress.XtraEditors.PanelControl();
-			this.label5 = new Pit.Controls.Label();
+			this.zalacznikiLabel = new Pit.Controls.Label();
 			this.lineSeparator4 = new Pit.Controls.LineSeparator();
 			this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
 			this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
@@ -982,14 +980,14 @@ namespace Pity.Base.Controls
 			this.pit36LLayoutControl = new DevExpress.XtraLayout.LayoutControlItem();
 			this.zap3LayoutControl = new DevExpress.XtraLayout.LayoutControlItem();
 			this.pitOpControl = new DevExpress.XtraLayout.LayoutControlItem();
-			this.label4 = new Pit.Controls.Label();
+			this.formularzLabel = new Pit.Controls.Label();
 			this.lineSeparator3 = new Pit.Controls.LineSeparator();
-			this.label3 = new Pit.Controls.Label();
+			this.opcjeLabel = new Pit.Controls.Label();
 			this.celKorektaEdit = new DevExpress.XtraEditors.CheckEdit();
 			this.celZlezenieEdit = new DevExpress.XtraEditors.CheckEdit();
-			this.label2 = new Pit.Controls.Label();
+			this.celLabel = new Pit.Controls.Label();
 			this.lineSeparator2 = new Pit.Controls.LineSeparator();
-			this.label1 = new Pit.Controls.Label();
+			this.sposobLabel = new Pit.Controls.Label();
 			this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
 			this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -1089,7 +1087,7 @@ namespace Pity.Base.Controls
 			((System.ComponentModel.ISupportInitialize)this.layoutControlItem33).BeginInit();
 			base.SuspendLayout();
 			this.layoutControl1.Controls.Add(this.asystentButton);
-			this.layoutControl1.Controls.Add(this.label6);
+			this.layoutControl1.Controls.Add(this.asystentLabel);
 			this.layoutControl1.Controls.Add(this.helpItem5);
 			this.layoutControl1.Controls.Add(this.helpItem4);
 			this.layoutControl1.Controls.Add(this.helpItem3);
@@ -1102,17 +1100,17 @@ namespace Pity.Base.Controls
 			this.layoutControl1.Controls.Add(this.srZMalzonkiemEdit);
 			this.layoutControl1.Controls.Add(this.srIndywidualnieEdit);
 			this.layoutControl1.Controls.Add(this.m_panel);
-			this.layoutControl1.Controls.Add(this.label5);
+			this.layoutControl1.Controls.Add(this.zalacznikiLabel);
 			this.layoutControl1.Controls.Add(this.lineSeparator4);
 			this.layoutControl1.Controls.Add(this.panelControl2);
-			this.layoutControl1.Controls.Add(this.label4);
+			this.layoutControl1.Controls.Add(this.formularzLabel);
 			this.layoutControl1.Controls.Add(this.lineSeparator3);
-			this.layoutControl1.Controls.Add(this.label3);
+			this.layoutControl1.Controls.Add(this.opcjeLabel);
 			this.layoutControl1.Controls.Add(this.celKorektaEdit);
 			this.layoutControl1.Controls.Add(this.celZlezenieEdit);
-			this.layoutControl1.Controls.Add(this.label2);
+			this.layoutControl1.Controls.Add(this.celLabel);
 			this.layoutControl1.Controls.Add(this.lineSeparator2);
-			this.layoutControl1.Controls.Add(this.label1);
+			this.layoutControl1.Controls.Add(this.sposobLabel);
 			this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.layoutControl1.Location = new System.Drawing.Point(0, 0);
 			this.layoutControl1.Name = "layoutControl1";
@@ -1133,16 +1131,16 @@ namespace Pity.Base.Controls
 			this.asystentButton.TabIndex = 38;
 			this.asystentButton.Text = "URUCHOM POMOCNIKA FORMULARZY";
 			this.asystentButton.Click += new System.EventHandler(this.asystentButton_Click);
-			this.label6.Appearance.Font = new System.Drawing.Font("Open Sans", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 238);
-			this.label6.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label6.Appearance.Options.UseFont = true;
-			this.label6.Appearance.Options.UseForeColor = true;
-			this.label6.Location = new System.Drawing.Point(798, 27);
-			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(196, 17);
-			this.label6.StyleController = this.layoutControl1;
-			this.label6.TabIndex = 37;
-			this.label6.Text = "Nie wiesz jaki formularz wybrać?";
+			this.asystentLabel.Appearance.Font = new System.Drawing.Font("Open Sans", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 238);
+			this.asystentLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.asystentLabel.Appearance.Options.UseFont = true;
+			this.asystentLabel.Appearance.Options.UseForeColor = true;
+			this.asystentLabel.Location = new System.Drawing.Point(798, 27);
+			this.asystentLabel.Name = "asystentLabel";
+			this.asystentLabel.Size = new System.Drawing.Size(196, 17);
+			this.asystentLabel.StyleController = this.layoutControl1;
+			this.asystentLabel.TabIndex = 37;
+			this.asystentLabel.Text = "Nie wiesz jaki formularz wybrać?";
 			this.helpItem5.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem5.Appearance.Options.UseBackColor = true;
 			this.helpItem5.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem5.BackgroundImage")));
@@ -1154,7 +1152,7 @@ namespace Pity.Base.Controls
 			this.helpItem5.Name = "helpItem5";
 			this.helpItem5.Size = new System.Drawing.Size(20, 20);
 			this.helpItem5.TabIndex = 36;
-			this.helpItem5.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem5.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.helpItem4.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem4.Appearance.Options.UseBackColor = true;
 			this.helpItem4.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem4.BackgroundImage")));
@@ -1166,7 +1164,7 @@ namespace Pity.Base.Controls
 			this.helpItem4.Name = "helpItem4";
 			this.helpItem4.Size = new System.Drawing.Size(20, 20);
 			this.helpItem4.TabIndex = 35;
-			this.helpItem4.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem4.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.helpItem3.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem3.Appearance.Options.UseBackColor = true;
 			this.helpItem3.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem3.BackgroundImage")));
@@ -1178,7 +1176,7 @@ namespace Pity.Base.Controls
 			this.helpItem3.Name = "helpItem3";
 			this.helpItem3.Size = new System.Drawing.Size(20, 20);
 			this.helpItem3.TabIndex = 34;
-			this.helpItem3.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem3.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.helpItem2.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem2.Appearance.Options.UseBackColor = true;
 			this.helpItem2.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem2.BackgroundImage")));
@@ -1190,7 +1188,7 @@ namespace Pity.Base.Controls
 			this.helpItem2.Name = "helpItem2";
 			this.helpItem2.Size = new System.Drawing.Size(20, 20);
 			this.helpItem2.TabIndex = 33;
-			this.helpItem2.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem2.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.helpItem1.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.helpItem1.Appearance.Options.UseBackColor = true;
 			this.helpItem1.BackgroundImage = ((System.Drawing.Image)(componentResourceManager.GetObject("helpItem1.BackgroundImage")));
@@ -1202,7 +1200,7 @@ namespace Pity.Base.Controls
 			this.helpItem1.Name = "helpItem1";
 			this.helpItem1.Size = new System.Drawing.Size(20, 20);
 			this.helpItem1.TabIndex = 32;
-			this.helpItem1.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem1_ItemClickEvent);
+			this.helpItem1.ItemClickEvent += new Pit.Controls.HelpItem.ItemClick(this.helpItem_ItemClickEvent);
 			this.opcjeMalzonekEdit.Location = new System.Drawing.Point(231, 152);
 			this.opcjeMalzonekEdit.MinimumSize = new System.Drawing.Size(0, 24);
 			this.opcjeMalzonekEdit.Name = "opcjeMalzonekEdit";
@@ -1298,17 +1296,17 @@ namespace Pity.Base.Controls
 			this.m_panel.Name = "m_panel";
 			this.m_panel.Size = new System.Drawing.Size(929, 94);
 			this.m_panel.TabIndex = 25;
-			this.label5.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label5.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label5.Appearance.Options.UseFont = true;
-			this.label5.Appearance.Options.UseForeColor = true;
-			this.label5.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-			this.label5.Location = new System.Drawing.Point(7, 302);
-			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(987, 16);
-			this.label5.StyleController = this.layoutControl1;
-			this.label5.TabIndex = 24;
-			this.label5.Text = "ZAŁĄCZNIKI";
+			this.zalacznikiLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.zalacznikiLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.zalacznikiLabel.Appearance.Options.UseFont = true;
+			this.zalacznikiLabel.Appearance.Options.UseForeColor = true;
+			this.zalacznikiLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+			this.zalacznikiLabel.Location = new System.Drawing.Point(7, 302);
+			this.zalacznikiLabel.Name = "zalacznikiLabel";
+			this.zalacznikiLabel.Size = new System.Drawing.Size(987, 16);
+			this.zalacznikiLabel.StyleController = this.layoutControl1;
+			this.zalacznikiLabel.TabIndex = 24;
+			this.zalacznikiLabel.Text = "ZAŁĄCZNIKI";
 			this.lineSeparator4.LineAlignment = DevExpress.XtraEditors.Alignment.Far;
 			this.lineSeparator4.LineColor = System.Drawing.Color.LightGray;
 			this.lineSeparator4.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
@@ -1541,17 +1539,17 @@ namespace Pity.Base.Controls
 			this.pitOpControl.Size = new System.Drawing.Size(123, 58);
 			this.pitOpControl.TextSize = new System.Drawing.Size(0, 0);
 			this.pitOpControl.TextVisible = false;
-			this.label4.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label4.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label4.Appearance.Options.UseFont = true;
-			this.label4.Appearance.Options.UseForeColor = true;
-			this.label4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-			this.label4.Location = new System.Drawing.Point(7, 198);
-			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(987, 16);
-			this.label4.StyleController = this.layoutControl1;
-			this.label4.TabIndex = 21;
-			this.label4.Text = "WYBIERZ FORMULARZ";
+			this.formularzLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.formularzLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.formularzLabel.Appearance.Options.UseFont = true;
+			this.formularzLabel.Appearance.Options.UseForeColor = true;
+			this.formularzLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+			this.formularzLabel.Location = new System.Drawing.Point(7, 198);
+			this.formularzLabel.Name = "formularzLabel";
+			this.formularzLabel.Size = new System.Drawing.Size(987, 16);
+			this.formularzLabel.StyleController = this.layoutControl1;
+			this.formularzLabel.TabIndex = 21;
+			this.formularzLabel.Text = "WYBIERZ FORMULARZ";
 			this.lineSeparator3.LineAlignment = DevExpress.XtraEditors.Alignment.Far;
 			this.lineSeparator3.LineColor = System.Drawing.Color.LightGray;
 			this.lineSeparator3.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
@@ -1563,16 +1561,16 @@ namespace Pity.Base.Controls
 			this.lineSeparator3.Size = new System.Drawing.Size(987, 13);
 			this.lineSeparator3.TabIndex = 20;
 			this.lineSeparator3.TabStop = false;
-			this.label3.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label3.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label3.Appearance.Options.UseFont = true;
-			this.label3.Appearance.Options.UseForeColor = true;
-			this.label3.Location = new System.Drawing.Point(231, 103);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(116, 16);
-			this.label3.StyleController = this.layoutControl1;
-			this.label3.TabIndex = 19;
-			this.label3.Text = "OPCJE DODATKOWE";
+			this.opcjeLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.opcjeLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.opcjeLabel.Appearance.Options.UseFont = true;
+			this.opcjeLabel.Appearance.Options.UseForeColor = true;
+			this.opcjeLabel.Location = new System.Drawing.Point(231, 103);
+			this.opcjeLabel.Name = "opcjeLabel";
+			this.opcjeLabel.Size = new System.Drawing.Size(116, 16);
+			this.opcjeLabel.StyleController = this.layoutControl1;
+			this.opcjeLabel.TabIndex = 19;
+			this.opcjeLabel.Text = "OPCJE DODATKOWE";
 			this.celKorektaEdit.Location = new System.Drawing.Point(7, 151);
 			this.celKorektaEdit.MinimumSize = new System.Drawing.Size(0, 24);
 			this.celKorektaEdit.Name = "celKorektaEdit";
@@ -1605,16 +1603,16 @@ namespace Pity.Base.Controls
 			this.celZlezenieEdit.StyleController = this.layoutControl1;
 			this.celZlezenieEdit.TabIndex = 11;
 			this.celZlezenieEdit.TabStop = false;
-			this.label2.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label2.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label2.Appearance.Options.UseFont = true;
-			this.label2.Appearance.Options.UseForeColor = true;
-			this.label2.Location = new System.Drawing.Point(7, 103);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(165, 16);
-			this.label2.StyleController = this.layoutControl1;
-			this.label2.TabIndex = 10;
-			this.label2.Text = "CEL ZŁOŻENIA FORMULARZA";
+			this.celLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.celLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.celLabel.Appearance.Options.UseFont = true;
+			this.celLabel.Appearance.Options.UseForeColor = true;
+			this.celLabel.Location = new System.Drawing.Point(7, 103);
+			this.celLabel.Name = "celLabel";
+			this.celLabel.Size = new System.Drawing.Size(165, 16);
+			this.celLabel.StyleController = this.layoutControl1;
+			this.celLabel.TabIndex = 10;
+			this.celLabel.Text = "CEL ZŁOŻENIA FORMULARZA";
 			this.lineSeparator2.LineAlignment = DevExpress.XtraEditors.Alignment.Far;
 			this.lineSeparator2.LineColor = System.Drawing.Color.LightGray;
 			this.lineSeparator2.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
@@ -1626,16 +1624,16 @@ namespace Pity.Base.Controls
 			this.lineSeparator2.Size = new System.Drawing.Size(987, 14);
 			this.lineSeparator2.TabIndex = 9;
 			this.lineSeparator2.TabStop = false;
-			this.label1.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
-			this.label1.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
-			this.label1.Appearance.Options.UseFont = true;
-			this.label1.Appearance.Options.UseForeColor = true;
-			this.label1.Location = new System.Drawing.Point(7, 7);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(128, 16);
-			this.label1.StyleController = this.layoutControl1;
-			this.label1.TabIndex = 4;
-			this.label1.Text = "SPOSÓB ROZLICZENIA";
+			this.sposobLabel.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
+			this.sposobLabel.Appearance.ForeColor = System.Drawing.Color.FromArgb(15, 170, 234);
+			this.sposobLabel.Appearance.Options.UseFont = true;
+			this.sposobLabel.Appearance.Options.UseForeColor = true;
+			this.sposobLabel.Location = new System.Drawing.Point(7, 7);
+			this.sposobLabel.Name = "sposobLabel";
+			this.sposobLabel.Size = new System.Drawing.Size(128, 16);
+			this.sposobLabel.StyleController = this.layoutControl1;
+			this.sposobLabel.TabIndex = 4;
+			this.sposobLabel.Text = "SPOSÓB ROZLICZENIA";
 			this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
 			this.layoutControlGroup1.GroupBordersVisible = false;
 			this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem1, this.layoutControlItem6, this.layoutControlItem8, this.layoutControlItem9, this.layoutControlItem7, this.layoutControlItem10, this.emptySpaceItem3, this.layoutControlItem13, this.layoutControlItem14, this.layoutControlItem15, this.layoutControlItem24, this.layoutControlItem25, this.layoutControlItem26, this.layoutControlItem2, this.layoutControlItem3, this.layoutControlItem4, this.layoutControlItem5, this.layoutControlItem11, this.emptySpaceItem2, this.layoutControlItem12, this.emptySpaceItem1, this.layoutControlItem27, this.emptySpaceItem4, this.layoutControlItem28, this.emptySpaceItem5, this.layoutControlItem29, this.emptySpaceItem6, this.layoutControlItem30, this.emptySpaceItem7, this.layoutControlItem31, this.emptySpaceItem8, this.layoutControlItem32, this.layoutControlItem33 });
@@ -1644,7 +1642,7 @@ namespace Pity.Base.Controls
 			this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
 			this.layoutControlGroup1.Size = new System.Drawing.Size(1001, 423);
 			this.layoutControlGroup1.TextVisible = false;
-			this.layoutControlItem1.Control = this.label1;
+			this.layoutControlItem1.Control = this.sposobLabel;
 			this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
 			this.layoutControlItem1.Name = "layoutControlItem1";
 			this.layoutControlItem1.Size = new System.Drawing.Size(991, 20);
@@ -1676,13 +1674,13 @@ namespace Pity.Base.Controls
 			this.layoutControlItem9.Size = new System.Drawing.Size(169, 30);
 			this.layoutControlItem9.TextSize = new System.Drawing.Size(0, 0);
 			this.layoutControlItem9.TextVisible = false;
-			this.layoutControlItem7.Control = this.label2;
+			this.layoutControlItem7.Control = this.celLabel;
 			this.layoutControlItem7.Location = new System.Drawing.Point(0, 96);
 			this.layoutControlItem7.Name = "layoutControlItem7";
 			this.layoutControlItem7.Size = new System.Drawing.Size(169, 20);
 			this.layoutControlItem7.TextSize = new System.Drawing.Size(0, 0);
 			this.layoutControlItem7.TextVisible = false;
-			this.layoutControlItem10.Control = this.label3;
+			this.layoutControlItem10.Control = this.opcjeLabel;
 			this.layoutControlItem10.Location = new System.Drawing.Point(224, 96);
 			this.layoutControlItem10.Name = "layoutControlItem10";
 			this.layoutControlItem10.Size = new System.Drawing.Size(120, 20);
@@ -1704,7 +1702,7 @@ namespace Pity.Base.Controls
 			this.layoutControlItem13.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
 			this.layoutControlItem13.TextSize = new System.Drawing.Size(0, 0);
 			this.layoutControlItem13.TextVisible = false;
-			this.layoutControlItem14.Control = this.label4;
+			this.layoutControlItem14.Control = this.formularzLabel;
 			this.layoutControlItem14.Location = new System.Drawing.Point(0, 191);
 			this.layoutControlItem14.Name = "layoutControlItem14";
 			this.layoutControlItem14.Size = new System.Drawing.Size(991, 20);
@@ -1731,7 +1729,7 @@ namespace Pity.Base.Controls
 			this.layoutControlItem24.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
 			this.layoutControlItem24.TextSize = new System.Drawing.Size(0, 0);
 			this.layoutControlItem24.TextVisible = false;
-			this.layoutControlItem25.Control = this.label5;
+			this.layoutControlItem25.Control = this.zalacznikiLabel;
 			this.layoutControlItem25.ControlAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.layoutControlItem25.Location = new System.Drawing.Point(0, 295);
 			this.layoutControlItem25.Name = "layoutControlItem25";
@@ -1847,7 +1845,7 @@ namespace Pity.Base.Controls
 			this.emptySpaceItem8.Name = "emptySpaceItem8";
 			this.emptySpaceItem8.Size = new System.Drawing.Size(11, 58);
 			this.emptySpaceItem8.TextSize = new System.Drawing.Size(0, 0);
-			this.layoutControlItem32.Control = this.label6;
+			this.layoutControlItem32.Control = this.asystentLabel;
 			this.layoutControlItem32.Location = new System.Drawing.Point(791, 20);
 			this.layoutControlItem32.Name = "layoutControlItem32";
 			this.layoutControlItem32.Size = new System.Drawing.Size(200, 29);
@@ -1941,14 +1939,14 @@ namespace Pity.Base.Controls
 				{
 					continue;
 				}
-				int num = Convert.ToInt32(((SpinUpDown)control).Value);
-				if (num <= 0)
+				int count = Convert.ToInt32(((SpinUpDown)control).Value);
+				if (count <= 0)
 				{
 					continue;
 				}
 				newDocumentClasses.Add(new NewDocumentClass()
 				{
-					IloscDok = num,
+					IloscDok = count,
 					TypDokumentu = (DocType)Enum.Parse(typeof(DocType), control.Name),
 					Podatnik = (bool)control.Tag
 				});
@@ -1966,15 +1964,14 @@ namespace Pity.Base.Controls
 		}
 
 		/// <summary>
-		/// Leaves only the PIT-36 and PIT-37 tiles visible. The loop bound 6 equals the array
-		/// length.
+		/// Leaves only the PIT-36 and PIT-37 tiles visible.
 		/// </summary>
 		public void SkanujNewZestaw()
 		{
 			this.m_docs = new Documents.Documents();
 			this.ChangeItem(DocType.PIT_37, true);
 			LayoutControlItem[] layoutControlItemArray = new LayoutControlItem[] { this.pit28LayoutControl, this.pit36LLayoutControl, this.pit38LayoutControl, this.pit39LayoutControl, this.zap3LayoutControl, this.pitOpControl };
-			for (int i = 0; i < 6; i++)
+			for (int i = 0; i < layoutControlItemArray.Length; i++)
 			{
 				layoutControlItemArray[i].HideToCustomization();
 			}
@@ -1995,18 +1992,18 @@ namespace Pity.Base.Controls
 			this.zalaczniki_malzonek.Clear();
 			foreach (SpinUpDown attachmentControl in this.attachment_controls)
 			{
-				int num = Convert.ToInt32(attachmentControl.Value);
-				if (num == 0)
+				int count = Convert.ToInt32(attachmentControl.Value);
+				if (count == 0)
 				{
 					continue;
 				}
 				if (attachmentControl.Podatnik)
 				{
-					this.AddAttachment(attachmentControl.TypFormularza, num, this.zalaczniki_podatnik);
+					this.AddAttachment(attachmentControl.TypFormularza, count, this.zalaczniki_podatnik);
 				}
 				else
 				{
-					this.AddAttachment(attachmentControl.TypFormularza, num, this.zalaczniki_malzonek);
+					this.AddAttachment(attachmentControl.TypFormularza, count, this.zalaczniki_malzonek);
 				}
 			}
 			return true;
@@ -2016,14 +2013,14 @@ namespace Pity.Base.Controls
 		/// Overwrites the count for a type rather than adding to it, so calling ValidateItems twice
 		/// does not double the counts.
 		/// </summary>
-		private void AddAttachment(DocType type, int count, Dictionary<DocType, int> tmp)
+		private void AddAttachment(DocType type, int count, Dictionary<DocType, int> zalaczniki)
 		{
-			if (tmp.ContainsKey(type))
+			if (zalaczniki.ContainsKey(type))
 			{
-				tmp[type] = count;
+				zalaczniki[type] = count;
 				return;
 			}
-			tmp.Add(type, count);
+			zalaczniki.Add(type, count);
 		}
 
 		public bool ValidateData()
@@ -2041,9 +2038,9 @@ namespace Pity.Base.Controls
 			}
 			// Counts spinners, not documents. A PIT-BR in either column passes if any PIT-B
 			// spinner is above zero.
-			int num = this.attachment_controls.Where<SpinUpDown>((SpinUpDown x) => x.Value > new decimal(0)).Count<SpinUpDown>((SpinUpDown a) => a.TypFormularza == DocType.PIT_BR);
-			int num1 = this.attachment_controls.Where<SpinUpDown>((SpinUpDown x) => x.Value > new decimal(0)).Count<SpinUpDown>((SpinUpDown a) => a.TypFormularza == DocType.PIT_B);
-			if (num <= 0 || num1 > 0 || this.is_added)
+			int brCount = this.attachment_controls.Where<SpinUpDown>((SpinUpDown x) => x.Value > new decimal(0)).Count<SpinUpDown>((SpinUpDown a) => a.TypFormularza == DocType.PIT_BR);
+			int bCount = this.attachment_controls.Where<SpinUpDown>((SpinUpDown x) => x.Value > new decimal(0)).Count<SpinUpDown>((SpinUpDown a) => a.TypFormularza == DocType.PIT_B);
+			if (brCount <= 0 || bCount > 0 || this.is_added)
 			{
 				return true;
 			}
@@ -2053,22 +2050,22 @@ namespace Pity.Base.Controls
 
 		private void ResizeWindow()
 		{
-			int height = 0;
+			int maxY = 0;
 			if (this.attachment_controls.Count > 0)
 			{
-				height = this.attachment_controls.Max<SpinUpDown>((SpinUpDown z) => z.Location.Y);
+				maxY = this.attachment_controls.Max<SpinUpDown>((SpinUpDown z) => z.Location.Y);
 			}
 			// Example: panel 94 high, lowest spinner at y 65, so the difference is 29 and the form
 			// becomes old − 29 + 30, one pixel taller. With no spinners the difference is 94 and
 			// the form shrinks by 64. ParentForm must be set when this runs.
-			int height1 = this.m_panel.Height - height;
-			base.ParentForm.Size = new System.Drawing.Size(base.ParentForm.Size.Width, base.ParentForm.Size.Height - height1 + 30);
+			int difference = this.m_panel.Height - maxY;
+			base.ParentForm.Size = new System.Drawing.Size(base.ParentForm.Size.Width, base.ParentForm.Size.Height - difference + 30);
 		}
 
 		/// <summary>
 		/// Individual settlement always stays enabled. read_only also forces it checked.
 		/// </summary>
-		private void SposobOdliczeniaReadOnly(bool read_only)
+		private void SposobRozliczeniaReadOnly(bool read_only)
 		{
 			foreach (CheckEdit srItem in this.sr_Items)
 			{
@@ -2090,15 +2087,15 @@ namespace Pity.Base.Controls
 		/// </summary>
 		private void SetKorektaZalaczniki(Zestawy zestaw)
 		{
-			foreach (PitDB.Model.Pit pity in zestaw.Pity)
+			foreach (PitDB.Model.Pit pit in zestaw.Pity)
 			{
-				if (pity.Czymaster)
+				if (pit.Czymaster)
 				{
 					continue;
 				}
 				foreach (Control control in this.m_panel.Controls)
 				{
-					if (control.GetType() != typeof(SpinUpDown) || !(control.Name == ((DocType)pity.Rodzaj.GetValueOrDefault()).ToString()) || Convert.ToBoolean(control.Tag) != pity.Podatnik)
+					if (control.GetType() != typeof(SpinUpDown) || !(control.Name == ((DocType)pit.Rodzaj.GetValueOrDefault()).ToString()) || Convert.ToBoolean(control.Tag) != pit.Podatnik)
 					{
 						continue;
 					}
@@ -2110,19 +2107,19 @@ namespace Pity.Base.Controls
 		/// <summary>
 		/// Zeroes the other spinner of the NIP-1/NIP-3 pair when this one changes.
 		/// </summary>
-		private void upDown_ValueChanged(object sender, EventArgs e)
+		private void upDown_NIP_ValueChanged(object sender, EventArgs e)
 		{
 			SpinUpDown spinUpDown = (SpinUpDown)sender;
-			string empty = "";
+			string otherName = "";
 			if (spinUpDown.Name == "NIP_3")
 			{
-				empty = "NIP_1";
+				otherName = "NIP_1";
 			}
 			if (spinUpDown.Name == "NIP_1")
 			{
-				empty = "NIP_3";
+				otherName = "NIP_3";
 			}
-			SpinUpDown item = (SpinUpDown)this.m_panel.Controls[empty];
+			SpinUpDown item = (SpinUpDown)this.m_panel.Controls[otherName];
 			if (item != null && spinUpDown.Value > new decimal())
 			{
 				item.Value = new decimal();
@@ -2132,12 +2129,12 @@ namespace Pity.Base.Controls
 		private void upDown_2K_ValueChanged(object sender, EventArgs e)
 		{
 			SpinUpDown spinUpDown = (SpinUpDown)sender;
-			SpinUpDown spinUpDown1 = this.attachment_controls.FirstOrDefault<SpinUpDown>((SpinUpDown x) => x.TypFormularza == DocType.PIT_D);
+			SpinUpDown pitDSpinner = this.attachment_controls.FirstOrDefault<SpinUpDown>((SpinUpDown x) => x.TypFormularza == DocType.PIT_D);
 			// Raising PIT-2K also sets PIT-D to 1 unless the set already holds a PIT-D. It uses
 			// the first PIT-D spinner found.
-			if (spinUpDown1 != null && this.m_docs.GetDocuments(DocType.PIT_D).Count == 0 && spinUpDown.Value > new decimal())
+			if (pitDSpinner != null && this.m_docs.GetDocuments(DocType.PIT_D).Count == 0 && spinUpDown.Value > new decimal())
 			{
-				spinUpDown1.Value = new decimal(1);
+				pitDSpinner.Value = new decimal(1);
 			}
 		}
 
@@ -2146,30 +2143,30 @@ namespace Pity.Base.Controls
 			SpinUpDown spinUpDown = (SpinUpDown)sender;
 			// When PIT-BR rises above zero, this sets PIT-B on the same side to 1 so the
 			// ValidateData rule holds. Lowering PIT-BR leaves PIT-B as it is.
-			SpinUpDown spinUpDown1 = this.attachment_controls.FirstOrDefault<SpinUpDown>((SpinUpDown z) => (z.Name != DocType.PIT_B.ToString() ? false : z.Podatnik == spinUpDown.Podatnik));
-			if (spinUpDown1 == null)
+			SpinUpDown pitBSpinner = this.attachment_controls.FirstOrDefault<SpinUpDown>((SpinUpDown z) => (z.Name != DocType.PIT_B.ToString() ? false : z.Podatnik == spinUpDown.Podatnik));
+			if (pitBSpinner == null)
 			{
 				return;
 			}
 			if (spinUpDown.Value > new decimal(0))
 			{
-				spinUpDown1.Value = new decimal(1);
+				pitBSpinner.Value = new decimal(1);
 			}
 		}
 
 		private void upDown_PIT28AB_ValueChanged(object sender, EventArgs e)
 		{
-			Control[] controlArray = this.m_panel.Controls.Find(DocType.PIT_28A.ToString(), false);
-			Control[] controlArray1 = this.m_panel.Controls.Find(DocType.PIT_28B.ToString(), false);
-			decimal value = 0M;
-			decimal num = 0M;
-			if (controlArray.Length > 0)
+			Control[] found28A = this.m_panel.Controls.Find(DocType.PIT_28A.ToString(), false);
+			Control[] found28B = this.m_panel.Controls.Find(DocType.PIT_28B.ToString(), false);
+			decimal value28A = 0M;
+			decimal value28B = 0M;
+			if (found28A.Length > 0)
 			{
-				value = ((SpinUpDown)controlArray[0]).Value;
+				value28A = ((SpinUpDown)found28A[0]).Value;
 			}
-			if (controlArray1.Length > 0)
+			if (found28B.Length > 0)
 			{
-				num = ((SpinUpDown)controlArray1[0]).Value;
+				value28B = ((SpinUpDown)found28B[0]).Value;
 			}
 		}
 	}
