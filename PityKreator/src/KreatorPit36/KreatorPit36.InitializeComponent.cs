@@ -298,7 +298,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PracaPage.Tag = "|wynagrodzenia";
             this.pit36PracaPage.Size = new Size(889, 550);
             this.pit36PracaPage.Visible = false;
-            this.pit36PracaPage.PageValidating += new WizardPageValidatingEventHandler(this.pit37PracaPage_PageValidating);
+            this.pit36PracaPage.PageValidating += new WizardPageValidatingEventHandler(this.pit36PracaPage_PageValidating);
             this.pit36PracaPage.Controls.Add(this.layoutControl3);
             this.layoutControl3.Name = "layoutControl3";
             this.layoutControl3.Dock = DockStyle.Fill;
@@ -322,7 +322,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36EmeryturyPage.Tag = "|emerytury i renty";
             this.pit36EmeryturyPage.Size = new Size(889, 550);
             this.pit36EmeryturyPage.Visible = false;
-            this.pit36EmeryturyPage.PageValidating += new WizardPageValidatingEventHandler(this.pit37EmeryturyPage_PageValidating);
+            this.pit36EmeryturyPage.PageValidating += new WizardPageValidatingEventHandler(this.pit36EmeryturyPage_PageValidating);
             this.pit36EmeryturyPage.Controls.Add(this.layoutControl4);
             this.layoutControl4.Name = "layoutControl4";
             this.layoutControl4.Dock = DockStyle.Fill;
@@ -347,7 +347,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pozarolicznaDzialGospPodPage.Size = new Size(889, 550);
             this.pozarolicznaDzialGospPodPage.Visible = false;
             this.pozarolicznaDzialGospPodPage.PageInit += new System.EventHandler(this.pozarolicznaDzialGospPodPage_PageInit);
-            this.pozarolicznaDzialGospPodPage.PageValidating += new WizardPageValidatingEventHandler(this.pozarolicznaDzialGospPage_PageValidating);
+            this.pozarolicznaDzialGospPodPage.PageValidating += new WizardPageValidatingEventHandler(this.pozarolicznaDzialGospPodPage_PageValidating);
             this.pozarolicznaDzialGospPodPage.Controls.Add(this.layoutControl5);
             this.layoutControl5.Name = "layoutControl5";
             this.layoutControl5.Dock = DockStyle.Fill;
@@ -406,7 +406,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36DzialalnosciOsobisciePage.Tag = "|działalność wykonywana osobiście";
             this.pit36DzialalnosciOsobisciePage.Size = new Size(889, 550);
             this.pit36DzialalnosciOsobisciePage.Visible = false;
-            this.pit36DzialalnosciOsobisciePage.PageValidating += new WizardPageValidatingEventHandler(this.pit37DzialalnosciOsobisciePage_PageValidating);
+            this.pit36DzialalnosciOsobisciePage.PageValidating += new WizardPageValidatingEventHandler(this.pit36DzialalnosciOsobisciePage_PageValidating);
             this.pit36DzialalnosciOsobisciePage.Controls.Add(this.layoutControl7);
             this.layoutControl7.Name = "layoutControl7";
             this.layoutControl7.Dock = DockStyle.Fill;
@@ -454,7 +454,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PrawaAutorPage.Tag = "|prawa autorskie";
             this.pit36PrawaAutorPage.Size = new Size(889, 550);
             this.pit36PrawaAutorPage.Visible = false;
-            this.pit36PrawaAutorPage.PageValidating += new WizardPageValidatingEventHandler(this.pit37PrawaAutorPage_PageValidating);
+            this.pit36PrawaAutorPage.PageValidating += new WizardPageValidatingEventHandler(this.pit36PrawaAutorPage_PageValidating);
             this.pit36PrawaAutorPage.Controls.Add(this.layoutControl9);
             this.layoutControl9.Name = "layoutControl9";
             this.layoutControl9.Dock = DockStyle.Fill;
@@ -502,7 +502,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36InneZrodlaPage.Tag = "|inne źródła";
             this.pit36InneZrodlaPage.Size = new Size(889, 550);
             this.pit36InneZrodlaPage.Visible = false;
-            this.pit36InneZrodlaPage.PageCommit += new System.EventHandler(this.pit37InneZrodlaPage_PageCommit);
+            this.pit36InneZrodlaPage.PageCommit += new System.EventHandler(this.pit36InneZrodlaPage_PageCommit);
             this.pit36InneZrodlaPage.Controls.Add(this.layoutControl11);
             this.layoutControl11.Name = "layoutControl11";
             this.layoutControl11.Dock = DockStyle.Fill;

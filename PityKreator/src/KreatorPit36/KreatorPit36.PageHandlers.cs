@@ -12,8 +12,8 @@ namespace Pity.Kreator.KreatorPit36 {
     public partial class KreatorPit36 : KreatorComponent {
         #region The code of the event handlers of the check points
         
-        #region "pit37PrawaAutorPage" page
-        private void pit37PrawaAutorPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e) {
+        #region "pit36PrawaAutorPage" page
+        private void pit36PrawaAutorPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e) {
             this.Kreator.AddDanePodatkowe("74", prawaAutorskiePodatnikPanel.Przychod);
             this.Kreator.AddDanePodatkowe("75", prawaAutorskiePodatnikPanel.KosztyUzyskania);
             this.Kreator.AddDanePodatkowe("78", prawaAutorskiePodatnikPanel.Zaliczka);
@@ -35,12 +35,12 @@ namespace Pity.Kreator.KreatorPit36 {
         }
         #endregion
         
-        #region "pit37InneZrodlaPage" page
+        #region "pit36InneZrodlaPage" page
         /// <summary>
         /// Unlike the other pages, this one writes its values on commit, not while the page is
         /// being validated.
         /// </summary>
-        private void pit37InneZrodlaPage_PageCommit(object sender, System.EventArgs e) {
+        private void pit36InneZrodlaPage_PageCommit(object sender, System.EventArgs e) {
             this.Kreator.AddDanePodatkowe("85", inneZrodlaPodatnikPanel.Przychod);
             this.Kreator.AddDanePodatkowe("86", inneZrodlaPodatnikPanel.KosztyUzyskania);
             this.Kreator.AddDanePodatkowe("89", inneZrodlaPodatnikPanel.Zaliczka);
@@ -390,8 +390,8 @@ namespace Pity.Kreator.KreatorPit36 {
         }
         #endregion
         
-        #region "pozarolicznaDzialGospPage" page
-        private void pozarolicznaDzialGospPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e) {
+        #region "pozarolicznaDzialGospPodPage" page
+        private void pozarolicznaDzialGospPodPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e) {
             if (e.Direction == Direction.Backward)
             {
                 return;

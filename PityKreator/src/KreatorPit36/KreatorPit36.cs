@@ -517,7 +517,7 @@ namespace Pity.Kreator.KreatorPit36
         }
 
         // PIT/37
-        private void pit37PracaPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        private void pit36PracaPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             // ADD TO DANE PODATKOWE
             Kreator.AddDanePodatkowe("43", wynagrodzeniePodatnikPanel.Przychod);
@@ -541,7 +541,7 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.CommitZestawDaneLiczbowe();
         }
 
-        private void pit37EmeryturyPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        private void pit36EmeryturyPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             // ADD TO DANE PODATKOWE
             Kreator.AddDanePodatkowe("50", emeryturyPodatnikPanel.Przychod);
@@ -557,7 +557,7 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.CommitZestawDaneLiczbowe();
         }
 
-        private void pit37DzialalnosciOsobisciePage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        private void pit36DzialalnosciOsobisciePage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             // ADD TO DANE PODATKOWE
             Kreator.AddDanePodatkowe("64", dzialOsobisciePodatnikPanel.Przychod);
