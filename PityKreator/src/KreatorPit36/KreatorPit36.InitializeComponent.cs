@@ -20,7 +20,7 @@ namespace Pity.Kreator.KreatorPit36
             this.components = new System.ComponentModel.Container();
             this.podatnikDaneIdentPage = new WizardPage();
             this.infoDodatkowePage = new WizardPage();
-            this.pytaniaPit37CPage = new WizardPage();
+            this.zrodlaDochoduPage = new WizardPage();
             this.pit36PracaPage = new WizardPage();
             this.pit36EmeryturyPage = new WizardPage();
             this.pozarolicznaDzialGospPodPage = new WizardPage();
@@ -174,7 +174,7 @@ namespace Pity.Kreator.KreatorPit36
             this.mainWizard.Appearance.PageTitle.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.mainWizard.Controls.Add(this.podatnikDaneIdentPage);
             this.mainWizard.Controls.Add(this.infoDodatkowePage);
-            this.mainWizard.Controls.Add(this.pytaniaPit37CPage);
+            this.mainWizard.Controls.Add(this.zrodlaDochoduPage);
             this.mainWizard.Controls.Add(this.pit36PracaPage);
             this.mainWizard.Controls.Add(this.pit36EmeryturyPage);
             this.mainWizard.Controls.Add(this.pozarolicznaDzialGospPodPage);
@@ -204,7 +204,7 @@ namespace Pity.Kreator.KreatorPit36
             this.mainWizard.Pages.AddRange(new BaseWizardPage[] {
             this.podatnikDaneIdentPage,
             this.infoDodatkowePage,
-            this.pytaniaPit37CPage,
+            this.zrodlaDochoduPage,
             this.pit36PracaPage,
             this.pit36EmeryturyPage,
             this.pozarolicznaDzialGospPodPage,
@@ -268,14 +268,14 @@ namespace Pity.Kreator.KreatorPit36
             this.infoDodatkowePanel1.Name = "infoDodatkowePanel1";
             this.infoDodatkowePanel1.Dock = DockStyle.Fill;
             // 
-            // pytaniaPit37CPage
+            // zrodlaDochoduPage
             // 
-            this.pytaniaPit37CPage.Name = "pytaniaPit37CPage";
-            this.pytaniaPit37CPage.Text = "Źródła przychodów";
-            this.pytaniaPit37CPage.Tag = "|źródła przychodów";
-            this.pytaniaPit37CPage.Size = new Size(889, 550);
-            this.pytaniaPit37CPage.PageValidating += new WizardPageValidatingEventHandler(this.pytaniaPit37CPage_PageValidating);
-            this.pytaniaPit37CPage.Controls.Add(this.layoutControl2);
+            this.zrodlaDochoduPage.Name = "pytaniaPit37CPage";
+            this.zrodlaDochoduPage.Text = "Źródła przychodów";
+            this.zrodlaDochoduPage.Tag = "|źródła przychodów";
+            this.zrodlaDochoduPage.Size = new Size(889, 550);
+            this.zrodlaDochoduPage.PageValidating += new WizardPageValidatingEventHandler(this.zrodlaDochoduPage_PageValidating);
+            this.zrodlaDochoduPage.Controls.Add(this.layoutControl2);
             this.layoutControl2.Name = "layoutControl2";
             this.layoutControl2.Dock = DockStyle.Fill;
             this.layoutControl2.Controls.Add(this.zrodlaDochoduPodatnikPanel);

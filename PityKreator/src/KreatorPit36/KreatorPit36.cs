@@ -19,7 +19,7 @@ namespace Pity.Kreator.KreatorPit36
 
         private System.ComponentModel.IContainer components;
         private WizardPage podatnikDaneIdentPage;
-        private WizardPage pytaniaPit37CPage;
+        private WizardPage zrodlaDochoduPage;
         private DaneIdentyfikacyjnePanel daneIdentyfikacyjnePodatPanel;
         private DaneIdentyfikacyjnePanel daneIdentyfikacyjneMalzonek;
         private WizardPage pit36PracaPage;
@@ -501,22 +501,22 @@ namespace Pity.Kreator.KreatorPit36
         }
 
         // PYTANIA
-        private void pytaniaPit37CPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        private void zrodlaDochoduPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             // The page is valid when the taxpayer has chosen at least one income source. When
             // filing jointly, a choice made only for the spouse is also enough.
-            bool pit37 = zrodlaDochoduPodatnikPanel.IsValidPit36();
+            bool wybrane = zrodlaDochoduPodatnikPanel.IsValidPit36();
             if (malzonek)
-                pit37 |= zrodlaDochoduMalzonekPanel.IsValidPit36();
+                wybrane |= zrodlaDochoduMalzonekPanel.IsValidPit36();
 
-            e.Valid = pit37;
-            if (!pit37)
+            e.Valid = wybrane;
+            if (!wybrane)
             {
                 e.ErrorText = "Wybierz przynajmniej jedną opcję";
             }
         }
 
-        // PIT/37
+        // PIT/36
         private void pit36PracaPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             // ADD TO DANE PODATKOWE
