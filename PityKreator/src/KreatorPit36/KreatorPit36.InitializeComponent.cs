@@ -55,8 +55,8 @@ namespace Pity.Kreator.KreatorPit36
             this.wynagrodzenieMalzonekPanel = new WynagrodzeniePanel();
             this.emeryturyPodatnikPanel = new EmeryturyPanel();
             this.emeryturyMalzonekPanel = new EmeryturyPanel();
-            this.pitBPanel1 = new PitBPanel();
-            this.pitBPanel2 = new PitBPanel();
+            this.pitBPodatnikPanel = new PitBPanel();
+            this.pitBMalzonekPanel = new PitBPanel();
             this.lineSeparator1 = new LineSeparator();
             this.lineSeparator2 = new LineSeparator();
             this.zaliczkiPit36PodatnikPanel = new ZaliczkiPit36Panel();
@@ -91,8 +91,8 @@ namespace Pity.Kreator.KreatorPit36
             this.pit2KPanel1 = new Pit2KPanel();
             this.daneOppPanel1 = new DaneOppPanel();
             this.podsumowaniePanel1 = new PodsumowaniePanel();
-            this.pitMPanel1 = new PitMPanel();
-            this.pitMPanel2 = new PitMPanel();
+            this.pitMPodatnikPanel = new PitMPanel();
+            this.pitMMalzonekPanel = new PitMPanel();
             this.layoutControl1 = new LayoutControl();
             this.layoutControlGroup1 = new LayoutControlGroup();
             this.layoutControlItem1 = new LayoutControlItem();
@@ -351,17 +351,17 @@ namespace Pity.Kreator.KreatorPit36
             this.pozarolicznaDzialGospPodPage.Controls.Add(this.layoutControl5);
             this.layoutControl5.Name = "layoutControl5";
             this.layoutControl5.Dock = DockStyle.Fill;
-            this.layoutControl5.Controls.Add(this.pitBPanel1);
+            this.layoutControl5.Controls.Add(this.pitBPodatnikPanel);
             this.layoutControl5.Controls.Add(this.lineSeparator1);
             this.layoutControl5.Controls.Add(this.zaliczkiPit36PodatnikPanel);
             this.layoutControl5.Root = this.layoutControlGroup5;
             this.layoutControlGroup5.Items.AddRange(new BaseLayoutItem[] { this.layoutControlItem5, this.layoutControlItem6, this.layoutControlItem7 });
-            this.layoutControlItem5.Control = this.pitBPanel1;
+            this.layoutControlItem5.Control = this.pitBPodatnikPanel;
             this.layoutControlItem6.Control = this.lineSeparator1;
             this.layoutControlItem7.Control = this.zaliczkiPit36PodatnikPanel;
-            this.pitBPanel1.Name = "pitBPanel1";
-            this.pitBPanel1.Location = new Point(0, 0);
-            this.pitBPanel1.Size = new Size(889, 260);
+            this.pitBPodatnikPanel.Name = "pitBPanel1";
+            this.pitBPodatnikPanel.Location = new Point(0, 0);
+            this.pitBPodatnikPanel.Size = new Size(889, 260);
             this.lineSeparator1.Name = "lineSeparator1";
             this.lineSeparator1.Location = new Point(0, 262);
             this.lineSeparator1.Size = new Size(889, 12);
@@ -381,17 +381,17 @@ namespace Pity.Kreator.KreatorPit36
             this.pozarolicznaDzialGospMalPage.Controls.Add(this.layoutControl6);
             this.layoutControl6.Name = "layoutControl6";
             this.layoutControl6.Dock = DockStyle.Fill;
-            this.layoutControl6.Controls.Add(this.pitBPanel2);
+            this.layoutControl6.Controls.Add(this.pitBMalzonekPanel);
             this.layoutControl6.Controls.Add(this.lineSeparator2);
             this.layoutControl6.Controls.Add(this.zaliczkiPit36MalzonekPanel);
             this.layoutControl6.Root = this.layoutControlGroup6;
             this.layoutControlGroup6.Items.AddRange(new BaseLayoutItem[] { this.layoutControlItem8, this.layoutControlItem9, this.layoutControlItem10 });
-            this.layoutControlItem8.Control = this.pitBPanel2;
+            this.layoutControlItem8.Control = this.pitBMalzonekPanel;
             this.layoutControlItem9.Control = this.lineSeparator2;
             this.layoutControlItem10.Control = this.zaliczkiPit36MalzonekPanel;
-            this.pitBPanel2.Name = "pitBPanel2";
-            this.pitBPanel2.Location = new Point(0, 0);
-            this.pitBPanel2.Size = new Size(889, 260);
+            this.pitBMalzonekPanel.Name = "pitBPanel2";
+            this.pitBMalzonekPanel.Location = new Point(0, 0);
+            this.pitBMalzonekPanel.Size = new Size(889, 260);
             this.lineSeparator2.Name = "lineSeparator2";
             this.lineSeparator2.Location = new Point(0, 262);
             this.lineSeparator2.Size = new Size(889, 12);
@@ -546,12 +546,12 @@ namespace Pity.Kreator.KreatorPit36
             this.pitmTabs.TabPages.AddRange(new XtraTabPage[] { this.pitMPodatnikTab, this.pitMMalzonekTab });
             this.pitMPodatnikTab.Text = "Podatnik";
             this.pitMMalzonekTab.Text = "Małżonek";
-            this.pitMPodatnikTab.Controls.Add(this.pitMPanel1);
-            this.pitMMalzonekTab.Controls.Add(this.pitMPanel2);
-            this.pitMPanel1.Name = "pitMPanel1";
-            this.pitMPanel1.Dock = DockStyle.Fill;
-            this.pitMPanel2.Name = "pitMPanel2";
-            this.pitMPanel2.Dock = DockStyle.Fill;
+            this.pitMPodatnikTab.Controls.Add(this.pitMPodatnikPanel);
+            this.pitMMalzonekTab.Controls.Add(this.pitMMalzonekPanel);
+            this.pitMPodatnikPanel.Name = "pitMPanel1";
+            this.pitMPodatnikPanel.Dock = DockStyle.Fill;
+            this.pitMMalzonekPanel.Name = "pitMPanel2";
+            this.pitMMalzonekPanel.Dock = DockStyle.Fill;
             // 
             // odliczeniaDochodPage
             // 
@@ -817,10 +817,10 @@ namespace Pity.Kreator.KreatorPit36
             this.pitOPodatekPodatnikPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPodatnikPanel_PoliczUlgeDzieciEvent);
             this.pitOPodatekMalzonekPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPodatnikPanel_PoliczUlgeDzieciEvent);
             this.odsetkiNaliczonePodatnikPanel.PoliczOdsetkiEvent += this.odsetkiNaliczonePodatnikPanel_PoliczOdsetkiEvent;
-            this.pitBPanel1.PrzychodValueChange += new System.EventHandler(this.pitBPanel1_PrzychodValueChange);
-            this.pitBPanel1.KosztyUzyskaniaValueChange += new System.EventHandler(this.pitBPanel1_KosztyUzyskaniaValueChange);
-            this.pitBPanel2.PrzychodValueChange += new System.EventHandler(this.pitBPanel2_PrzychodValueChange);
-            this.pitBPanel2.KosztyUzyskaniaValueChange += new System.EventHandler(this.pitBPanel2_KosztyUzyskaniaValueChange);
+            this.pitBPodatnikPanel.PrzychodValueChange += new System.EventHandler(this.pitBPodatnikPanel_PrzychodValueChange);
+            this.pitBPodatnikPanel.KosztyUzyskaniaValueChange += new System.EventHandler(this.pitBPodatnikPanel_KosztyUzyskaniaValueChange);
+            this.pitBMalzonekPanel.PrzychodValueChange += new System.EventHandler(this.pitBMalzonekPanel_PrzychodValueChange);
+            this.pitBMalzonekPanel.KosztyUzyskaniaValueChange += new System.EventHandler(this.pitBMalzonekPanel_KosztyUzyskaniaValueChange);
             // 
             // KreatorPit36
             // 

@@ -398,13 +398,13 @@ namespace Pity.Kreator.KreatorPit36 {
             }
             // At least one tab must be filled in, and the data must pass the panel's own check,
             // before anything is written.
-            e.Valid = !pitBPanel1.CheckAllEmpty();
+            e.Valid = !pitBPodatnikPanel.CheckAllEmpty();
             if (!e.Valid)
             {
                 e.ErrorText = "Wprowadź dane przynajmniej do jednej zakładki";
                 return;
             }
-            if (!pitBPanel1.ValidateData())
+            if (!pitBPodatnikPanel.ValidateData())
             {
                 e.ErrorText = "Sprawdź poprawność danych";
                 e.Valid = false;
@@ -427,7 +427,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.Kreator.AddDanePodatkowe("286", zaliczkiPit36PodatnikPanel.listopadEdit.Wartosc);
             this.Kreator.AddDanePodatkowe("287", zaliczkiPit36PodatnikPanel.grudzienEdit.Wartosc);
             // The panel's data is committed before the data set, so that the set includes it.
-            this.pitBPanel1.CommitData();
+            this.pitBPodatnikPanel.CommitData();
             this.Kreator.CommitZestawDaneLiczbowe();
         }
         #endregion
@@ -464,11 +464,11 @@ namespace Pity.Kreator.KreatorPit36 {
             // Only tabs that are shown commit their panel, so a hidden spouse tab adds nothing.
             if (pitMPodatnikTab.PageVisible)
             {
-                pitMPanel1.CommitDane();
+                pitMPodatnikPanel.CommitDane();
             }
             if (pitMMalzonekTab.PageVisible)
             {
-                pitMPanel2.CommitDane();
+                pitMMalzonekPanel.CommitDane();
             }
             this.Kreator.CommitZestawDaneLiczbowe();
         }
@@ -478,8 +478,8 @@ namespace Pity.Kreator.KreatorPit36 {
         /// hidden.
         /// </summary>
         private void pitMPage_PageInit(object sender, System.EventArgs e) {
-            this.pitMPanel1.SetKreator(this.Kreator);
-            this.pitMPanel2.SetKreator(this.Kreator);
+            this.pitMPodatnikPanel.SetKreator(this.Kreator);
+            this.pitMMalzonekPanel.SetKreator(this.Kreator);
         }
         #endregion
         
@@ -507,9 +507,9 @@ namespace Pity.Kreator.KreatorPit36 {
                 this.emeryturyPodatnikPanel.Focus();
             }
             else if (e.Page == pozarolicznaDzialGospPodPage) {
-                this.pitBPanel1.Focus();
+                this.pitBPodatnikPanel.Focus();
             } else if (e.Page == pozarolicznaDzialGospMalPage) {
-                this.pitBPanel2.Focus();
+                this.pitBMalzonekPanel.Focus();
             } else if (e.Page == pit36DzialalnosciOsobisciePage) { 
                 this.dzialOsobisciePodatnikPanel.Focus();
             } else if (e.Page == najemPage) {

@@ -18,14 +18,14 @@ namespace Pity.Kreator.KreatorPit36
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
 
-            e.Valid = !pitBPanel2.CheckAllEmpty();
+            e.Valid = !pitBMalzonekPanel.CheckAllEmpty();
             if (!e.Valid)
             {
                 e.ErrorText = "Wprowadź dane przynajmniej do jednej zakładki";
                 return;
             }
 
-            if (!pitBPanel2.ValidateData())
+            if (!pitBMalzonekPanel.ValidateData())
             {
                 e.ErrorText = "Sprawdź poprawność danych";
                 e.Valid = false;
@@ -46,7 +46,7 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.AddDanePodatkowe("297", zaliczkiPit36MalzonekPanel.pazdziernikEdit.Wartosc);
             Kreator.AddDanePodatkowe("298", zaliczkiPit36MalzonekPanel.listopadEdit.Wartosc);
             Kreator.AddDanePodatkowe("299", zaliczkiPit36MalzonekPanel.grudzienEdit.Wartosc);
-            pitBPanel2.CommitData();
+            pitBMalzonekPanel.CommitData();
             Kreator.CommitZestawDaneLiczbowe();
         }
 
@@ -54,34 +54,34 @@ namespace Pity.Kreator.KreatorPit36
 
         private void pozarolicznaDzialGospPodPage_PageInit(object sender, EventArgs e)
         {
-            pitBPanel1.SetKreator(Kreator);
+            pitBPodatnikPanel.SetKreator(Kreator);
         }
 
         private void pozarolicznaDzialGospMalPage_PageInit(object sender, EventArgs e)
         {
-            pitBPanel2.SetKreator(Kreator);
+            pitBMalzonekPanel.SetKreator(Kreator);
         }
 
         #endregion
 
-        private void pitBPanel1_PrzychodValueChange(object sender, EventArgs e)
+        private void pitBPodatnikPanel_PrzychodValueChange(object sender, EventArgs e)
         {
-            zaliczkiPit36PodatnikPanel.przychodEdit.Wartosc = pitBPanel1.Przychod;
+            zaliczkiPit36PodatnikPanel.przychodEdit.Wartosc = pitBPodatnikPanel.Przychod;
         }
 
-        private void pitBPanel1_KosztyUzyskaniaValueChange(object sender, EventArgs e)
+        private void pitBPodatnikPanel_KosztyUzyskaniaValueChange(object sender, EventArgs e)
         {
-            zaliczkiPit36PodatnikPanel.kosztyUzyskaniaEdit.Wartosc = pitBPanel1.Koszty;
+            zaliczkiPit36PodatnikPanel.kosztyUzyskaniaEdit.Wartosc = pitBPodatnikPanel.Koszty;
         }
 
-        private void pitBPanel2_KosztyUzyskaniaValueChange(object sender, EventArgs e)
+        private void pitBMalzonekPanel_KosztyUzyskaniaValueChange(object sender, EventArgs e)
         {
-            zaliczkiPit36MalzonekPanel.kosztyUzyskaniaEdit.Wartosc = pitBPanel2.Koszty;
+            zaliczkiPit36MalzonekPanel.kosztyUzyskaniaEdit.Wartosc = pitBMalzonekPanel.Koszty;
         }
 
-        private void pitBPanel2_PrzychodValueChange(object sender, EventArgs e)
+        private void pitBMalzonekPanel_PrzychodValueChange(object sender, EventArgs e)
         {
-            zaliczkiPit36MalzonekPanel.przychodEdit.Wartosc = pitBPanel2.Przychod;
+            zaliczkiPit36MalzonekPanel.przychodEdit.Wartosc = pitBMalzonekPanel.Przychod;
         }
 
         private void VisiblePitODochod()

@@ -50,11 +50,11 @@ namespace Pity.Kreator.KreatorPit36
         private XtraTabControl pitmTabs;
         private XtraTabPage pitMPodatnikTab;
         private XtraTabPage pitMMalzonekTab;
-        private PitMPanel pitMPanel1;
-        private PitMPanel pitMPanel2;
+        private PitMPanel pitMPodatnikPanel;
+        private PitMPanel pitMMalzonekPanel;
         private WizardPage pozarolicznaDzialGospMalPage;
-        private PitBPanel pitBPanel1;
-        private PitBPanel pitBPanel2;
+        private PitBPanel pitBPodatnikPanel;
+        private PitBPanel pitBMalzonekPanel;
         private WizardPage pit36OdsetkiNaliczonePage;
         private WizardPage pit36OdliczeniaPage;
         private WizardPage doliczeniaPage;
@@ -404,18 +404,18 @@ namespace Pity.Kreator.KreatorPit36
                 if (iloscMalzonek == 0)
                     pitMMalzonekTab.PageVisible = false;
 
-                // The spouse-only case (taxpayer count 0, spouse count above 0) gives panel1
-                // number 1 and panel2 number 0. Every other case, including both counts at zero,
-                // gives panel1 0 and panel2 1.
+                // The spouse-only case (taxpayer count 0, spouse count above 0) gives the taxpayer's
+                // panel number 1 and the spouse's panel number 0. Every other case, including both
+                // counts at zero, gives the taxpayer's panel 0 and the spouse's panel 1.
                 if (ilosc == 0 && iloscMalzonek > 0)
                 {
-                    pitMPanel1.NumberAttach = 1;
-                    pitMPanel2.NumberAttach = 0;
+                    pitMPodatnikPanel.NumberAttach = 1;
+                    pitMMalzonekPanel.NumberAttach = 0;
                 }
                 else
                 {
-                    pitMPanel1.NumberAttach = 0;
-                    pitMPanel2.NumberAttach = 1;
+                    pitMPodatnikPanel.NumberAttach = 0;
+                    pitMMalzonekPanel.NumberAttach = 1;
                 }
             }
             // PIT/B
@@ -434,18 +434,18 @@ namespace Pity.Kreator.KreatorPit36
                     zrodlaDochoduPodatnikPanel.DzialalnoscGospodarcza = true;
 
 
-                // This follows the same rule as PIT/M. When only the spouse has PIT/B, pitBPanel1
-                // gets NumberZal 1 and pitBPanel2 gets 0. Otherwise pitBPanel1 gets 0 and
-                // pitBPanel2 gets 1.
+                // This follows the same rule as PIT/M. When only the spouse has PIT/B,
+                // pitBPodatnikPanel gets NumberZal 1 and pitBMalzonekPanel gets 0. Otherwise
+                // pitBPodatnikPanel gets 0 and pitBMalzonekPanel gets 1.
                 if (ilosc == 0 && iloscMalzonek > 0)
                 {
-                    pitBPanel1.NumberZal = 1;
-                    pitBPanel2.NumberZal = 0;
+                    pitBPodatnikPanel.NumberZal = 1;
+                    pitBMalzonekPanel.NumberZal = 0;
                 }
                 else
                 {
-                    pitBPanel1.NumberZal = 0;
-                    pitBPanel2.NumberZal = 1;
+                    pitBPodatnikPanel.NumberZal = 0;
+                    pitBMalzonekPanel.NumberZal = 1;
                 }
             }
         }
