@@ -94,10 +94,6 @@ namespace Pity.Kreator.KreatorPit36
             odliczeniaPodatekPitOPage.Visible = pitOPytaniaPanel1.OdPodatkuVisible();
         }
 
-        private void innaZalicznaNaleznaCheck_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
         private void pit36OdsetkiNaliczonePage_PageCommit(object sender, EventArgs e)
         {
             Kreator.AddDanePodatkowe("252", odsetkiNaliczonePodatnikPanel.poz235Edit.Wartosc);
