@@ -133,8 +133,7 @@ namespace Pity.Kreator.KreatorPit28
             // the previous values.
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            int bledy = KreatorGlobals.Docs.DocsViewer.GetErrorsCount(false);
-            e.Valid = (bledy == 0);
+            e.Valid = KreatorGlobals.Docs.DocsViewer.GetErrorsCount(false) == 0;
 
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
@@ -630,7 +629,7 @@ namespace Pity.Kreator.KreatorPit28
 
             // The income passed to the dialog is field 103 plus field 104. For example, 1000 + 200
             // gives 1200.
-            pity.Dochod = Convert.ToDecimal(((Field)md.GetField("103")).Value) + Convert.ToDecimal(((Field)md.GetField("104")).Value);
+            pity.Dochod = Convert.ToDecimal(md.GetField("103").Value) + Convert.ToDecimal(md.GetField("104").Value);
 
             pity.SetData();
             

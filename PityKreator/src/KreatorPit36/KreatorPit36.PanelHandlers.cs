@@ -346,8 +346,7 @@ namespace Pity.Kreator.KreatorPit36
 
         private void pitOPodatekPodatnikPanel_PoliczUlgeDzieciEvent(object sender, UlgaNaDzieciEvent e)
         {
-            PitOPodatekPanel panel = (PitOPodatekPanel) sender;
-            PoliczUlgeNaDzieci(e.NumerPola, panel, pitOPodatekPodatnikPanel, pitOPodatekMalzonekPanel);
+            PoliczUlgeNaDzieci(e.NumerPola, (PitOPodatekPanel)sender, pitOPodatekPodatnikPanel, pitOPodatekMalzonekPanel);
         }
 
         #endregion
