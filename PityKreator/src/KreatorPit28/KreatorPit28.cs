@@ -8,8 +8,6 @@ using Pit.Types;
 using Pity.Kreator.Events;
 using DevExpress.XtraWizard;
 using Pity.Base.Documents;
-using Pit.Elements;
-using Pity.Kreator.GUI;
 using DevExpress.XtraLayout.Utils;
 using Pity.Kreator.Components;
 using Pity.Kreator.Inputs;

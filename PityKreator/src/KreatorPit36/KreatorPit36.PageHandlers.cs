@@ -1,4 +1,3 @@
-using DA;
 using DevExpress.XtraEditors;
 using DevExpress.XtraWizard;
 using Pit.Controls;

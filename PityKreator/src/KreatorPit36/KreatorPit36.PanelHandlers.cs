@@ -4,10 +4,7 @@ using Pit.Controls;
 using Pity.Base;
 using Pity.Kreator.Components;
 using Pity.Kreator.Components.PIT36;
-using Pity.Kreator.KreatorPit28b;
 using Pity.Kreator.Events;
-using PitDAL.Interfaces.Dane;
-using KodDanegoPodatnika = Pity.Base.KodDanegoPodatnika;
 
 namespace Pity.Kreator.KreatorPit36
 {

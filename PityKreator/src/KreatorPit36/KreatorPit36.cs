@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
-using Pity.Base.Objects;
 using Pity.Base.Interfaces;
 using Pity.Kreator.Components.PIT36;
 using Pity.Kreator.Components;
