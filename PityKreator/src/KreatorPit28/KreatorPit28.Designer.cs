@@ -21,7 +21,7 @@ namespace Pity.Kreator.KreatorPit28
             this.daneIdentyfikacyjnePodatPanel = new Pity.Kreator.Components.DaneIdentyfikacyjnePanel();
             this.odlczeniaOdPrzychodowPage = new DevExpress.XtraWizard.WizardPage();
             this.odliczeniaPrzychodPanel1 = new Pity.Kreator.Components.PIT28.OdliczeniaPrzychodPanel();
-            this.partEFPage = new DevExpress.XtraWizard.WizardPage();
+            this.partEJPage = new DevExpress.XtraWizard.WizardPage();
             this.czescEJPanel1 = new Pity.Kreator.Components.PIT28.CzescEJPanel();
             this.partKLPage = new DevExpress.XtraWizard.WizardPage();
             this.czescKLPanel1 = new Pity.Kreator.Components.PIT28.CzescKLPanel();
@@ -51,7 +51,7 @@ namespace Pity.Kreator.KreatorPit28
             this.mainWizard.SuspendLayout();
             this.podatnikDaneIdentPage.SuspendLayout();
             this.odlczeniaOdPrzychodowPage.SuspendLayout();
-            this.partEFPage.SuspendLayout();
+            this.partEJPage.SuspendLayout();
             this.partKLPage.SuspendLayout();
             this.pit28APage.SuspendLayout();
             this.pit28bPage.SuspendLayout();
@@ -74,7 +74,7 @@ namespace Pity.Kreator.KreatorPit28
             this.mainWizard.Appearance.PageTitle.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.mainWizard.Controls.Add(this.podatnikDaneIdentPage);
             this.mainWizard.Controls.Add(this.odlczeniaOdPrzychodowPage);
-            this.mainWizard.Controls.Add(this.partEFPage);
+            this.mainWizard.Controls.Add(this.partEJPage);
             this.mainWizard.Controls.Add(this.partKLPage);
             this.mainWizard.Controls.Add(this.pit28APage);
             this.mainWizard.Controls.Add(this.pit28bPage);
@@ -93,7 +93,7 @@ namespace Pity.Kreator.KreatorPit28
             this.pit28APage,
             this.pit28bPage,
             this.odlczeniaOdPrzychodowPage,
-            this.partEFPage,
+            this.partEJPage,
             this.partKLPage,
             this.pitOPytaniaPage,
             this.pitOOdliczeniaOdDochoduPage,
@@ -147,15 +147,15 @@ namespace Pity.Kreator.KreatorPit28
             this.odliczeniaPrzychodPanel1.TabIndex = 0;
             this.odliczeniaPrzychodPanel1.TypDokumentu = default(Pit.Types.DocType);
             // 
-            // partEFPage
+            // partEJPage
             // 
-            this.partEFPage.Controls.Add(this.czescEJPanel1);
-            this.partEFPage.DescriptionText = "";
-            this.partEFPage.Name = "partEFPage";
-            this.partEFPage.Size = new System.Drawing.Size(889, 550);
-            this.partEFPage.Tag = "|część E - J";
-            this.partEFPage.Text = "Część E - J";
-            this.partEFPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.partEFPage_PageValidating);
+            this.partEJPage.Controls.Add(this.czescEJPanel1);
+            this.partEJPage.DescriptionText = "";
+            this.partEJPage.Name = "partEFPage";
+            this.partEJPage.Size = new System.Drawing.Size(889, 550);
+            this.partEJPage.Tag = "|część E - J";
+            this.partEJPage.Text = "Część E - J";
+            this.partEJPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.partEJPage_PageValidating);
             // 
             // czescEJPanel1
             // 
@@ -414,7 +414,7 @@ namespace Pity.Kreator.KreatorPit28
             this.mainWizard.ResumeLayout(false);
             this.podatnikDaneIdentPage.ResumeLayout(false);
             this.odlczeniaOdPrzychodowPage.ResumeLayout(false);
-            this.partEFPage.ResumeLayout(false);
+            this.partEJPage.ResumeLayout(false);
             this.partKLPage.ResumeLayout(false);
             this.pit28APage.ResumeLayout(false);
             this.pit28bPage.ResumeLayout(false);
@@ -436,7 +436,7 @@ namespace Pity.Kreator.KreatorPit28
         private DevExpress.XtraWizard.WizardPage podatnikDaneIdentPage;
         private Pity.Kreator.Components.DaneIdentyfikacyjnePanel daneIdentyfikacyjnePodatPanel;
         private DevExpress.XtraWizard.WizardPage odlczeniaOdPrzychodowPage;
-        private DevExpress.XtraWizard.WizardPage partEFPage;
+        private DevExpress.XtraWizard.WizardPage partEJPage;
         private DevExpress.XtraWizard.WizardPage partKLPage;
         private DevExpress.XtraWizard.WizardPage pit28APage;
         private Pity.Kreator.Components.Pit28APanel pit28APanel1;

@@ -33,7 +33,7 @@ namespace Pity.Kreator.KreatorPit28
             daneIdentyfikacyjnePodatPanel.SetKreator(this.Kreator);
             daneIdentyfikacyjnePodatPanel.Malzonek = false;
             VisibleDaneZalaczniki();
-            // Sets the default taxation option, so partEFPage always has a choice to write.
+            // Sets the default taxation option, so partEJPage always has a choice to write.
             czescEJPanel1.opcja3Check.Checked = true;
             pitOPytaniaPanel1.VisibleMalzonek(LayoutVisibility.Never);
             //pola dodatkowe
@@ -100,7 +100,7 @@ namespace Pity.Kreator.KreatorPit28
         /// Copies revenue, costs and the taxation option into the main document. The values are
         /// committed before errors are counted, so the count reflects what was just entered.
         /// </summary>
-        private void partEFPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        private void partEJPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             if (e.Direction == Direction.Backward)
                 return;
@@ -448,7 +448,7 @@ namespace Pity.Kreator.KreatorPit28
                     {
                         pit28BPanel1.SetStartFocus();
                     }else
-                        if (e.Page == partEFPage)
+                        if (e.Page == partEJPage)
                         {
                             czescEJPanel1.Focus();
                         }else
