@@ -610,7 +610,7 @@ namespace Pity.Kreator.KreatorPit28
             if (dok.Count <= 0)
                 return;
 
-            Pity.Base.Dialogs.PitODzieci pity = new Pity.Base.Dialogs.PitODzieci(dok[0], KreatorGlobals.Docs);
+            Pity.Base.Dialogs.PitODzieci dzieci = new Pity.Base.Dialogs.PitODzieci(dok[0], KreatorGlobals.Docs);
             
             //sprawdź czy kwota podatku nie jest równa zero
             Document md = KreatorGlobals.Docs.MainDocument;
@@ -621,24 +621,24 @@ namespace Pity.Kreator.KreatorPit28
             if (suma <= 0)
             {
                 Pity.Base.CommonDialogs.MessageBoxInfo("Kwota podatku jest równa 0.\nBrak możliwości obliczenia ulgi na dzieci");
-                pity.Dispose();
+                dzieci.Dispose();
                 return;
             }
 
             // The income passed to the dialog is field 103 plus field 104. For example, 1000 + 200
             // gives 1200.
-            pity.Dochod = Convert.ToDecimal(md.GetField("103").Value) + Convert.ToDecimal(md.GetField("104").Value);
+            dzieci.Dochod = Convert.ToDecimal(md.GetField("103").Value) + Convert.ToDecimal(md.GetField("104").Value);
 
-            pity.SetData();
+            dzieci.SetData();
             
             // The panel takes the child count and the relief amount only when the dialog is
             // confirmed. Cancelling leaves the earlier values in place.
-            if (pity.ShowDialog() == DialogResult.OK)
+            if (dzieci.ShowDialog() == DialogResult.OK)
             {
-                panel.LiczbaDzieci = pity.LiczbaDzieci;
-                pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Wartosc = pity.UlgaPodatnikCalosc;
+                panel.LiczbaDzieci = dzieci.LiczbaDzieci;
+                pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Wartosc = dzieci.UlgaPodatnikCalosc;
             }
-            pity.Dispose();
+            dzieci.Dispose();
         }    
     }
 
