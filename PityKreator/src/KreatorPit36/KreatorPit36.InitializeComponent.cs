@@ -811,11 +811,11 @@ namespace Pity.Kreator.KreatorPit36
             this.pitOPodatekPodatnikPanel.Title = "Podatnik";
             this.pitOPodatekMalzonekPanel.Title = "Małżonek";
             this.obdarowaniPanel1.Malzonek = true;
-            this.zrodlaDochoduPodatnikPanel.ZrodlaDochoduEvent += new ZrodlaDochoduPanel.ZrodlaDochoduEventHandler(this.zrodlaDochoduPodatnikPanel_ZrodlaDochoduEvent);
-            this.zrodlaDochoduMalzonekPanel.ZrodlaDochoduEvent += new ZrodlaDochoduPanel.ZrodlaDochoduEventHandler(this.zrodlaDochoduPodatnikPanel_ZrodlaDochoduEvent);
+            this.zrodlaDochoduPodatnikPanel.ZrodlaDochoduEvent += new ZrodlaDochoduPanel.ZrodlaDochoduEventHandler(this.zrodlaDochoduPanel_ZrodlaDochoduEvent);
+            this.zrodlaDochoduMalzonekPanel.ZrodlaDochoduEvent += new ZrodlaDochoduPanel.ZrodlaDochoduEventHandler(this.zrodlaDochoduPanel_ZrodlaDochoduEvent);
             this.pitOPytaniaPanel1.PitOPytaniaEvent += new PitOPytaniaPanel.PitOPytaniaEventHandler(this.pitOPytaniaPanel1_PitOPytaniaEvent);
-            this.pitOPodatekPodatnikPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPodatnikPanel_PoliczUlgeDzieciEvent);
-            this.pitOPodatekMalzonekPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPodatnikPanel_PoliczUlgeDzieciEvent);
+            this.pitOPodatekPodatnikPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPanel_PoliczUlgeDzieciEvent);
+            this.pitOPodatekMalzonekPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPanel_PoliczUlgeDzieciEvent);
             this.odsetkiNaliczonePodatnikPanel.PoliczOdsetkiEvent += this.odsetkiNaliczonePodatnikPanel_PoliczOdsetkiEvent;
             this.pitBPodatnikPanel.PrzychodValueChange += new System.EventHandler(this.pitBPodatnikPanel_PrzychodValueChange);
             this.pitBPodatnikPanel.KosztyUzyskaniaValueChange += new System.EventHandler(this.pitBPodatnikPanel_KosztyUzyskaniaValueChange);

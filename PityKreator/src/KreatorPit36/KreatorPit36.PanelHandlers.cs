@@ -199,7 +199,7 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.CommitZestawDaneLiczbowe();
         }
 
-        private void zrodlaDochoduPodatnikPanel_ZrodlaDochoduEvent(object sender, ZrodlaDochoduEvent e)
+        private void zrodlaDochoduPanel_ZrodlaDochoduEvent(object sender, ZrodlaDochoduEvent e)
         {
             if (e.ZrodlaDochodu == ZrodlaDochodu.Praca)
             {
@@ -341,7 +341,7 @@ namespace Pity.Kreator.KreatorPit36
             }
         }
 
-        private void pitOPodatekPodatnikPanel_PoliczUlgeDzieciEvent(object sender, UlgaNaDzieciEvent e)
+        private void pitOPodatekPanel_PoliczUlgeDzieciEvent(object sender, UlgaNaDzieciEvent e)
         {
             PoliczUlgeNaDzieci(e.NumerPola, (PitOPodatekPanel)sender, pitOPodatekPodatnikPanel, pitOPodatekMalzonekPanel);
         }
