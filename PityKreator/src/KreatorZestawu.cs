@@ -137,7 +137,7 @@ namespace Pity.Kreator
         }
 
         /// <summary>True when the set has no errors (the pages read it as e.Valid).</summary>
-        public bool IsErrors()
+        public bool NoErrors()
         {
             return Docs.DocsViewer.GetErrorsCount(false) == 0;
         }

@@ -160,7 +160,7 @@ namespace Pity.Kreator.KreatorPit28
             foreach (IntControl pole in czescKLPanel1.Items)
                 this.Kreator.AddDanePodatkowe(pole.NumerPola, pole.Wartosc);
 
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -325,7 +325,7 @@ namespace Pity.Kreator.KreatorPit28
             this.Kreator.AddAttachmentValue(DocType.PIT_D, "19", pitDOdliczeniaDochodPanel1.pitDpoz19Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -340,7 +340,7 @@ namespace Pity.Kreator.KreatorPit28
             this.Kreator.AddAttachmentValue(DocType.PIT_D, "28", pitDOdliczeniaPodatekPanel1.pitDpoz28Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if(!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -372,7 +372,7 @@ namespace Pity.Kreator.KreatorPit28
 
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }

@@ -266,7 +266,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.Kreator.AddAttachmentValue(DocType.PitDOdOdlDoch,"19", pitDOdliczeniaDochodPanel1.pitDpoz19Edit.Wartosc);
             // The commit must come first, so that the check runs against the values just added.
             this.Kreator.CommitZestawDaneLiczbowe();
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
             {
                 e.ErrorText = ErrString();
@@ -283,7 +283,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.Kreator.AddAttachmentValue(DocType.PitDOdOdlDoch,"27", pitDOdliczeniaPodatekPanel1.pitDpoz27Edit.Wartosc);
             this.Kreator.AddAttachmentValue(DocType.PitDOdOdlDoch,"28", pitDOdliczeniaPodatekPanel1.pitDpoz28Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
             {
                 e.ErrorText = ErrString();
@@ -321,7 +321,7 @@ namespace Pity.Kreator.KreatorPit36 {
             // The data set is committed before the check, so the error list covers the values just
             // entered.
             this.Kreator.CommitZestawDaneLiczbowe();
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
             {
                 // This page takes its message from the viewer, while the PIT/D pages build their
