@@ -8,8 +8,6 @@ using Pit.Types;
 using Pity.Kreator.Events;
 using DevExpress.XtraWizard;
 using Pity.Base.Documents;
-using Pit.Elements;
-using Pity.Kreator.GUI;
 using DevExpress.XtraLayout.Utils;
 using Pity.Kreator.Components;
 using Pity.Kreator.Inputs;
@@ -35,7 +33,7 @@ namespace Pity.Kreator.KreatorPit28
             daneIdentyfikacyjnePodatPanel.SetKreator(this.Kreator);
             daneIdentyfikacyjnePodatPanel.Malzonek = false;
             VisibleDaneZalaczniki();
-            // Sets the default taxation option, so partEFPage always has a choice to write.
+            // Sets the default taxation option, so partEJPage always has a choice to write.
             czescEJPanel1.opcja3Check.Checked = true;
             pitOPytaniaPanel1.VisibleMalzonek(LayoutVisibility.Never);
             //pola dodatkowe
@@ -102,7 +100,7 @@ namespace Pity.Kreator.KreatorPit28
         /// Copies revenue, costs and the taxation option into the main document. The values are
         /// committed before errors are counted, so the count reflects what was just entered.
         /// </summary>
-        private void partEFPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        private void partEJPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             if (e.Direction == Direction.Backward)
                 return;
@@ -133,8 +131,7 @@ namespace Pity.Kreator.KreatorPit28
             // the previous values.
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            int bledy = KreatorGlobals.Docs.DocsViewer.GetErrorsCount(false);
-            e.Valid = (bledy == 0);
+            e.Valid = KreatorGlobals.Docs.DocsViewer.GetErrorsCount(false) == 0;
 
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
@@ -163,7 +160,7 @@ namespace Pity.Kreator.KreatorPit28
             foreach (IntControl pole in czescKLPanel1.Items)
                 this.Kreator.AddDanePodatkowe(pole.NumerPola, pole.Wartosc);
 
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -328,7 +325,7 @@ namespace Pity.Kreator.KreatorPit28
             this.Kreator.AddAttachmentValue(DocType.PIT_D, "19", pitDOdliczeniaDochodPanel1.pitDpoz19Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -343,7 +340,7 @@ namespace Pity.Kreator.KreatorPit28
             this.Kreator.AddAttachmentValue(DocType.PIT_D, "28", pitDOdliczeniaPodatekPanel1.pitDpoz28Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if(!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -375,7 +372,7 @@ namespace Pity.Kreator.KreatorPit28
 
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }
@@ -451,7 +448,7 @@ namespace Pity.Kreator.KreatorPit28
                     {
                         pit28BPanel1.SetStartFocus();
                     }else
-                        if (e.Page == partEFPage)
+                        if (e.Page == partEJPage)
                         {
                             czescEJPanel1.Focus();
                         }else
@@ -613,7 +610,7 @@ namespace Pity.Kreator.KreatorPit28
             if (dok.Count <= 0)
                 return;
 
-            Pity.Base.Dialogs.PitODzieci pity = new Pity.Base.Dialogs.PitODzieci(dok[0], KreatorGlobals.Docs);
+            Pity.Base.Dialogs.PitODzieci dzieci = new Pity.Base.Dialogs.PitODzieci(dok[0], KreatorGlobals.Docs);
             
             //sprawdź czy kwota podatku nie jest równa zero
             Document md = KreatorGlobals.Docs.MainDocument;
@@ -624,24 +621,24 @@ namespace Pity.Kreator.KreatorPit28
             if (suma <= 0)
             {
                 Pity.Base.CommonDialogs.MessageBoxInfo("Kwota podatku jest równa 0.\nBrak możliwości obliczenia ulgi na dzieci");
-                pity.Dispose();
+                dzieci.Dispose();
                 return;
             }
 
             // The income passed to the dialog is field 103 plus field 104. For example, 1000 + 200
             // gives 1200.
-            pity.Dochod = Convert.ToDecimal(((Field)md.GetField("103")).Value) + Convert.ToDecimal(((Field)md.GetField("104")).Value);
+            dzieci.Dochod = Convert.ToDecimal(md.GetField("103").Value) + Convert.ToDecimal(md.GetField("104").Value);
 
-            pity.SetData();
+            dzieci.SetData();
             
             // The panel takes the child count and the relief amount only when the dialog is
             // confirmed. Cancelling leaves the earlier values in place.
-            if (pity.ShowDialog() == DialogResult.OK)
+            if (dzieci.ShowDialog() == DialogResult.OK)
             {
-                panel.LiczbaDzieci = pity.LiczbaDzieci;
-                pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Wartosc = pity.UlgaPodatnikCalosc;
+                panel.LiczbaDzieci = dzieci.LiczbaDzieci;
+                pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Wartosc = dzieci.UlgaPodatnikCalosc;
             }
-            pity.Dispose();
+            dzieci.Dispose();
         }    
     }
 

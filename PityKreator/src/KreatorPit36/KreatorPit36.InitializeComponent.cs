@@ -20,7 +20,7 @@ namespace Pity.Kreator.KreatorPit36
             this.components = new System.ComponentModel.Container();
             this.podatnikDaneIdentPage = new WizardPage();
             this.infoDodatkowePage = new WizardPage();
-            this.pytaniaPit37CPage = new WizardPage();
+            this.zrodlaDochoduPage = new WizardPage();
             this.pit36PracaPage = new WizardPage();
             this.pit36EmeryturyPage = new WizardPage();
             this.pozarolicznaDzialGospPodPage = new WizardPage();
@@ -55,8 +55,8 @@ namespace Pity.Kreator.KreatorPit36
             this.wynagrodzenieMalzonekPanel = new WynagrodzeniePanel();
             this.emeryturyPodatnikPanel = new EmeryturyPanel();
             this.emeryturyMalzonekPanel = new EmeryturyPanel();
-            this.pitBPanel1 = new PitBPanel();
-            this.pitBPanel2 = new PitBPanel();
+            this.pitBPodatnikPanel = new PitBPanel();
+            this.pitBMalzonekPanel = new PitBPanel();
             this.lineSeparator1 = new LineSeparator();
             this.lineSeparator2 = new LineSeparator();
             this.zaliczkiPit36PodatnikPanel = new ZaliczkiPit36Panel();
@@ -91,8 +91,8 @@ namespace Pity.Kreator.KreatorPit36
             this.pit2KPanel1 = new Pit2KPanel();
             this.daneOppPanel1 = new DaneOppPanel();
             this.podsumowaniePanel1 = new PodsumowaniePanel();
-            this.pitMPanel1 = new PitMPanel();
-            this.pitMPanel2 = new PitMPanel();
+            this.pitMPodatnikPanel = new PitMPanel();
+            this.pitMMalzonekPanel = new PitMPanel();
             this.layoutControl1 = new LayoutControl();
             this.layoutControlGroup1 = new LayoutControlGroup();
             this.layoutControlItem1 = new LayoutControlItem();
@@ -174,7 +174,7 @@ namespace Pity.Kreator.KreatorPit36
             this.mainWizard.Appearance.PageTitle.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.mainWizard.Controls.Add(this.podatnikDaneIdentPage);
             this.mainWizard.Controls.Add(this.infoDodatkowePage);
-            this.mainWizard.Controls.Add(this.pytaniaPit37CPage);
+            this.mainWizard.Controls.Add(this.zrodlaDochoduPage);
             this.mainWizard.Controls.Add(this.pit36PracaPage);
             this.mainWizard.Controls.Add(this.pit36EmeryturyPage);
             this.mainWizard.Controls.Add(this.pozarolicznaDzialGospPodPage);
@@ -204,7 +204,7 @@ namespace Pity.Kreator.KreatorPit36
             this.mainWizard.Pages.AddRange(new BaseWizardPage[] {
             this.podatnikDaneIdentPage,
             this.infoDodatkowePage,
-            this.pytaniaPit37CPage,
+            this.zrodlaDochoduPage,
             this.pit36PracaPage,
             this.pit36EmeryturyPage,
             this.pozarolicznaDzialGospPodPage,
@@ -268,14 +268,14 @@ namespace Pity.Kreator.KreatorPit36
             this.infoDodatkowePanel1.Name = "infoDodatkowePanel1";
             this.infoDodatkowePanel1.Dock = DockStyle.Fill;
             // 
-            // pytaniaPit37CPage
+            // zrodlaDochoduPage
             // 
-            this.pytaniaPit37CPage.Name = "pytaniaPit37CPage";
-            this.pytaniaPit37CPage.Text = "Źródła przychodów";
-            this.pytaniaPit37CPage.Tag = "|źródła przychodów";
-            this.pytaniaPit37CPage.Size = new Size(889, 550);
-            this.pytaniaPit37CPage.PageValidating += new WizardPageValidatingEventHandler(this.pytaniaPit37CPage_PageValidating);
-            this.pytaniaPit37CPage.Controls.Add(this.layoutControl2);
+            this.zrodlaDochoduPage.Name = "pytaniaPit37CPage";
+            this.zrodlaDochoduPage.Text = "Źródła przychodów";
+            this.zrodlaDochoduPage.Tag = "|źródła przychodów";
+            this.zrodlaDochoduPage.Size = new Size(889, 550);
+            this.zrodlaDochoduPage.PageValidating += new WizardPageValidatingEventHandler(this.zrodlaDochoduPage_PageValidating);
+            this.zrodlaDochoduPage.Controls.Add(this.layoutControl2);
             this.layoutControl2.Name = "layoutControl2";
             this.layoutControl2.Dock = DockStyle.Fill;
             this.layoutControl2.Controls.Add(this.zrodlaDochoduPodatnikPanel);
@@ -298,7 +298,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PracaPage.Tag = "|wynagrodzenia";
             this.pit36PracaPage.Size = new Size(889, 550);
             this.pit36PracaPage.Visible = false;
-            this.pit36PracaPage.PageValidating += new WizardPageValidatingEventHandler(this.pit37PracaPage_PageValidating);
+            this.pit36PracaPage.PageValidating += new WizardPageValidatingEventHandler(this.pit36PracaPage_PageValidating);
             this.pit36PracaPage.Controls.Add(this.layoutControl3);
             this.layoutControl3.Name = "layoutControl3";
             this.layoutControl3.Dock = DockStyle.Fill;
@@ -322,7 +322,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36EmeryturyPage.Tag = "|emerytury i renty";
             this.pit36EmeryturyPage.Size = new Size(889, 550);
             this.pit36EmeryturyPage.Visible = false;
-            this.pit36EmeryturyPage.PageValidating += new WizardPageValidatingEventHandler(this.pit37EmeryturyPage_PageValidating);
+            this.pit36EmeryturyPage.PageValidating += new WizardPageValidatingEventHandler(this.pit36EmeryturyPage_PageValidating);
             this.pit36EmeryturyPage.Controls.Add(this.layoutControl4);
             this.layoutControl4.Name = "layoutControl4";
             this.layoutControl4.Dock = DockStyle.Fill;
@@ -347,21 +347,21 @@ namespace Pity.Kreator.KreatorPit36
             this.pozarolicznaDzialGospPodPage.Size = new Size(889, 550);
             this.pozarolicznaDzialGospPodPage.Visible = false;
             this.pozarolicznaDzialGospPodPage.PageInit += new System.EventHandler(this.pozarolicznaDzialGospPodPage_PageInit);
-            this.pozarolicznaDzialGospPodPage.PageValidating += new WizardPageValidatingEventHandler(this.pozarolicznaDzialGospPage_PageValidating);
+            this.pozarolicznaDzialGospPodPage.PageValidating += new WizardPageValidatingEventHandler(this.pozarolicznaDzialGospPodPage_PageValidating);
             this.pozarolicznaDzialGospPodPage.Controls.Add(this.layoutControl5);
             this.layoutControl5.Name = "layoutControl5";
             this.layoutControl5.Dock = DockStyle.Fill;
-            this.layoutControl5.Controls.Add(this.pitBPanel1);
+            this.layoutControl5.Controls.Add(this.pitBPodatnikPanel);
             this.layoutControl5.Controls.Add(this.lineSeparator1);
             this.layoutControl5.Controls.Add(this.zaliczkiPit36PodatnikPanel);
             this.layoutControl5.Root = this.layoutControlGroup5;
             this.layoutControlGroup5.Items.AddRange(new BaseLayoutItem[] { this.layoutControlItem5, this.layoutControlItem6, this.layoutControlItem7 });
-            this.layoutControlItem5.Control = this.pitBPanel1;
+            this.layoutControlItem5.Control = this.pitBPodatnikPanel;
             this.layoutControlItem6.Control = this.lineSeparator1;
             this.layoutControlItem7.Control = this.zaliczkiPit36PodatnikPanel;
-            this.pitBPanel1.Name = "pitBPanel1";
-            this.pitBPanel1.Location = new Point(0, 0);
-            this.pitBPanel1.Size = new Size(889, 260);
+            this.pitBPodatnikPanel.Name = "pitBPanel1";
+            this.pitBPodatnikPanel.Location = new Point(0, 0);
+            this.pitBPodatnikPanel.Size = new Size(889, 260);
             this.lineSeparator1.Name = "lineSeparator1";
             this.lineSeparator1.Location = new Point(0, 262);
             this.lineSeparator1.Size = new Size(889, 12);
@@ -381,17 +381,17 @@ namespace Pity.Kreator.KreatorPit36
             this.pozarolicznaDzialGospMalPage.Controls.Add(this.layoutControl6);
             this.layoutControl6.Name = "layoutControl6";
             this.layoutControl6.Dock = DockStyle.Fill;
-            this.layoutControl6.Controls.Add(this.pitBPanel2);
+            this.layoutControl6.Controls.Add(this.pitBMalzonekPanel);
             this.layoutControl6.Controls.Add(this.lineSeparator2);
             this.layoutControl6.Controls.Add(this.zaliczkiPit36MalzonekPanel);
             this.layoutControl6.Root = this.layoutControlGroup6;
             this.layoutControlGroup6.Items.AddRange(new BaseLayoutItem[] { this.layoutControlItem8, this.layoutControlItem9, this.layoutControlItem10 });
-            this.layoutControlItem8.Control = this.pitBPanel2;
+            this.layoutControlItem8.Control = this.pitBMalzonekPanel;
             this.layoutControlItem9.Control = this.lineSeparator2;
             this.layoutControlItem10.Control = this.zaliczkiPit36MalzonekPanel;
-            this.pitBPanel2.Name = "pitBPanel2";
-            this.pitBPanel2.Location = new Point(0, 0);
-            this.pitBPanel2.Size = new Size(889, 260);
+            this.pitBMalzonekPanel.Name = "pitBPanel2";
+            this.pitBMalzonekPanel.Location = new Point(0, 0);
+            this.pitBMalzonekPanel.Size = new Size(889, 260);
             this.lineSeparator2.Name = "lineSeparator2";
             this.lineSeparator2.Location = new Point(0, 262);
             this.lineSeparator2.Size = new Size(889, 12);
@@ -406,7 +406,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36DzialalnosciOsobisciePage.Tag = "|działalność wykonywana osobiście";
             this.pit36DzialalnosciOsobisciePage.Size = new Size(889, 550);
             this.pit36DzialalnosciOsobisciePage.Visible = false;
-            this.pit36DzialalnosciOsobisciePage.PageValidating += new WizardPageValidatingEventHandler(this.pit37DzialalnosciOsobisciePage_PageValidating);
+            this.pit36DzialalnosciOsobisciePage.PageValidating += new WizardPageValidatingEventHandler(this.pit36DzialalnosciOsobisciePage_PageValidating);
             this.pit36DzialalnosciOsobisciePage.Controls.Add(this.layoutControl7);
             this.layoutControl7.Name = "layoutControl7";
             this.layoutControl7.Dock = DockStyle.Fill;
@@ -454,7 +454,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36PrawaAutorPage.Tag = "|prawa autorskie";
             this.pit36PrawaAutorPage.Size = new Size(889, 550);
             this.pit36PrawaAutorPage.Visible = false;
-            this.pit36PrawaAutorPage.PageValidating += new WizardPageValidatingEventHandler(this.pit37PrawaAutorPage_PageValidating);
+            this.pit36PrawaAutorPage.PageValidating += new WizardPageValidatingEventHandler(this.pit36PrawaAutorPage_PageValidating);
             this.pit36PrawaAutorPage.Controls.Add(this.layoutControl9);
             this.layoutControl9.Name = "layoutControl9";
             this.layoutControl9.Dock = DockStyle.Fill;
@@ -502,7 +502,7 @@ namespace Pity.Kreator.KreatorPit36
             this.pit36InneZrodlaPage.Tag = "|inne źródła";
             this.pit36InneZrodlaPage.Size = new Size(889, 550);
             this.pit36InneZrodlaPage.Visible = false;
-            this.pit36InneZrodlaPage.PageCommit += new System.EventHandler(this.pit37InneZrodlaPage_PageCommit);
+            this.pit36InneZrodlaPage.PageCommit += new System.EventHandler(this.pit36InneZrodlaPage_PageCommit);
             this.pit36InneZrodlaPage.Controls.Add(this.layoutControl11);
             this.layoutControl11.Name = "layoutControl11";
             this.layoutControl11.Dock = DockStyle.Fill;
@@ -546,12 +546,12 @@ namespace Pity.Kreator.KreatorPit36
             this.pitmTabs.TabPages.AddRange(new XtraTabPage[] { this.pitMPodatnikTab, this.pitMMalzonekTab });
             this.pitMPodatnikTab.Text = "Podatnik";
             this.pitMMalzonekTab.Text = "Małżonek";
-            this.pitMPodatnikTab.Controls.Add(this.pitMPanel1);
-            this.pitMMalzonekTab.Controls.Add(this.pitMPanel2);
-            this.pitMPanel1.Name = "pitMPanel1";
-            this.pitMPanel1.Dock = DockStyle.Fill;
-            this.pitMPanel2.Name = "pitMPanel2";
-            this.pitMPanel2.Dock = DockStyle.Fill;
+            this.pitMPodatnikTab.Controls.Add(this.pitMPodatnikPanel);
+            this.pitMMalzonekTab.Controls.Add(this.pitMMalzonekPanel);
+            this.pitMPodatnikPanel.Name = "pitMPanel1";
+            this.pitMPodatnikPanel.Dock = DockStyle.Fill;
+            this.pitMMalzonekPanel.Name = "pitMPanel2";
+            this.pitMMalzonekPanel.Dock = DockStyle.Fill;
             // 
             // odliczeniaDochodPage
             // 
@@ -811,16 +811,16 @@ namespace Pity.Kreator.KreatorPit36
             this.pitOPodatekPodatnikPanel.Title = "Podatnik";
             this.pitOPodatekMalzonekPanel.Title = "Małżonek";
             this.obdarowaniPanel1.Malzonek = true;
-            this.zrodlaDochoduPodatnikPanel.ZrodlaDochoduEvent += new ZrodlaDochoduPanel.ZrodlaDochoduEventHandler(this.zrodlaDochoduPodatnikPanel_ZrodlaDochoduEvent);
-            this.zrodlaDochoduMalzonekPanel.ZrodlaDochoduEvent += new ZrodlaDochoduPanel.ZrodlaDochoduEventHandler(this.zrodlaDochoduPodatnikPanel_ZrodlaDochoduEvent);
+            this.zrodlaDochoduPodatnikPanel.ZrodlaDochoduEvent += new ZrodlaDochoduPanel.ZrodlaDochoduEventHandler(this.zrodlaDochoduPanel_ZrodlaDochoduEvent);
+            this.zrodlaDochoduMalzonekPanel.ZrodlaDochoduEvent += new ZrodlaDochoduPanel.ZrodlaDochoduEventHandler(this.zrodlaDochoduPanel_ZrodlaDochoduEvent);
             this.pitOPytaniaPanel1.PitOPytaniaEvent += new PitOPytaniaPanel.PitOPytaniaEventHandler(this.pitOPytaniaPanel1_PitOPytaniaEvent);
-            this.pitOPodatekPodatnikPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPodatnikPanel_PoliczUlgeDzieciEvent);
-            this.pitOPodatekMalzonekPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPodatnikPanel_PoliczUlgeDzieciEvent);
+            this.pitOPodatekPodatnikPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPanel_PoliczUlgeDzieciEvent);
+            this.pitOPodatekMalzonekPanel.PoliczUlgeDzieciEvent += new PitOPodatekPanel.PoliczUlgeDzieciHandler(this.pitOPodatekPanel_PoliczUlgeDzieciEvent);
             this.odsetkiNaliczonePodatnikPanel.PoliczOdsetkiEvent += this.odsetkiNaliczonePodatnikPanel_PoliczOdsetkiEvent;
-            this.pitBPanel1.PrzychodValueChange += new System.EventHandler(this.pitBPanel1_PrzychodValueChange);
-            this.pitBPanel1.KosztyUzyskaniaValueChange += new System.EventHandler(this.pitBPanel1_KosztyUzyskaniaValueChange);
-            this.pitBPanel2.PrzychodValueChange += new System.EventHandler(this.pitBPanel2_PrzychodValueChange);
-            this.pitBPanel2.KosztyUzyskaniaValueChange += new System.EventHandler(this.pitBPanel2_KosztyUzyskaniaValueChange);
+            this.pitBPodatnikPanel.PrzychodValueChange += new System.EventHandler(this.pitBPodatnikPanel_PrzychodValueChange);
+            this.pitBPodatnikPanel.KosztyUzyskaniaValueChange += new System.EventHandler(this.pitBPodatnikPanel_KosztyUzyskaniaValueChange);
+            this.pitBMalzonekPanel.PrzychodValueChange += new System.EventHandler(this.pitBMalzonekPanel_PrzychodValueChange);
+            this.pitBMalzonekPanel.KosztyUzyskaniaValueChange += new System.EventHandler(this.pitBMalzonekPanel_KosztyUzyskaniaValueChange);
             // 
             // KreatorPit36
             // 

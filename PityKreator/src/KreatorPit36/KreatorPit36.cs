@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
-using Pity.Base.Objects;
 using Pity.Base.Interfaces;
 using Pity.Kreator.Components.PIT36;
 using Pity.Kreator.Components;
@@ -19,7 +18,7 @@ namespace Pity.Kreator.KreatorPit36
 
         private System.ComponentModel.IContainer components;
         private WizardPage podatnikDaneIdentPage;
-        private WizardPage pytaniaPit37CPage;
+        private WizardPage zrodlaDochoduPage;
         private DaneIdentyfikacyjnePanel daneIdentyfikacyjnePodatPanel;
         private DaneIdentyfikacyjnePanel daneIdentyfikacyjneMalzonek;
         private WizardPage pit36PracaPage;
@@ -50,11 +49,11 @@ namespace Pity.Kreator.KreatorPit36
         private XtraTabControl pitmTabs;
         private XtraTabPage pitMPodatnikTab;
         private XtraTabPage pitMMalzonekTab;
-        private PitMPanel pitMPanel1;
-        private PitMPanel pitMPanel2;
+        private PitMPanel pitMPodatnikPanel;
+        private PitMPanel pitMMalzonekPanel;
         private WizardPage pozarolicznaDzialGospMalPage;
-        private PitBPanel pitBPanel1;
-        private PitBPanel pitBPanel2;
+        private PitBPanel pitBPodatnikPanel;
+        private PitBPanel pitBMalzonekPanel;
         private WizardPage pit36OdsetkiNaliczonePage;
         private WizardPage pit36OdliczeniaPage;
         private WizardPage doliczeniaPage;
@@ -404,18 +403,18 @@ namespace Pity.Kreator.KreatorPit36
                 if (iloscMalzonek == 0)
                     pitMMalzonekTab.PageVisible = false;
 
-                // The spouse-only case (taxpayer count 0, spouse count above 0) gives panel1
-                // number 1 and panel2 number 0. Every other case, including both counts at zero,
-                // gives panel1 0 and panel2 1.
+                // The spouse-only case (taxpayer count 0, spouse count above 0) gives the taxpayer's
+                // panel number 1 and the spouse's panel number 0. Every other case, including both
+                // counts at zero, gives the taxpayer's panel 0 and the spouse's panel 1.
                 if (ilosc == 0 && iloscMalzonek > 0)
                 {
-                    pitMPanel1.NumberAttach = 1;
-                    pitMPanel2.NumberAttach = 0;
+                    pitMPodatnikPanel.NumberAttach = 1;
+                    pitMMalzonekPanel.NumberAttach = 0;
                 }
                 else
                 {
-                    pitMPanel1.NumberAttach = 0;
-                    pitMPanel2.NumberAttach = 1;
+                    pitMPodatnikPanel.NumberAttach = 0;
+                    pitMMalzonekPanel.NumberAttach = 1;
                 }
             }
             // PIT/B
@@ -434,18 +433,18 @@ namespace Pity.Kreator.KreatorPit36
                     zrodlaDochoduPodatnikPanel.DzialalnoscGospodarcza = true;
 
 
-                // This follows the same rule as PIT/M. When only the spouse has PIT/B, pitBPanel1
-                // gets NumberZal 1 and pitBPanel2 gets 0. Otherwise pitBPanel1 gets 0 and
-                // pitBPanel2 gets 1.
+                // This follows the same rule as PIT/M. When only the spouse has PIT/B,
+                // pitBPodatnikPanel gets NumberZal 1 and pitBMalzonekPanel gets 0. Otherwise
+                // pitBPodatnikPanel gets 0 and pitBMalzonekPanel gets 1.
                 if (ilosc == 0 && iloscMalzonek > 0)
                 {
-                    pitBPanel1.NumberZal = 1;
-                    pitBPanel2.NumberZal = 0;
+                    pitBPodatnikPanel.NumberZal = 1;
+                    pitBMalzonekPanel.NumberZal = 0;
                 }
                 else
                 {
-                    pitBPanel1.NumberZal = 0;
-                    pitBPanel2.NumberZal = 1;
+                    pitBPodatnikPanel.NumberZal = 0;
+                    pitBMalzonekPanel.NumberZal = 1;
                 }
             }
         }
@@ -501,23 +500,23 @@ namespace Pity.Kreator.KreatorPit36
         }
 
         // PYTANIA
-        private void pytaniaPit37CPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        private void zrodlaDochoduPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             // The page is valid when the taxpayer has chosen at least one income source. When
             // filing jointly, a choice made only for the spouse is also enough.
-            bool pit37 = zrodlaDochoduPodatnikPanel.IsValidPit36();
+            bool wybrane = zrodlaDochoduPodatnikPanel.IsValidPit36();
             if (malzonek)
-                pit37 |= zrodlaDochoduMalzonekPanel.IsValidPit36();
+                wybrane |= zrodlaDochoduMalzonekPanel.IsValidPit36();
 
-            e.Valid = pit37;
-            if (!pit37)
+            e.Valid = wybrane;
+            if (!wybrane)
             {
                 e.ErrorText = "Wybierz przynajmniej jedną opcję";
             }
         }
 
-        // PIT/37
-        private void pit37PracaPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        // PIT/36
+        private void pit36PracaPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             // ADD TO DANE PODATKOWE
             Kreator.AddDanePodatkowe("43", wynagrodzeniePodatnikPanel.Przychod);
@@ -541,7 +540,7 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.CommitZestawDaneLiczbowe();
         }
 
-        private void pit37EmeryturyPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        private void pit36EmeryturyPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             // ADD TO DANE PODATKOWE
             Kreator.AddDanePodatkowe("50", emeryturyPodatnikPanel.Przychod);
@@ -557,7 +556,7 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.CommitZestawDaneLiczbowe();
         }
 
-        private void pit37DzialalnosciOsobisciePage_PageValidating(object sender, WizardPageValidatingEventArgs e)
+        private void pit36DzialalnosciOsobisciePage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
             // ADD TO DANE PODATKOWE
             Kreator.AddDanePodatkowe("64", dzialOsobisciePodatnikPanel.Przychod);

@@ -1,4 +1,3 @@
-using DA;
 using DevExpress.XtraEditors;
 using DevExpress.XtraWizard;
 using Pit.Controls;
@@ -12,8 +11,8 @@ namespace Pity.Kreator.KreatorPit36 {
     public partial class KreatorPit36 : KreatorComponent {
         #region The code of the event handlers of the check points
         
-        #region "pit37PrawaAutorPage" page
-        private void pit37PrawaAutorPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e) {
+        #region "pit36PrawaAutorPage" page
+        private void pit36PrawaAutorPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e) {
             this.Kreator.AddDanePodatkowe("74", prawaAutorskiePodatnikPanel.Przychod);
             this.Kreator.AddDanePodatkowe("75", prawaAutorskiePodatnikPanel.KosztyUzyskania);
             this.Kreator.AddDanePodatkowe("78", prawaAutorskiePodatnikPanel.Zaliczka);
@@ -35,12 +34,12 @@ namespace Pity.Kreator.KreatorPit36 {
         }
         #endregion
         
-        #region "pit37InneZrodlaPage" page
+        #region "pit36InneZrodlaPage" page
         /// <summary>
         /// Unlike the other pages, this one writes its values on commit, not while the page is
         /// being validated.
         /// </summary>
-        private void pit37InneZrodlaPage_PageCommit(object sender, System.EventArgs e) {
+        private void pit36InneZrodlaPage_PageCommit(object sender, System.EventArgs e) {
             this.Kreator.AddDanePodatkowe("85", inneZrodlaPodatnikPanel.Przychod);
             this.Kreator.AddDanePodatkowe("86", inneZrodlaPodatnikPanel.KosztyUzyskania);
             this.Kreator.AddDanePodatkowe("89", inneZrodlaPodatnikPanel.Zaliczka);
@@ -267,7 +266,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.Kreator.AddAttachmentValue(DocType.PIT_D,"19", pitDOdliczeniaDochodPanel1.pitDpoz19Edit.Wartosc);
             // The commit must come first, so that the check runs against the values just added.
             this.Kreator.CommitZestawDaneLiczbowe();
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
             {
                 e.ErrorText = ErrString();
@@ -284,7 +283,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.Kreator.AddAttachmentValue(DocType.PIT_D,"27", pitDOdliczeniaPodatekPanel1.pitDpoz27Edit.Wartosc);
             this.Kreator.AddAttachmentValue(DocType.PIT_D,"28", pitDOdliczeniaPodatekPanel1.pitDpoz28Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
             {
                 e.ErrorText = ErrString();
@@ -322,7 +321,7 @@ namespace Pity.Kreator.KreatorPit36 {
             // The data set is committed before the check, so the error list covers the values just
             // entered.
             this.Kreator.CommitZestawDaneLiczbowe();
-            e.Valid = this.Kreator.IsErrors();
+            e.Valid = this.Kreator.NoErrors();
             if (!e.Valid)
             {
                 // This page takes its message from the viewer, while the PIT/D pages build their
@@ -390,21 +389,21 @@ namespace Pity.Kreator.KreatorPit36 {
         }
         #endregion
         
-        #region "pozarolicznaDzialGospPage" page
-        private void pozarolicznaDzialGospPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e) {
+        #region "pozarolicznaDzialGospPodPage" page
+        private void pozarolicznaDzialGospPodPage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e) {
             if (e.Direction == Direction.Backward)
             {
                 return;
             }
             // At least one tab must be filled in, and the data must pass the panel's own check,
             // before anything is written.
-            e.Valid = !pitBPanel1.CheckAllEmpty();
+            e.Valid = !pitBPodatnikPanel.CheckAllEmpty();
             if (!e.Valid)
             {
                 e.ErrorText = "Wprowadź dane przynajmniej do jednej zakładki";
                 return;
             }
-            if (!pitBPanel1.ValidateData())
+            if (!pitBPodatnikPanel.ValidateData())
             {
                 e.ErrorText = "Sprawdź poprawność danych";
                 e.Valid = false;
@@ -427,7 +426,7 @@ namespace Pity.Kreator.KreatorPit36 {
             this.Kreator.AddDanePodatkowe("286", zaliczkiPit36PodatnikPanel.listopadEdit.Wartosc);
             this.Kreator.AddDanePodatkowe("287", zaliczkiPit36PodatnikPanel.grudzienEdit.Wartosc);
             // The panel's data is committed before the data set, so that the set includes it.
-            this.pitBPanel1.CommitData();
+            this.pitBPodatnikPanel.CommitData();
             this.Kreator.CommitZestawDaneLiczbowe();
         }
         #endregion
@@ -464,11 +463,11 @@ namespace Pity.Kreator.KreatorPit36 {
             // Only tabs that are shown commit their panel, so a hidden spouse tab adds nothing.
             if (pitMPodatnikTab.PageVisible)
             {
-                pitMPanel1.CommitDane();
+                pitMPodatnikPanel.CommitDane();
             }
             if (pitMMalzonekTab.PageVisible)
             {
-                pitMPanel2.CommitDane();
+                pitMMalzonekPanel.CommitDane();
             }
             this.Kreator.CommitZestawDaneLiczbowe();
         }
@@ -478,8 +477,8 @@ namespace Pity.Kreator.KreatorPit36 {
         /// hidden.
         /// </summary>
         private void pitMPage_PageInit(object sender, System.EventArgs e) {
-            this.pitMPanel1.SetKreator(this.Kreator);
-            this.pitMPanel2.SetKreator(this.Kreator);
+            this.pitMPodatnikPanel.SetKreator(this.Kreator);
+            this.pitMMalzonekPanel.SetKreator(this.Kreator);
         }
         #endregion
         
@@ -507,9 +506,9 @@ namespace Pity.Kreator.KreatorPit36 {
                 this.emeryturyPodatnikPanel.Focus();
             }
             else if (e.Page == pozarolicznaDzialGospPodPage) {
-                this.pitBPanel1.Focus();
+                this.pitBPodatnikPanel.Focus();
             } else if (e.Page == pozarolicznaDzialGospMalPage) {
-                this.pitBPanel2.Focus();
+                this.pitBMalzonekPanel.Focus();
             } else if (e.Page == pit36DzialalnosciOsobisciePage) { 
                 this.dzialOsobisciePodatnikPanel.Focus();
             } else if (e.Page == najemPage) {
