@@ -1658,7 +1658,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     public class Zalacznik_PIT_DS {
         public TNaglowek_PIT_DS Naglowek { get; set; }
         public TIdentyfikatorOsobyFizycznej2 Podmiot1 { get; set; }
-        public PozycjeSzczegolowe1 PozycjeSzczegolowe { get; set; }
+        public Zalacznik_PIT_DSPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
@@ -1693,7 +1693,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/07/eD/PITDS36/")]
-    public class PozycjeSzczegolowe1 {
+    public class Zalacznik_PIT_DSPozycjeSzczegolowe {
         [XmlElement("P_B")] public PozycjeSzczegoloweP_B[] P_B { get; set; }
         [XmlElement("P_C")] public PozycjeSzczegoloweP_C[] P_C { get; set; }
         public decimal P_25 { get; set; }

@@ -37,7 +37,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             zal.Podmiot1.Nazwisko = ((Pity.Field)doc.GetTagField(prefix + ".Name")).Value.ToString();
             zal.Podmiot1.NIP = ((Pity.Field)doc.GetTagField(prefix + ".Nip")).Value.ToString();
 
-            zal.PozycjeSzczegolowe = new PozycjeSzczegolowe1();
+            zal.PozycjeSzczegolowe = new Zalacznik_PIT_DSPozycjeSzczegolowe();
             List<PozycjeSzczegoloweP_B> p_b = new List<PozycjeSzczegoloweP_B>();
             // Section B has up to three rows, tagged B1 to B3. A row whose column 7 is empty is
             // skipped entirely, so anything typed in its other columns is never written.

@@ -19,7 +19,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
             e.Naglowek.KodFormularza = new TNaglowek_PIT_DSKodFormularza();
             e.Naglowek.WariantFormularza = 2;
 
-            e.PozycjeSzczegolowe = new PozycjeSzczegolowe1();
+            e.PozycjeSzczegolowe = new Zalacznik_PIT_DSPozycjeSzczegolowe();
 
             var plist = new List<PozycjeSzczegoloweP_B>();
 

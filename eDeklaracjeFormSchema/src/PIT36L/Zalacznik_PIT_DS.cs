@@ -11,7 +11,7 @@ public class Zalacznik_PIT_DS {
     
     private TNaglowek_PIT_DS naglowekField;
     
-    private PozycjeSzczegolowe1 pozycjeSzczegoloweField;
+    private Zalacznik_PIT_DSPozycjeSzczegolowe pozycjeSzczegoloweField;
     
     public TNaglowek_PIT_DS Naglowek {
         get {
@@ -22,7 +22,7 @@ public class Zalacznik_PIT_DS {
         }
     }
     
-    public PozycjeSzczegolowe1 PozycjeSzczegolowe {
+    public Zalacznik_PIT_DSPozycjeSzczegolowe PozycjeSzczegolowe {
         get {
             return this.pozycjeSzczegoloweField;
         }

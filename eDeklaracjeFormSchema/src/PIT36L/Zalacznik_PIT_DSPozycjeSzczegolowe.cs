@@ -7,7 +7,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2017/12/18/eD/PITDS36L/")]
-    public class PozycjeSzczegolowe1 {
+    public class Zalacznik_PIT_DSPozycjeSzczegolowe {
         
         private PozycjeSzczegoloweP_B[] p_BField;
         
