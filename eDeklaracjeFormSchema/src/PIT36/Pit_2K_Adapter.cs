@@ -19,7 +19,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             zal.Naglowek.WariantFormularza = 8;
 
             zal.Podmiot1 = new Zalacznik_PIT2KPodmiot1();
-            zal.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField("Podatnik.BirdthDate")).Value.ToString());
+            zal.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField("Podatnik.BirdthDate").Value.ToString());
             zal.Podmiot1.ImiePierwsze = doc.ToString("4");
             zal.Podmiot1.Nazwisko = doc.ToString("3");
             // One field holds either a NIP or a PESEL. IsNip selects the element name so the
@@ -34,7 +34,7 @@ namespace eDeklaracje.Form.Schema.PIT36
                 zal.Podmiot1.ItemElementName = ItemChoiceType1.PESEL;
 
             }
-            zal.Podmiot1.Item = ((Pity.Field)nip).Value.ToString();
+            zal.Podmiot1.Item = nip.Value.ToString();
 
            
             // Joint filing is read from the master document, not from this attachment. The spouse
@@ -42,7 +42,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             if (doc.MasterDocument.IsRazem)
             {
                 zal.Podmiot2 = new Zalacznik_PIT2KPodmiot2();
-                zal.Podmiot2.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField("Malzonek.BirdthDate")).Value.ToString());
+                zal.Podmiot2.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField("Malzonek.BirdthDate").Value.ToString());
                 zal.Podmiot2.ImiePierwsze = doc.ToString("7");
                 zal.Podmiot2.Nazwisko = doc.ToString("6");
                 Pity.PageNipPeselField nip2 = (Pity.PageNipPeselField)doc.GetTagField("Malzonek.Nip");
@@ -54,7 +54,7 @@ namespace eDeklaracje.Form.Schema.PIT36
                 {
                     zal.Podmiot2.ItemElementName = ItemChoiceType1.PESEL;
                 }
-                zal.Podmiot2.Item = ((Pity.Field)nip2).Value.ToString();
+                zal.Podmiot2.Item = nip2.Value.ToString();
             }
 
             zal.PozycjeSzczegolowe = new Zalacznik_PIT2KPozycjeSzczegolowe();

@@ -34,7 +34,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             // Kod formularza PIT-36
             dek.Naglowek.KodFormularza = new TNaglowekKodFormularza();
             dek.Naglowek.WariantFormularza = 25;
-            dek.Naglowek.Rok = ((Pity.Field)doc.GetTagField("Tax.Year")).Value.ToString();     
+            dek.Naglowek.Rok = doc.GetTagField("Tax.Year").Value.ToString();     
             // A missing tax office code cannot be sent, so serialisation stops with a message
             // asking the user to choose the office again.
             var urzadSkarbowy = Pit36Helper.GetUsCode(doc);
@@ -117,13 +117,13 @@ namespace eDeklaracje.Form.Schema.PIT36
             // written only when its amount is positive.
             if (p_151 > 0)
             {
-                dek.PozycjeSzczegolowe.P_151A = ((Pity.Field)doc.GetField("Straty z lat ubiegłych")).Value.ToString();
+                dek.PozycjeSzczegolowe.P_151A = doc.GetField("Straty z lat ubiegłych").Value.ToString();
                 dek.PozycjeSzczegolowe.P_151 = p_151;
                 dek.PozycjeSzczegolowe.P_151Specified = true;
             }
             if (p_152 > 0)
             {
-                dek.PozycjeSzczegolowe.P_152A = ((Pity.Field)doc.GetField("Straty z lat ubiegłych")).Value.ToString();
+                dek.PozycjeSzczegolowe.P_152A = doc.GetField("Straty z lat ubiegłych").Value.ToString();
                 dek.PozycjeSzczegolowe.P_152 = p_152;
                 dek.PozycjeSzczegolowe.P_152Specified = true;
             }

@@ -32,10 +32,10 @@ namespace eDeklaracje.Form.Schema.PIT36
             string prefix = "Podatnik";
             if (doc.Podatnik == false) prefix = "Malzonek";
             zal.Podmiot1 = new TIdentyfikatorOsobyFizycznej2();
-            zal.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField(prefix + ".BirdthDate")).Value.ToString());
-            zal.Podmiot1.ImiePierwsze = ((Pity.Field)doc.GetTagField(prefix + ".Surname")).Value.ToString();
-            zal.Podmiot1.Nazwisko = ((Pity.Field)doc.GetTagField(prefix + ".Name")).Value.ToString();
-            zal.Podmiot1.NIP = ((Pity.Field)doc.GetTagField(prefix + ".Nip")).Value.ToString();
+            zal.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField(prefix + ".BirdthDate").Value.ToString());
+            zal.Podmiot1.ImiePierwsze = doc.GetTagField(prefix + ".Surname").Value.ToString();
+            zal.Podmiot1.Nazwisko = doc.GetTagField(prefix + ".Name").Value.ToString();
+            zal.Podmiot1.NIP = doc.GetTagField(prefix + ".Nip").Value.ToString();
 
             zal.PozycjeSzczegolowe = new Zalacznik_PIT_DSPozycjeSzczegolowe();
             List<PozycjeSzczegoloweP_B> p_b = new List<PozycjeSzczegoloweP_B>();

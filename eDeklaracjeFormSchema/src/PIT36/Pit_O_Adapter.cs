@@ -31,7 +31,7 @@ namespace eDeklaracje.Form.Schema.PIT36
 
             Pit_O.Podmiot1 = new Zalacznik_PIT_OPodmiot1();
 
-            Pit_O.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(((Document)doc).GetField("7").Value.ToString());
+            Pit_O.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(doc.GetField("7").Value.ToString());
             Pit_O.Podmiot1.ImiePierwsze = doc.GetField("6").Value.ToString();
             Pit_O.Podmiot1.Nazwisko = doc.GetField("5").Value.ToString();
             Pit_O.Podmiot1.Item = doc.GetField("1").Value.ToString();

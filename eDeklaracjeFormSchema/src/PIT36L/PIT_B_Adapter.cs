@@ -22,7 +22,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
             e.Naglowek.WariantFormularza = 15;
 
             e.PozycjeSzczegolowe = new Zalacznik_PIT_BPozycjeSzczegolowe();
-            e.PozycjeSzczegolowe.P_3 = ((Field)doc.GetField("3")).Value.ToString();
+            e.PozycjeSzczegolowe.P_3 = doc.GetField("3").Value.ToString();
             // For example, fields 7 to 9 must all be filled before fields 7 to 12 are copied.
             if(doc.IsAllEntered(7, 9)) {
                 for(int i = 7; i <= 12; i++) {

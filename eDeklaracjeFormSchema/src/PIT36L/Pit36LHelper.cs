@@ -24,10 +24,10 @@ namespace eDeklaracje.Form.Schema.PIT36L {
         public static TIdentyfikatorOsobyFizycznej2 GetIdentyfikatorOsobyFizycznej2(string rola, Document doc) {
             var id = new TIdentyfikatorOsobyFizycznej2();
             // Dashes are removed from the NIP before it is written.
-            id.NIP = ((Pity.Field)doc.GetTagField(rola+".Nip")).Value.ToString().Replace("-", "");
-            id.ImiePierwsze = ((Pity.Field)doc.GetTagField(rola+".Surname")).Value.ToString();
-            id.Nazwisko = ((Pity.Field)doc.GetTagField(rola+".Name")).Value.ToString();
-            id.DataUrodzenia = eDeklaracje.Form.Schema.Common.AdapterHelper.GetDate(((Pity.Field)doc.GetTagField(rola+".BirdthDate")).Value.ToString());
+            id.NIP = doc.GetTagField(rola+".Nip").Value.ToString().Replace("-", "");
+            id.ImiePierwsze = doc.GetTagField(rola+".Surname").Value.ToString();
+            id.Nazwisko = doc.GetTagField(rola+".Name").Value.ToString();
+            id.DataUrodzenia = eDeklaracje.Form.Schema.Common.AdapterHelper.GetDate(doc.GetTagField(rola+".BirdthDate").Value.ToString());
 
             return id;
         }

@@ -33,7 +33,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 e.Naglowek.KodUrzedu = us_code.Value;
             else
                 throw new System.Exception("Błąd pobierania urzędu skarbowego.\nWybierz jeszcze raz urząd skarbowy i spróbuj ponownie.");
-            e.Naglowek.Rok = ((Pity.Field)doc.GetField("4")).Value.ToString();
+            e.Naglowek.Rok = doc.GetField("4").Value.ToString();
 
             e.Podmiot1 = new DeklaracjaPodmiot1();
             e.Podmiot1.OsobaFizyczna = Pit36LHelper.GetIdentyfikatorOsobyFizycznej2("Podatnik", doc);
@@ -51,7 +51,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 e.PozycjeSzczegolowe.P_11Specified = true;
                 // Field 12 is read only when box 11 is ticked and written only when it is not
                 // empty.
-                var s = ((Pity.Field)doc.GetField("12")).Value.ToString();
+                var s = doc.GetField("12").Value.ToString();
                 if (!string.IsNullOrEmpty(s))
                     e.PozycjeSzczegolowe.P_12 = s;
             }
@@ -65,7 +65,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
             // Carried-over losses are written only when positive, and the loss year text in P_23A
             // goes only with the amount.
             if (d > 0) {
-                e.PozycjeSzczegolowe.P_23A = ((Pity.Field)doc.GetField("Straty z lat ubiegłych")).Value.ToString();
+                e.PozycjeSzczegolowe.P_23A = doc.GetField("Straty z lat ubiegłych").Value.ToString();
                 e.PozycjeSzczegolowe.P_23 = d;
                 e.PozycjeSzczegolowe.P_23Specified = true;
             }
@@ -75,8 +75,8 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 AdapterHelper.SetFieldValue(doc, e.PozycjeSzczegolowe, i, true);
 
             // dochod lub strata
-            decimal d1 = System.Convert.ToDecimal(((Pity.Field)doc.GetField("49")).Value);
-            decimal d2 = System.Convert.ToDecimal(((Pity.Field)doc.GetField("50")).Value);
+            decimal d1 = System.Convert.ToDecimal(doc.GetField("49").Value);
+            decimal d2 = System.Convert.ToDecimal(doc.GetField("50").Value);
             // P_49 and P_50 share one choice element, so only one can be sent; when both are
             // positive, the later check wins and P_50 is written.
             if (d1 > 0) {
@@ -93,8 +93,8 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 AdapterHelper.SetFieldValue(doc, e.PozycjeSzczegolowe, i, true);
 
             // podatek
-            d1 = System.Convert.ToDecimal(((Pity.Field)doc.GetField("56")).Value);
-            d2 = System.Convert.ToDecimal(((Pity.Field)doc.GetField("57")).Value);
+            d1 = System.Convert.ToDecimal(doc.GetField("56").Value);
+            d2 = System.Convert.ToDecimal(doc.GetField("57").Value);
             // The tax choice defaults to P_56 even when zero and is replaced by P_57 only when
             // P_57 is positive.
             e.PozycjeSzczegolowe.Item1ElementName = Item1ChoiceType.P_56;
@@ -108,7 +108,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 AdapterHelper.SetFieldValue(doc, e.PozycjeSzczegolowe, i, true);
 
             // pole 94, 96
-            d1 = System.Convert.ToDecimal(((Pity.Field)doc.GetField("94")).Value);
+            d1 = System.Convert.ToDecimal(doc.GetField("94").Value);
             // P_94 is sent only when the amount is greater than zero.
             if (d1 > 0) {
                 e.PozycjeSzczegolowe.P_94 = d1;
@@ -135,15 +135,15 @@ namespace eDeklaracje.Form.Schema.PIT36L
             }
 
             // paostwo i datki
-            e.PozycjeSzczegolowe.P_102 = ((Field)doc.GetField("102")).Value.ToString();
-            sbyte sb = System.Convert.ToSByte(((Field)doc.GetField("103")).Value);
+            e.PozycjeSzczegolowe.P_102 = doc.GetField("102").Value.ToString();
+            sbyte sb = System.Convert.ToSByte(doc.GetField("103").Value);
             if (sb > 0) {
                 e.PozycjeSzczegolowe.P_103 = sb;
                 e.PozycjeSzczegolowe.P_103Specified = true;
             }
 
             // bank i account
-            e.PozycjeSzczegolowe.P_100 = ((Field)doc.GetField("100")).Value.ToString();
+            e.PozycjeSzczegolowe.P_100 = doc.GetField("100").Value.ToString();
             sb = doc.ToByte("101");
             if (sb > 0) {
                 e.PozycjeSzczegolowe.P_101 = sb;
