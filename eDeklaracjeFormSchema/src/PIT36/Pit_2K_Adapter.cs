@@ -84,8 +84,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             if (!string.IsNullOrEmpty(p_13))
                 zal.PozycjeSzczegolowe.P_13 = p_13;
 
-            var p_14 = doc.ToString("14");
-            zal.PozycjeSzczegolowe.P_14 = p_14;
+            zal.PozycjeSzczegolowe.P_14 = doc.ToString("14");
 
             zal.PozycjeSzczegolowe.P_15 = doc.ToDecimal("15");
 

@@ -24,7 +24,6 @@ namespace eDeklaracje.Form.Schema.PIT36L
 
             e.PozycjeSzczegolowe = new Zalacznik_PIT_BRPozycjeSzczegolowe();
             decimal d;
-            d = default(decimal);
             // Paired checkboxes become 1 or 2, with the first option winning if both are ticked;
             // when neither is ticked, the value stays at its default.
             if(doc.ToBool("7.1"))

@@ -75,8 +75,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 else
                     throw new System.Exception("Błąd pobierania działu sekcja C PIT-DS");
 
-                var comb = doc.ToString(string.Format("C{0}.17", i));
-                p_c.P_C17 = comb;
+                p_c.P_C17 = doc.ToString(string.Format("C{0}.17", i));
                 p_c.P_C18 = doc.ToDecimal(string.Format("C{0}.18", i));
                 decimal d = doc.ToDecimal(string.Format("C{0}.19", i));
                 if(d > 0) {
