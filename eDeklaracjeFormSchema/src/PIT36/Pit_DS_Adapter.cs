@@ -178,12 +178,12 @@ namespace eDeklaracje.Form.Schema.PIT36
         {
             var nr = doc.ToString(field_name);
             string kod;
-            foreach (TNrDzialu z1 in Enum.GetValues(typeof(TNrDzialu)))
+            foreach (TNrDzialu dzial in Enum.GetValues(typeof(TNrDzialu)))
             {
-                kod = AdapterHelper.ConvertToString(z1);
+                kod = AdapterHelper.ConvertToString(dzial);
                 if (kod == nr)
                 {
-                    return z1;
+                    return dzial;
                 }
             }
             return null;

@@ -32,9 +32,9 @@ namespace eDeklaracje.Form.Schema.PIT36
 
             // Field 1 must be a PageNipPeselField, or the cast throws. Its kind decides whether
             // the identifier is sent as NIP or PESEL.
-            PageNipPeselField pnpf = (PageNipPeselField)doc.GetField("1");
+            PageNipPeselField nip = (PageNipPeselField)doc.GetField("1");
 
-            if (pnpf.IsNip())
+            if (nip.IsNip())
                 zalacznik_PIT_DPodmiot1.ItemElementName = ItemChoiceType1.NIP;
             else
                 zalacznik_PIT_DPodmiot1.ItemElementName = ItemChoiceType1.PESEL;
@@ -53,9 +53,9 @@ namespace eDeklaracje.Form.Schema.PIT36
                 zalacznik_PIT_DPodmiot2.Nazwisko = doc.GetField("7").Value.ToString();
                 zalacznik_PIT_DPodmiot2.DataUrodzenia = AdapterHelper.GetDate(doc.GetField("9").Value.ToString());
 
-                PageNipPeselField pnpf2 = (PageNipPeselField)doc.GetField("2");
+                PageNipPeselField nip2 = (PageNipPeselField)doc.GetField("2");
 
-                if (pnpf2.IsNip())
+                if (nip2.IsNip())
                     zalacznik_PIT_DPodmiot2.ItemElementName = ItemChoiceType1.NIP;
                 else
                     zalacznik_PIT_DPodmiot2.ItemElementName = ItemChoiceType1.PESEL;
@@ -76,11 +76,11 @@ namespace eDeklaracje.Form.Schema.PIT36
 
             // Fields 18 to 26 are emitted only when field 17 holds text. Otherwise the whole group
             // is omitted.
-            string tmp = doc.ToString("17");
+            string p_17 = doc.ToString("17");
 
-            if (!string.IsNullOrEmpty(tmp))
+            if (!string.IsNullOrEmpty(p_17))
             {
-                Pit_D.PozycjeSzczegolowe.P_17 = tmp;
+                Pit_D.PozycjeSzczegolowe.P_17 = p_17;
 
                 decimal val = doc.ToDecimal("18");
 

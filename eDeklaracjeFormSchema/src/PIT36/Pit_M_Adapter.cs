@@ -23,14 +23,14 @@ namespace eDeklaracje.Form.Schema.PIT36
 
             // The cast requires field 1 to be a PageNipPeselField. Unlike the PIT-D adapter, the
             // value is passed on without stripping hyphens.
-            PageNipPeselField pnpf = (PageNipPeselField)doc.GetField("1");
+            PageNipPeselField nip = (PageNipPeselField)doc.GetField("1");
 
-            if (pnpf.IsNip())
+            if (nip.IsNip())
                 Pit_M.Podmiot1.ItemElementName = ItemChoiceType1.NIP;
             else
                 Pit_M.Podmiot1.ItemElementName = ItemChoiceType1.PESEL;
 
-            Pit_M.Podmiot1.Item = pnpf.Value.ToString();
+            Pit_M.Podmiot1.Item = nip.Value.ToString();
             Pit_M.Podmiot1.Nazwisko = doc.ToString("3");
             Pit_M.Podmiot1.ImiePierwsze = doc.ToString("4");
             Pit_M.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(doc.GetField("5").Value.ToString());

@@ -36,9 +36,9 @@ namespace eDeklaracje.Form.Schema.PIT36
             Pit_O.Podmiot1.Nazwisko = doc.GetField("5").Value.ToString();
             Pit_O.Podmiot1.Item = doc.GetField("1").Value.ToString();
             
-            PageNipPeselField pnpf = (PageNipPeselField)doc.GetField("1");
+            PageNipPeselField nip = (PageNipPeselField)doc.GetField("1");
 
-            if (pnpf.IsNip())
+            if (nip.IsNip())
                 Pit_O.Podmiot1.ItemElementName = ItemChoiceType1.NIP;
             else
                 Pit_O.Podmiot1.ItemElementName = ItemChoiceType1.PESEL;
@@ -53,9 +53,9 @@ namespace eDeklaracje.Form.Schema.PIT36
                 Pit_O.Podmiot2.Nazwisko = doc.GetField("8").Value.ToString();
                 Pit_O.Podmiot2.Item = doc.GetField("2").Value.ToString();
 
-                PageNipPeselField pnpf2 = (PageNipPeselField)doc.GetField("2");
+                PageNipPeselField nip2 = (PageNipPeselField)doc.GetField("2");
 
-                if (pnpf2.IsNip())
+                if (nip2.IsNip())
                     Pit_O.Podmiot2.ItemElementName = ItemChoiceType1.NIP;
                 else
                     Pit_O.Podmiot2.ItemElementName = ItemChoiceType1.PESEL;

@@ -22,9 +22,9 @@ namespace eDeklaracje.Form.Schema.PIT36L
             
             e.PozycjeSzczegolowe = new Zalacznik_PIT_ZGPozycjeSzczegolowe();
             // The country is read from field 6 but written to position P_7.
-            var country_name = GetCountryCode(doc, "6");
-            if(country_name.HasValue)
-                e.PozycjeSzczegolowe.P_7 = country_name.Value;
+            var country_code = GetCountryCode(doc, "6");
+            if(country_code.HasValue)
+                e.PozycjeSzczegolowe.P_7 = country_code.Value;
             else
                 throw new System.Exception("Błąd pobierania kodu kraju z PIT-ZG");
             for(int i = 8; i <= 34; i++)
@@ -43,9 +43,9 @@ namespace eDeklaracje.Form.Schema.PIT36L
             if(cfield != null)
                 s = cfield.GetCodeNumber();
 
-            foreach(var v in System.Enum.GetValues(typeof(TKodKraju))) {
-                if(v.ToString() == s)
-                    return (TKodKraju)v;
+            foreach(var kraj in System.Enum.GetValues(typeof(TKodKraju))) {
+                if(kraj.ToString() == s)
+                    return (TKodKraju)kraj;
             }
 
             return null;

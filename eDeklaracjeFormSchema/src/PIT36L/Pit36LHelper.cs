@@ -42,10 +42,10 @@ namespace eDeklaracje.Form.Schema.PIT36L {
                 return TKodKraju.PL;
             else {
                 string country_code = cf.GetCodeNumber();
-                foreach(var v in System.Enum.GetValues(typeof(TKodKraju))) {
+                foreach(var kraj in System.Enum.GetValues(typeof(TKodKraju))) {
                     // The match ignores case, unlike GetCountryCode in the PIT-ZG adapter.
-                    if(v.ToString().ToUpper() == country_code.ToUpper())
-                        return (TKodKraju)v;
+                    if(kraj.ToString().ToUpper() == country_code.ToUpper())
+                        return (TKodKraju)kraj;
                 }
                 return TKodKraju.PL;
             }
