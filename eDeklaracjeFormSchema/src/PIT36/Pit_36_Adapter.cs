@@ -190,23 +190,23 @@ namespace eDeklaracje.Form.Schema.PIT36
             }
             // Positions 326 to 329 are written only when 325 is filled. Spaces are stripped from
             // 325 before it is stored.
-            string p_325 = doc.ToString("325");
-            if (!string.IsNullOrEmpty(p_325))
+            string tekst = doc.ToString("325");
+            if (!string.IsNullOrEmpty(tekst))
             {
-                dek.PozycjeSzczegolowe.P_325 = p_325.Replace(" ","");
+                dek.PozycjeSzczegolowe.P_325 = tekst.Replace(" ","");
                 dek.PozycjeSzczegolowe.P_326 = doc.ToDecimal("326");
                 dek.PozycjeSzczegolowe.P_326Specified = true;
-                p_325 = doc.ToString("327");
-                if (!string.IsNullOrEmpty(p_325))
-                    dek.PozycjeSzczegolowe.P_327 = p_325;
+                tekst = doc.ToString("327");
+                if (!string.IsNullOrEmpty(tekst))
+                    dek.PozycjeSzczegolowe.P_327 = tekst;
                 if (doc.ToBool("328"))
                 {
                     dek.PozycjeSzczegolowe.P_328 = 1;
                     dek.PozycjeSzczegolowe.P_328Specified = true;
                 }
-                p_325 = doc.ToString("329");
-                if (!string.IsNullOrEmpty(p_325))
-                    dek.PozycjeSzczegolowe.P_329 = p_325;
+                tekst = doc.ToString("329");
+                if (!string.IsNullOrEmpty(tekst))
+                    dek.PozycjeSzczegolowe.P_329 = tekst;
 
             }            
 
@@ -237,45 +237,45 @@ namespace eDeklaracje.Form.Schema.PIT36
                 dek.PozycjeSzczegolowe.ItemsElementName = choices.ToArray();
                 dek.PozycjeSzczegolowe.Items = items.ToArray();
             }
-            sbyte p_333 = doc.ToByte("333");
-            if (p_333 > 0)
+            sbyte wartosc = doc.ToByte("333");
+            if (wartosc > 0)
             {
-                dek.PozycjeSzczegolowe.P_333 = p_333;
+                dek.PozycjeSzczegolowe.P_333 = wartosc;
                 dek.PozycjeSzczegolowe.P_333Specified = true;
             }
-            p_333 = doc.ToByte("334");
-            if (p_333 > 0)
+            wartosc = doc.ToByte("334");
+            if (wartosc > 0)
             {
-                dek.PozycjeSzczegolowe.P_334 = p_333;
+                dek.PozycjeSzczegolowe.P_334 = wartosc;
                 dek.PozycjeSzczegolowe.P_334Specified = true;
             }
 
-            p_333 = doc.ToByte("335");
-            if (p_333 > 0)
-                dek.PozycjeSzczegolowe.P_335 = p_333.ToString();
+            wartosc = doc.ToByte("335");
+            if (wartosc > 0)
+                dek.PozycjeSzczegolowe.P_335 = wartosc.ToString();
 
-            p_333 = doc.ToByte("336");
-            if (p_333 > 0)
+            wartosc = doc.ToByte("336");
+            if (wartosc > 0)
             {
-                dek.PozycjeSzczegolowe.P_336 = p_333;
+                dek.PozycjeSzczegolowe.P_336 = wartosc;
                 dek.PozycjeSzczegolowe.P_336Specified = true;
             }
-            p_333 = doc.ToByte("337");
-            if (p_333 > 0)
+            wartosc = doc.ToByte("337");
+            if (wartosc > 0)
             {
-                dek.PozycjeSzczegolowe.P_337 = p_333;
+                dek.PozycjeSzczegolowe.P_337 = wartosc;
                 dek.PozycjeSzczegolowe.P_337Specified = true;
             }
-            p_333 = doc.ToByte("338");
-            if (p_333 > 0)
+            wartosc = doc.ToByte("338");
+            if (wartosc > 0)
             {
-                dek.PozycjeSzczegolowe.P_338 = p_333;
+                dek.PozycjeSzczegolowe.P_338 = wartosc;
                 dek.PozycjeSzczegolowe.P_338Specified = true;
             }
-            p_333 = doc.ToByte("339");
-            if (p_333 > 0)
+            wartosc = doc.ToByte("339");
+            if (wartosc > 0)
             {
-                dek.PozycjeSzczegolowe.P_339 = p_333;
+                dek.PozycjeSzczegolowe.P_339 = wartosc;
                 dek.PozycjeSzczegolowe.P_339Specified = true;
             }
 
@@ -354,15 +354,15 @@ namespace eDeklaracje.Form.Schema.PIT36
                     dek.Zalaczniki.Zalacznik_PIT_Z = zlsZ.ToArray();
 
                 docs = doc.GetChildDocuments(DocType.PIT_M_009);
-                List<Zalacznik_PIT_M> zlZM = new List<Zalacznik_PIT_M>();
+                List<Zalacznik_PIT_M> zlsM = new List<Zalacznik_PIT_M>();
                 foreach (Document d in docs)
                 {
                     Zalacznik_PIT_M zal = Pit_M_Adapter.GetZalacznik_PIT_M(d);
-                    zlZM.Add(zal);
+                    zlsM.Add(zal);
                 }
 
-                if (zlZM.Count > 0)
-                    dek.Zalaczniki.Zalacznik_PIT_M = zlZM.ToArray();
+                if (zlsM.Count > 0)
+                    dek.Zalaczniki.Zalacznik_PIT_M = zlsM.ToArray();
 
                 // Only the first PIT-D and the first PIT-2K child documents are serialised. Any
                 // further ones are ignored.
@@ -381,15 +381,15 @@ namespace eDeklaracje.Form.Schema.PIT36
                 }
 
                 docs = doc.GetChildDocuments(DocType.PIT_SSER);
-                List<Zalacznik_SSER> zlsServ = new List<Zalacznik_SSER>();
+                List<Zalacznik_SSER> zlsSSER = new List<Zalacznik_SSER>();
                 for (int i = 0; i < docs.Count; i++)
                 {
                     Zalacznik_SSER zal = Pit_SSER_Adapter.GetZalacznik_PIT_SSER(docs[i]);
-                    zlsServ.Add(zal);
+                    zlsSSER.Add(zal);
                 }
 
-                if (zlsServ.Count > 0)
-                    dek.Zalaczniki.Zalacznik_SSER = zlsServ.ToArray();
+                if (zlsSSER.Count > 0)
+                    dek.Zalaczniki.Zalacznik_SSER = zlsSSER.ToArray();
 
 
                 // All PIT-O child documents are combined into a single element by one call.

@@ -193,13 +193,13 @@ namespace eDeklaracje.Form.Schema.PIT36L
 
                 // PIT_B
                 list = doc.GetChildDocuments(Pit.Types.DocType.PIT_B);
-                List<Zalacznik_PIT_B> zgb_list = new List<Zalacznik_PIT_B>();
+                List<Zalacznik_PIT_B> pitb_list = new List<Zalacznik_PIT_B>();
                 foreach(Pity.Base.Documents.Document child_doc in list) {
-                    var zgb = Pit_B_Adapter.GetZalacznik_PIT_B(child_doc);
-                    zgb_list.Add(zgb);
+                    var pitb = Pit_B_Adapter.GetZalacznik_PIT_B(child_doc);
+                    pitb_list.Add(pitb);
                 }
-                if(zgb_list.Count > 0)
-                    e.Zalaczniki.Zalacznik_PIT_B = zgb_list.ToArray();
+                if(pitb_list.Count > 0)
+                    e.Zalaczniki.Zalacznik_PIT_B = pitb_list.ToArray();
 
                 // PIT_Z
                 list = doc.GetChildDocuments(Pit.Types.DocType.PIT_Z);
