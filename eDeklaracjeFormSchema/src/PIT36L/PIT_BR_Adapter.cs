@@ -117,7 +117,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 e.PozycjeSzczegolowe.P_25Specified = true;
             }
 
-            // oddzielne przychody z tytuBu udziaBu w dziaBalnoici
+            // oddzielne przychody z tytułu udziału w działalności
             var list = new List<Zalacznik_PIT_BRPozycjeSzczegoloweP_D>();
 
             // Up to three share rows, D1 to D3; a row with an empty field 28 is skipped entirely.

@@ -70,7 +70,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 e.PozycjeSzczegolowe.P_23Specified = true;
             }
 
-            // podstawa obliczenai   
+            // podstawa obliczenia   
             for (int i = 24; i <= 48; i++)
                 AdapterHelper.SetFieldValue(doc, e.PozycjeSzczegolowe, i, true);
 
@@ -88,7 +88,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 e.PozycjeSzczegolowe.Item = d2;
             }
 
-            // podstawa obliczenai   
+            // podstawa obliczenia   
             for (int i = 51; i <= 55; i++)
                 AdapterHelper.SetFieldValue(doc, e.PozycjeSzczegolowe, i, true);
 
@@ -134,7 +134,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                     e.PozycjeSzczegolowe.P_99 = s1;
             }
 
-            // paostwo i datki
+            // państwo i datki
             e.PozycjeSzczegolowe.P_102 = doc.GetField("102").Value.ToString();
             sbyte sb = System.Convert.ToSByte(doc.GetField("103").Value);
             if (sb > 0) {
@@ -150,12 +150,12 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 e.PozycjeSzczegolowe.P_101Specified = true;
             }
           
-            // dane z punktu 102 - paostwo
+            // dane z punktu 102 - państwo
             sb = doc.ToByte("102");
             if (sb > 0)
                 e.PozycjeSzczegolowe.P_102 = sb.ToString();     // skoro to char to nie ma Specified
 
-            // paostwo i datki
+            // państwo i datki
             sb = doc.ToByte("103");
             if (sb > 0) {
                 e.PozycjeSzczegolowe.P_103 = sb;
