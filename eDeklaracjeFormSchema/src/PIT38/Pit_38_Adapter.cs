@@ -303,43 +303,43 @@ namespace eDeklaracje.Form.Schema.PIT38
             // foreign address.
             if ((!String.IsNullOrEmpty(code)) && (code == "PL"))
             {
-                TAdresPolski kontrahent = new TAdresPolski();
+                TAdresPolski adresPolski = new TAdresPolski();
 
-                kontrahent.Miejscowosc = doc.GetTagField(rola + ".City").Value.ToString();
-                kontrahent.Gmina = doc.GetTagField(rola + ".Gmina").Value.ToString();
-                kontrahent.KodPocztowy = doc.GetTagField(rola + ".PostCode").Value.ToString();
-                kontrahent.NrDomu = doc.GetTagField(rola + ".NrDomu").Value.ToString();
+                adresPolski.Miejscowosc = doc.GetTagField(rola + ".City").Value.ToString();
+                adresPolski.Gmina = doc.GetTagField(rola + ".Gmina").Value.ToString();
+                adresPolski.KodPocztowy = doc.GetTagField(rola + ".PostCode").Value.ToString();
+                adresPolski.NrDomu = doc.GetTagField(rola + ".NrDomu").Value.ToString();
                 pole = doc.GetTagField(rola + ".NrLokalu").Value.ToString();
                 // An empty flat number is left null, so the optional element is omitted.
                 if (!String.IsNullOrEmpty(pole))
-                    kontrahent.NrLokalu = pole;
-                kontrahent.Poczta = doc.GetTagField(rola + ".Poczta").Value.ToString();
-                kontrahent.Powiat = doc.GetTagField(rola + ".Powiat").Value.ToString();
+                    adresPolski.NrLokalu = pole;
+                adresPolski.Poczta = doc.GetTagField(rola + ".Poczta").Value.ToString();
+                adresPolski.Powiat = doc.GetTagField(rola + ".Powiat").Value.ToString();
                 pole = doc.GetTagField(rola + ".Street").Value.ToString();
                 // An empty street is left null, so the optional element is omitted.
                 if (!String.IsNullOrEmpty(pole))
-                    kontrahent.Ulica = pole;
-                kontrahent.Wojewodztwo = doc.GetTagField(rola + ".Wojewodztwo").Value.ToString();
+                    adresPolski.Ulica = pole;
+                adresPolski.Wojewodztwo = doc.GetTagField(rola + ".Wojewodztwo").Value.ToString();
 
-                adres.Item = kontrahent;
+                adres.Item = adresPolski;
             }
             else
             {
-                TAdresZagraniczny kontrahent = new TAdresZagraniczny();
+                TAdresZagraniczny adresZagraniczny = new TAdresZagraniczny();
 
-                kontrahent.Miejscowosc = doc.GetTagField(rola + ".City").Value.ToString();
-                kontrahent.KodPocztowy = doc.GetTagField(rola + ".PostCode").Value.ToString();
-                kontrahent.NrDomu = doc.GetTagField(rola + ".NrDomu").Value.ToString();
+                adresZagraniczny.Miejscowosc = doc.GetTagField(rola + ".City").Value.ToString();
+                adresZagraniczny.KodPocztowy = doc.GetTagField(rola + ".PostCode").Value.ToString();
+                adresZagraniczny.NrDomu = doc.GetTagField(rola + ".NrDomu").Value.ToString();
                 pole = doc.GetTagField(rola + ".NrLokalu").Value.ToString();
                 if (!String.IsNullOrEmpty(pole))
-                    kontrahent.NrLokalu = pole;
+                    adresZagraniczny.NrLokalu = pole;
                 pole = doc.GetTagField(rola + ".Street").Value.ToString();
                 if (!String.IsNullOrEmpty(pole))
-                    kontrahent.Ulica = pole;
+                    adresZagraniczny.Ulica = pole;
                 // PL stays only when no TKodKraju name matches the code.
-                kontrahent.KodKraju = Pit_ZG_Adapter.GetCountryCode(doc, pField.Name) ?? TKodKraju.PL;
+                adresZagraniczny.KodKraju = Pit_ZG_Adapter.GetCountryCode(doc, pField.Name) ?? TKodKraju.PL;
 
-                adres.Item = kontrahent;
+                adres.Item = adresZagraniczny;
             }
             return adres;
         }
