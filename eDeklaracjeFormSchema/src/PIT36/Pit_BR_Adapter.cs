@@ -31,18 +31,18 @@ namespace eDeklaracje.Form.Schema.PIT36
             Pit_BR.Naglowek.WariantFormularza = 2;
 
             // Chooses the tag prefix, "Podatnik" or "Malzonek", for the identity fields below.
-            string OsobaFizyczna = "Podatnik";
+            string osoba = "Podatnik";
             if (!doc.Podatnik)
-                OsobaFizyczna = "Malzonek";
+                osoba = "Malzonek";
 
             Pit_BR.Podmiot1 = new TIdentyfikatorOsobyFizycznej2();
-            Pit_BR.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField(OsobaFizyczna + ".BirdthDate").Value.ToString());
+            Pit_BR.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField(osoba + ".BirdthDate").Value.ToString());
             // The tag Surname feeds ImiePierwsze and Name feeds Nazwisko. The tags are used
             // exactly as the document defines them, so do not swap them without checking that
             // mapping.
-            Pit_BR.Podmiot1.ImiePierwsze = doc.GetTagField(OsobaFizyczna + ".Surname").Value.ToString();
-            Pit_BR.Podmiot1.Nazwisko = doc.GetTagField(OsobaFizyczna + ".Name").Value.ToString();
-            Pit_BR.Podmiot1.NIP = doc.GetTagField(OsobaFizyczna + ".Nip").Value.ToString();
+            Pit_BR.Podmiot1.ImiePierwsze = doc.GetTagField(osoba + ".Surname").Value.ToString();
+            Pit_BR.Podmiot1.Nazwisko = doc.GetTagField(osoba + ".Name").Value.ToString();
+            Pit_BR.Podmiot1.NIP = doc.GetTagField(osoba + ".Nip").Value.ToString();
 
             Pit_BR.PozycjeSzczegolowe = new Zalacznik_PIT_BRPozycjeSzczegolowe();
 

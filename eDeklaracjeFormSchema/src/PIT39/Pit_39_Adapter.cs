@@ -113,20 +113,20 @@ namespace eDeklaracje.Form.Schema.PIT39
         /// </summary>
         public static Zalacznik_PIT_ZG GetZalacznik_PIT_ZG(Pity.Base.Documents.Document doc)
         {
-            Zalacznik_PIT_ZG Zalacznik_PIT_ZG = new Zalacznik_PIT_ZG();
-            Zalacznik_PIT_ZG.Naglowek = new TNaglowek_PIT_ZG();
-            Zalacznik_PIT_ZG.Naglowek.KodFormularza = new TNaglowek_PIT_ZGKodFormularza();
-            Zalacznik_PIT_ZG.Naglowek.WariantFormularza = 5;
-            Zalacznik_PIT_ZG.PozycjeSzczegolowe = new Zalacznik_PIT_ZGPozycjeSzczegolowe();
+            Zalacznik_PIT_ZG zal = new Zalacznik_PIT_ZG();
+            zal.Naglowek = new TNaglowek_PIT_ZG();
+            zal.Naglowek.KodFormularza = new TNaglowek_PIT_ZGKodFormularza();
+            zal.Naglowek.WariantFormularza = 5;
+            zal.PozycjeSzczegolowe = new Zalacznik_PIT_ZGPozycjeSzczegolowe();
             // Every PIT-ZG attachment needs a country. A missing field or an unrecognized code
             // aborts the whole declaration.
             TKodKraju? kodKraju = GetCountryCode(doc, "6");
             if (!kodKraju.HasValue)
                 throw new Exception("Błąd pobierania kodu kraju z PIT-ZG");
-            Zalacznik_PIT_ZG.PozycjeSzczegolowe.P_7 = (TKodKraju)kodKraju;
+            zal.PozycjeSzczegolowe.P_7 = (TKodKraju)kodKraju;
             for (int i= 8; i<=34; i++)
-                AdapterHelper.SetFieldValue(doc, Zalacznik_PIT_ZG.PozycjeSzczegolowe, i, true);
-            return Zalacznik_PIT_ZG;
+                AdapterHelper.SetFieldValue(doc, zal.PozycjeSzczegolowe, i, true);
+            return zal;
         }
         /// <summary>
         /// Returns the TKodKraju whose name equals the field's code. Returns null when the field is
