@@ -32,12 +32,12 @@ namespace eDeklaracje.Form.Schema.PIT36
             string prefix = "Podatnik";
             if (doc.Podatnik == false) prefix = "Malzonek";
             zal.Podmiot1 = new TIdentyfikatorOsobyFizycznej2();
-            zal.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField(prefix + ".BirdthDate")).Value.ToString());
-            zal.Podmiot1.ImiePierwsze = ((Pity.Field)doc.GetTagField(prefix + ".Surname")).Value.ToString();
-            zal.Podmiot1.Nazwisko = ((Pity.Field)doc.GetTagField(prefix + ".Name")).Value.ToString();
-            zal.Podmiot1.NIP = ((Pity.Field)doc.GetTagField(prefix + ".Nip")).Value.ToString();
+            zal.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField(prefix + ".BirdthDate").Value.ToString());
+            zal.Podmiot1.ImiePierwsze = doc.GetTagField(prefix + ".Surname").Value.ToString();
+            zal.Podmiot1.Nazwisko = doc.GetTagField(prefix + ".Name").Value.ToString();
+            zal.Podmiot1.NIP = doc.GetTagField(prefix + ".Nip").Value.ToString();
 
-            zal.PozycjeSzczegolowe = new PozycjeSzczegolowe1();
+            zal.PozycjeSzczegolowe = new Zalacznik_PIT_DSPozycjeSzczegolowe();
             List<PozycjeSzczegoloweP_B> p_b = new List<PozycjeSzczegoloweP_B>();
             // Section B has up to three rows, tagged B1 to B3. A row whose column 7 is empty is
             // skipped entirely, so anything typed in its other columns is never written.
@@ -178,12 +178,12 @@ namespace eDeklaracje.Form.Schema.PIT36
         {
             var nr = doc.ToString(field_name);
             string kod;
-            foreach (TNrDzialu z1 in Enum.GetValues(typeof(TNrDzialu)))
+            foreach (TNrDzialu dzial in Enum.GetValues(typeof(TNrDzialu)))
             {
-                kod = AdapterHelper.ConvertToString(z1);
+                kod = AdapterHelper.ConvertToString(dzial);
                 if (kod == nr)
                 {
-                    return z1;
+                    return dzial;
                 }
             }
             return null;

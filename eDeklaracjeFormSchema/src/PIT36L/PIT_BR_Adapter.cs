@@ -24,7 +24,6 @@ namespace eDeklaracje.Form.Schema.PIT36L
 
             e.PozycjeSzczegolowe = new Zalacznik_PIT_BRPozycjeSzczegolowe();
             decimal d;
-            d = default(decimal);
             // Paired checkboxes become 1 or 2, with the first option winning if both are ticked;
             // when neither is ticked, the value stays at its default.
             if(doc.ToBool("7.1"))
@@ -118,7 +117,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 e.PozycjeSzczegolowe.P_25Specified = true;
             }
 
-            // oddzielne przychody z tytuBu udziaBu w dziaBalnoici
+            // oddzielne przychody z tytułu udziału w działalności
             var list = new List<Zalacznik_PIT_BRPozycjeSzczegoloweP_D>();
 
             // Up to three share rows, D1 to D3; a row with an empty field 28 is skipped entirely.
