@@ -1,5 +1,4 @@
 using Pit.Types;
-using Pity.PageItem;
 using Pity.Base.Documents;
 using Pity.Base;
 

@@ -1,14 +1,8 @@
-using eDeclaration.Common.ZD;
-using eDeklaracje.Integracja.Dokumenty;
-using Pit.API;
-using Pit.Common;
 using Pit.Types;
-using Pity.PageItem;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pity.Base.Documents;
-using Pit.Forms;
 
 namespace eDeklaracje.Form.Schema.PIT36
 {

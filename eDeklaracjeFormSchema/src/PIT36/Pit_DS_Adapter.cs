@@ -1,11 +1,9 @@
 using Pit.Types;
-using Pity.PageItem;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pity.Base.Documents;
 using Pity.Base;
-using Pit.Common;
 using Pity;
 
 //PIT-DS

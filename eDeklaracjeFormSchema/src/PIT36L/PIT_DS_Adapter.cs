@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Pity.Base;
-using eDeklaracje.Form.Tools;
 using eDeklaracje.Form.Schema.Common;
 using Pity.Base.Documents;
 using Pit.Types;

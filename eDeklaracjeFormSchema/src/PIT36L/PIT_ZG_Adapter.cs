@@ -1,7 +1,6 @@
 using Pity;
 using Pit;
 using Pity.Base;
-using eDeklaracje.Form.Tools;
 using eDeklaracje.Form.Schema.Common;
 using Pity.Base.Documents;
 using Pit.Types;

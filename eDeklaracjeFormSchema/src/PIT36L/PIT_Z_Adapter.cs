@@ -1,5 +1,4 @@
 using Pity;
-using eDeklaracje.Form.Tools;
 using eDeklaracje.Form.Schema.Common;
 using Pity.Base.Documents;
 using Pit.Types;

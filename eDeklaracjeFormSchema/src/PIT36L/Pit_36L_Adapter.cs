@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Pity;
 using Pit;
 using Pity.Base;
-using eDeklaracje.Form.Tools;
 using eDeklaracje.Form.Schema.Common;
 using Pit.Types;
 
