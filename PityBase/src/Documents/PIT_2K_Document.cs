@@ -1,6 +1,5 @@
 using Pity.Base.Events;
 using PitDB;
-using PitDB.Entities;
 using Pit.Types;
 using System;
 using System.Drawing;

@@ -1,13 +1,11 @@
 using Pity.Base;
 using Pity.Base.Events;
 using PitDB;
-using PitDB.Entities;
 using Pity.Base.Uprawnienia;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Pit.Types;
-using Pit.Data;
 
 namespace Pity.Base.Documents
 {

@@ -8,7 +8,6 @@ using O2S.Components.PDFView4NET;
 using O2S.Components.PDFView4NET.Annotation;
 using O2S.Components.PDFView4NET.SaveOptions;
 using Pity.Base.Dialogs;
-using Pity.Base.Utils;
 using Pity.Base.Events;
 using Pit.Types;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
 using Pit.Types;
-using Pity.Base.Types;
 using Pity.Base.Properties;
 using Pit.Controls;
 

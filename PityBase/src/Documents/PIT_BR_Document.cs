@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Pit.Types;
-using Pity.Base.Types;
 using System.Drawing;
 
 namespace Pity.Base.Documents
