@@ -3,8 +3,8 @@ namespace eDeklaracje.Form.Schema.PIT36 {
     
     
     // The XML namespaces of the PIT-36 (25) form and of the attachments that have no generated file beside them
-    // (PIT/ZG, PIT/M, PIT/D, PIT/2K, PIT/SSE-R, PIT/O, PIT/DS) are not in the repository; the addresses below follow
-    // the pattern of the others.
+    // (PIT/ZG, PIT/M, PIT/D, PIT/2K, PIT/SSE-R, PIT/O, PIT/DS) follow the pattern of the others, not a published
+    // schema.
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
