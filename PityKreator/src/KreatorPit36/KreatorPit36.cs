@@ -393,9 +393,9 @@ namespace Pity.Kreator.KreatorPit36
             if (pitMPage.Visible = KreatorClass.Attachment.ContainsKey(DocType.PIT_M))
             {
                 // The entry is read only after ContainsKey has confirmed that it exists.
-                var docDatawedgePodatnik = KreatorClass.Attachment[DocType.PIT_M];
-                var ilosc = docDatawedgePodatnik.IloscPodatnik;
-                var iloscMalzonek = docDatawedgePodatnik.IloscMalzonek;
+                var pitM = KreatorClass.Attachment[DocType.PIT_M];
+                var ilosc = pitM.IloscPodatnik;
+                var iloscMalzonek = pitM.IloscMalzonek;
                 // A tab is only ever hidden here, never shown again. If this method ran again with
                 // different counts, a tab hidden earlier would stay hidden.
                 if (ilosc == 0)
@@ -422,9 +422,9 @@ namespace Pity.Kreator.KreatorPit36
             {
                 // The entry is read only after ContainsKey has confirmed that it exists. The same
                 // count fields as PIT/M decide which side does business activity.
-                var docDatawedgePodatnik = KreatorClass.Attachment[DocType.PIT_B];
-                var ilosc = docDatawedgePodatnik.IloscPodatnik;
-                var iloscMalzonek = docDatawedgePodatnik.IloscMalzonek;
+                var pitB = KreatorClass.Attachment[DocType.PIT_B];
+                var ilosc = pitB.IloscPodatnik;
+                var iloscMalzonek = pitB.IloscMalzonek;
                 // These flags are only ever set to true, never cleared. A count of zero leaves
                 // whatever value the panel already had.
                 if (iloscMalzonek > 0)
